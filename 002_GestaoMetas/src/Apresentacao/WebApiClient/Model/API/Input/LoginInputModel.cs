@@ -1,0 +1,9 @@
+namespace GestaoMetas.Model.API.Input
+{
+    class LoginInputModel
+    {
+        public string Login { get; set; }
+
+        public string Senha { get; set; }
+    }
+}

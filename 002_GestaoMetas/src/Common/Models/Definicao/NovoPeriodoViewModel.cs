@@ -1,0 +1,9 @@
+namespace GestaoMetas.Models
+{
+    public class NovoPeriodoViewModel
+    {
+        public PeriodoViewModel Periodo { get; set; }
+
+        public bool Replicar { get; set; }
+    }
+}

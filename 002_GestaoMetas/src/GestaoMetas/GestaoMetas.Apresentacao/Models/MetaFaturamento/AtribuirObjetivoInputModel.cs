@@ -1,0 +1,8 @@
+namespace GestaoMetas.Models.MetaFaturamento
+{
+    public class AtribuirObjetivoInputModel
+    {
+        public int MetaFaturamentoId { get; set; }
+        public int ObjetivoId { get; set; }
+    }
+}

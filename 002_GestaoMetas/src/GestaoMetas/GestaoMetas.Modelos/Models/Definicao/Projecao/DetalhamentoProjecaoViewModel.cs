@@ -1,0 +1,13 @@
+namespace GestaoMetas.Models.Definicao.Projecao
+{
+    public class DetalhamentoProjecaoViewModel
+    {
+        public int AgrupamentoProdutoId { get; set; }
+        public string AgrupamentoProduto { get; set; }
+        public string TipoAgrupamento { get; set; }
+        public decimal Valor { get; set; }
+        public string NivelFuncionario { get; set; }
+        public int NivelFuncionarioId { get; set; }
+        public decimal PesoAplicado { get; set; }
+    }
+}

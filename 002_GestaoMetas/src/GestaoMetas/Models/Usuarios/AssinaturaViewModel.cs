@@ -1,0 +1,7 @@
+namespace GestaoMetas.Models.Usuarios
+{
+    public class AssinaturaViewModel
+    {
+        public string AssinanteNome { get; set; }
+    }
+}

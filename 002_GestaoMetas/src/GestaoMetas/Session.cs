@@ -1,0 +1,7 @@
+namespace GestaoMetas
+{
+    public static class Session
+    {
+        public static string BearerToken { get; set; }
+    }
+}

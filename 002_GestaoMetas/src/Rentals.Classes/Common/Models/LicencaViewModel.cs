@@ -1,0 +1,9 @@
+namespace GestaoMetas.Models
+{
+    public class LicencaViewModel
+    {
+        public string Identificador { get; set; }
+
+        public string Conteudo { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace GestaoMetas.Services.Comuns
+{
+    public interface ILogService
+    {
+        void GravarLog(string log);
+    }
+}

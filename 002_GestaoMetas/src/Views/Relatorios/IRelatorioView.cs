@@ -1,0 +1,9 @@
+using System;
+
+namespace GestaoMetas.Views.Relatorios
+{
+    public interface IRelatorioView : IViewDialogBase
+    {
+        event EventHandler FiltrosBarButtonItemClickEvent;
+    }
+}

@@ -1,0 +1,11 @@
+namespace GestaoMetas.Models.Definicao
+{
+    public enum DestinoAlteracaoMetaFaturamento
+    {
+        Mes,
+        Periodo,
+        Funcionario,
+        FuncionarioDia,
+        Dia
+    }
+}

@@ -1,0 +1,13 @@
+namespace GestaoMetas.Models
+{
+    public enum DestinoAlteracao
+    {
+        Ano,
+        Filial,
+        Mes,
+        Periodo,
+        Funcionario,
+        Dia,
+        Nenhum = -1
+    }
+}

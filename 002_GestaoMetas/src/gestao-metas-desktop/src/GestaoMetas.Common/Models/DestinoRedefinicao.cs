@@ -1,0 +1,9 @@
+namespace GestaoMetas.Models
+{
+    public enum DestinoRedefinicao
+    {
+        Mes,
+        Periodo,
+        Dia
+    }
+}

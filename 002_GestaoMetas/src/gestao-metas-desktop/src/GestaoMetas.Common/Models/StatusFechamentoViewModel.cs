@@ -1,0 +1,10 @@
+namespace GestaoMetas.Models
+{
+    public enum StatusFechamentoViewModel
+    {
+        Aberto,
+        Fechado,
+        Processando,
+        Falhou
+    }
+}
