@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +25,13 @@ namespace Winforms.CustomControls.Extensions
             }
 
             return 0;
+        }
+
+        public static IEnumerable<(T value, string Description)> GetEnumValueDescriptions<T>(this Type enumSource)
+        {
+            return Enum.GetValues(enumSource)
+                .Cast<T>()
+                .Select(value => (value, (Attribute.GetCustomAttribute(enumSource.GetField(value.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute)?.Description ?? value.ToString()));
         }
     }
 }

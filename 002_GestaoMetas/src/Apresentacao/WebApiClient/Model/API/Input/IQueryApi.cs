@@ -1,0 +1,6 @@
+namespace GestaoMetas.Models.API.Input
+{
+    public interface IQueryApi
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GestaoMetas.Models.API.View
+{
+    public class ClaimViewModel
+    {
+        public string Type { get; set; }
+
+        public string Value { get; set; }
+    }
+}

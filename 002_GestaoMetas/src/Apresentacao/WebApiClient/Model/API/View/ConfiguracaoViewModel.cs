@@ -1,0 +1,7 @@
+namespace GestaoMetas.Models.API.View
+{
+    public class ConfiguracaoViewModel
+    {
+        public string ChaveIntegracao { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using DevExpress.XtraEditors.Repository;
+
+namespace Winforms.CustomControls
+{
+    public interface ICustomControl
+    {
+        RepositoryItemTextEdit Properties { get; }
+    }
+}

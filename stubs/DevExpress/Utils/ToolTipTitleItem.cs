@@ -1,0 +1,5 @@
+// Part of the DevExpress stand-in: the title line of a SuperToolTip.
+namespace DevExpress.Utils
+{
+    public class ToolTipTitleItem : ToolTipItem { }
+}
