@@ -6,8 +6,6 @@ namespace GestaoMetas.Services
 {
     public interface IBindingService : IEditableObject
     {
-        void PreencherObjeto(object objeto, Control pControle);
-        void ExibirObjeto(object objeto, Control pControle);
         event EventHandler PropertyChangedEvent;
         bool IsChanged();
         void Init(BindingSource bindingSource, BindingContext context);

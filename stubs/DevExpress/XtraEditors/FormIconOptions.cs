@@ -1,5 +1,4 @@
 // Part of the DevExpress stand-in: a form's icon settings.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,7 +21,7 @@ namespace DevExpress.XtraEditors
                 image = value;
                 Bitmap b = value as Bitmap;
                 if (b == null) return;
-                try { form.Icon = Icon.FromHandle(b.GetHicon()); } catch (Exception) { }
+                form.Icon = Icon.FromHandle(b.GetHicon());
             }
         }
     }

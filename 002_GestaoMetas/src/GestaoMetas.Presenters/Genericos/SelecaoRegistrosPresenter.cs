@@ -103,7 +103,7 @@ namespace GestaoMetas.Presenters.Genericos
         {
             _registros.Clear();
             _selecaoRegistrosGenericosView.ShowLoadingPanel();
-            var registrosRetornados = await _consultaRegistroService.BuscarPorId(texto);
+            var registrosRetornados = await _consultaRegistroService.BuscarPorId(texto, "");
             _selecaoRegistrosGenericosView.HideLoadingPanel();
 
             if (registrosRetornados == null || registrosRetornados.Total == 0)
@@ -128,7 +128,7 @@ namespace GestaoMetas.Presenters.Genericos
             _selecaoRegistrosGenericosView.ShowLoadingPanel();
 
             _registros.Clear();
-            var resultado = await _consultaRegistroService.Buscar(texto);
+            var resultado = await _consultaRegistroService.Buscar(texto, "", 1);
             _selecaoRegistrosGenericosView.HideLoadingPanel();
 
             if (resultado == null)

@@ -94,7 +94,7 @@ namespace GestaoMetas.Presenters.Relatorios
             }
             else
             {
-                var funcionario = _selecaoRegistrosService.ObterRegistros("funcionario", "id", "nome").FirstOrDefault();
+                var funcionario = _selecaoRegistrosService.ObterRegistros("funcionario", "id", "nome", 0, "", false).FirstOrDefault();
                 if (funcionario == null)
                 {
                     return;
@@ -106,7 +106,7 @@ namespace GestaoMetas.Presenters.Relatorios
 
         private void SelecionarFilialFiltroClickEvent(object sender, EventArgs e)
         {
-            var filial = _selecaoRegistrosService.ObterRegistros("filial", "id", "nome_razao").FirstOrDefault();
+            var filial = _selecaoRegistrosService.ObterRegistros("filial", "id", "nome_razao", 0, "", false).FirstOrDefault();
             if (filial == null)
             {
                 return;
@@ -119,7 +119,7 @@ namespace GestaoMetas.Presenters.Relatorios
 
         private void SelecionarAgrupamentoProdutoFiltroClickEvent(object sender, EventArgs e)
         {
-            var agrupamentoProduto = _selecaoRegistrosService.ObterRegistros("agrupamento_produto", "id", "descricao").FirstOrDefault();
+            var agrupamentoProduto = _selecaoRegistrosService.ObterRegistros("agrupamento_produto", "id", "descricao", 0, "", false).FirstOrDefault();
             if (agrupamentoProduto == null)
             {
                 return;

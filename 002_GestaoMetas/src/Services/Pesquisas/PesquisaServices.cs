@@ -9,7 +9,6 @@ using GestaoMetas.Services.Definicao;
 using GestaoMetas.Services.Parametrizacao.AgrupamentoProduto;
 using GestaoMetas.Services.Parametrizacao.Filial;
 using GestaoMetas.Services.ControleUsuarios;
-using GestaoMetas.Views.Comuns;
 using GestaoMetas.Views.Filtros;
 using GestaoMetas.Views.Genericos;
 using System;
@@ -18,7 +17,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Threading;
 using Winforms.CustomControls;
-using GestaoMetas.Models.ControleUsuarios;
 
 namespace GestaoMetas.Services.Pesquisas
 {

@@ -1,4 +1,3 @@
-using GestaoMetas.Data.Dtos.Parametrizacoes.Usuarios;
 using GestaoMetas.Models.API.View;
 using GestaoMetas.Models.Configuracao;
 using GestaoMetas.Models.Queries;

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using Elmezo.Core;
 using GestaoMetas.Extensions;
 using GestaoMetas.Models;
 using GestaoMetas.Models.Pagamentos;

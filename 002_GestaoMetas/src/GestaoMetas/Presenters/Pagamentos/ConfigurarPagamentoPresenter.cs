@@ -511,10 +511,11 @@ namespace GestaoMetas.Presenters.Pagamentos
 
             _selecaoRegistrosService.Titulo = $"Selecionar Subgrupo";
             var resultadoSelecao = _selecaoRegistrosService.ObterRegistros(tabela: tabela,
-                                                            colunaId: "id",
-                                                            colunaChave: "descricao",
-                                                            limite: 300,
-                                                            apenasAtivos: false);
+                                                            campoId: "id",
+                                                            campoDescricao: "descricao",
+                                                            limiteRegistros: 300,
+                                                            filtroSql: "",
+                                                            multiSelect: false);
 
             var registro = resultadoSelecao.FirstOrDefault();
             if (registro == null) return null;

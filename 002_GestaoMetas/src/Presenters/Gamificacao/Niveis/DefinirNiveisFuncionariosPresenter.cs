@@ -1,5 +1,4 @@
 using GestaoMetas.Models;
-using GestaoMetas.Models.API;
 using GestaoMetas.Models.API.View;
 using GestaoMetas.Models.Gamificacao;
 using GestaoMetas.Models.NivelFuncionario;

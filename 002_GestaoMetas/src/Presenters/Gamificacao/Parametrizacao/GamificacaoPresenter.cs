@@ -1,5 +1,4 @@
 using GestaoMetas.Extensions;
-using GestaoMetas.Models.API;
 using GestaoMetas.Models.API.Mappings;
 using GestaoMetas.Models.Gamificacao;
 using GestaoMetas.Models.NivelFuncionario;

@@ -65,9 +65,9 @@ namespace GestaoMetas.Presenters.Usuarios.Configuracao
         }
         private async void CarregarPermissoesDaApi()
         {
-            _view.AguardandoResposta(espera: true);
+            _view.AguardandoResposta(true);
             _permissoesDoSistema = await _autenticacaoService.ObterPermissoesDoSistema();
-            _view.AguardandoResposta(espera: false);
+            _view.AguardandoResposta(false);
             if (_permissoesDoSistema == null)
             {
                 _notificacaoService.ShowError("N\u00E3o foi poss\u00EDvel obter a lista de permiss\u00F5es do sistema!", "Gest\u00E3o de Metas");
@@ -79,9 +79,9 @@ namespace GestaoMetas.Presenters.Usuarios.Configuracao
         }
         private async void CarregarPerfisDeUsuariosDaApi()
         {
-            _view.AguardandoResposta(espera: true);
+            _view.AguardandoResposta(true);
             SearchResultsViewModel<PerfilUsuarioViewModel> perfisUsuario = await _usuarioService.PesquisarPerfisDeUsuarios(1, 30, "");
-            _view.AguardandoResposta(espera: false);
+            _view.AguardandoResposta(false);
             if (perfisUsuario != null)
             {
                 _view.PopularGrid(perfisUsuario.Data);

@@ -98,7 +98,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaCampanha
 
         private void _filtroCampanhasView_SelecionarFilialClickEvent(object sender, EventArgs e)
         {
-            var selecionada = _selecaoRegistrosService.ObterRegistros("filial", "id", "nome_razao", 100)
+            var selecionada = _selecaoRegistrosService.ObterRegistros("filial", "id", "nome_razao", 100, "", false)
                 .FirstOrDefault();
 
             if (selecionada == null)

@@ -1,9 +1,7 @@
-using GestaoMetas.Comum.Consts;
 using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Winforms.Extensions;
 
 namespace GestaoMetas.Views.Genericos
 {

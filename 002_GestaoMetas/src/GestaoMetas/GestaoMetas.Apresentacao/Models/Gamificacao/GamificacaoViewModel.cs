@@ -16,7 +16,7 @@ namespace GestaoMetas.Models.Gamificacao
 
                 _gamificacaoId = value;
 
-                OnPropertyChanged(pr.GamificacaoId);
+                OnPropertyChanged(nameof(GamificacaoId));
             }
         }
 
@@ -31,7 +31,7 @@ namespace GestaoMetas.Models.Gamificacao
 
                 _gamificacaoDescricao = value;
 
-                OnPropertyChanged(pr.GamificacaoDescricao);
+                OnPropertyChanged(nameof(GamificacaoDescricao));
             }
         }
 
@@ -46,7 +46,7 @@ namespace GestaoMetas.Models.Gamificacao
 
                 _gamificacaoSituacao = value;
 
-                OnPropertyChanged(pr.GamificacaoSituacao);
+                OnPropertyChanged(nameof(GamificacaoSituacao));
             }
         }
 
@@ -61,7 +61,7 @@ namespace GestaoMetas.Models.Gamificacao
 
                 _niveisFuncionarios = value;
 
-                OnPropertyChanged(pr.NiveisFuncionarios);
+                OnPropertyChanged(nameof(NiveisFuncionarios));
             }
         }
     }

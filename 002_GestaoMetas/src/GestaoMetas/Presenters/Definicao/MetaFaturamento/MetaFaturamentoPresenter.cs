@@ -1,3 +1,4 @@
+using GestaoMetas.Models;
 using GestaoMetas.Models.Definicao.Desmembramento;
 using GestaoMetas.Models.Definicao.Mappings;
 using GestaoMetas.Models.Definicao.Projecao;
@@ -500,7 +501,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                 return;
             }
 
-            _ = _view.ShowAwait();
+            _view.ShowAwait();
 
             var model = new AdicionarNovaFilialNaMetaFaturamentoInputModel
             {
@@ -534,7 +535,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                 return;
             }
 
-            _ = _view.ShowAwait();
+            _view.ShowAwait();
 
             var model = new RemoverAgrupamentoMetaFaturamentoInputModel
             {
@@ -566,7 +567,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                 return;
             }
 
-            _ = _view.ShowAwait();
+            _view.ShowAwait();
 
             var model = new AdicionarNovoAgrupamentoNaMetaFaturamentoInputModel
             {
@@ -612,7 +613,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                 return;
             }
 
-            _ = _view.ShowAwait();
+            _view.ShowAwait();
 
             var metaAtualizada = await DesmembrarPorDesempenhoFuncionarioAnterior(agrupamentosProjetados);
 
@@ -649,7 +650,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                 return;
             }
 
-            _ = _view.ShowAwait();
+            _view.ShowAwait();
 
             var metaAtualizada = await DesmembrarValorMeta(projecoes);
 
@@ -703,7 +704,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
 
             model.Projecoes.AddRange(metas.Select(s => new ProjecaoAgrupamentoInputModel { AgrupamentoProdutoId = s.AgrupamentoProdutoId, Valor = s.CrescimentoPercentual }));
 
-            _ = _view.ShowAwait();
+            _view.ShowAwait();
 
             var metaAtualizada = await _metaFaturamentoService.DesmembrarMetaPeriodoAnoAnterior(model);
 
@@ -740,7 +741,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
 
             try
             {
-                _ = _view.ShowAwait();
+                _view.ShowAwait();
                 Models.Definicao.Desmembramento.MetaFaturamentoViewModel metaFaturamentoAtualizada;
                 if (valorAtual == 0)
                 {
@@ -768,7 +769,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
         {
             try
             {
-                _ = _view.ShowAwait();
+                _view.ShowAwait();
 
                 var metaFaturamento = await RedefinirMetas();
                 if (metaFaturamento == null)
@@ -799,7 +800,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                     return;
                 }
 
-                _ = _view.ShowAwait();
+                _view.ShowAwait();
 
                 var meta = metas.FirstOrDefault();
                 var meta2 = await _metaFaturamentoService.ObterMetaPorId(meta.Id);

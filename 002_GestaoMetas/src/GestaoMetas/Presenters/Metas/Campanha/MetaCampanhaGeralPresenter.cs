@@ -12,7 +12,6 @@ using GestaoMetas.Services.Parametrizacao.Filial;
 using GestaoMetas.Services.Pesquisas;
 using GestaoMetas.Views;
 using GestaoMetas.Views.Metas.Campanha;
-using GestaoMetas.Views.Pesquisas;
 
 namespace GestaoMetas.Presenters.Metas.Campanha
 {
@@ -311,11 +310,12 @@ namespace GestaoMetas.Presenters.Metas.Campanha
                 selecioandos = _selecaoRegistrosService
                 .InformarJaSelecionados(jaSelecionados)
                 .ObterRegistros(
-                    nomeTabela: "funcionario",
-                    colunaId: "id",
-                    colunaDescricao: "nome",
-                    limitResults: 1000,
-                    filtraSomenteAtivo: true,
+                    tabela: "funcionario",
+                    campoId: "id",
+                    campoDescricao: "nome",
+                    limiteRegistros: 1000,
+                    filtroSql: "",
+                    multiSelect: true,
                     titulo: "Selecionar Funcionários"
                     );
             }
@@ -345,11 +345,12 @@ namespace GestaoMetas.Presenters.Metas.Campanha
         private async Task SelecionarFilialClickEvent(object sender, EventArgs e)
         {
             var filiais = _selecaoRegistrosService.ObterRegistros(
-                nomeTabela: "filial",
-                colunaId: "id",
-                colunaDescricao: "nome_razao",
-                limitResults: 1000,
-                filtraSomenteAtivo: false,
+                tabela: "filial",
+                campoId: "id",
+                campoDescricao: "nome_razao",
+                limiteRegistros: 1000,
+                filtroSql: "",
+                multiSelect: false,
                 titulo: "Selecionar uma Filial"
                 );
 

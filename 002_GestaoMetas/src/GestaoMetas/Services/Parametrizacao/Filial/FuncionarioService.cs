@@ -10,7 +10,7 @@ using System.Threading.Tasks;
 
 namespace GestaoMetas.Services.Parametrizacao.Filial
 {
-    public partial class FuncionarioService : BaseApiService, IFuncionarioService, IPesquisaService<FuncionarioQuery, FuncionarioViewModel>
+    public partial class FuncionarioService : BaseApiService, IFuncionarioService
     {
         private readonly IMetasConfiguration _configuration;
         public FuncionarioQuery Query { get; set; }

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using GestaoMetas.Interfaces.Views.Metas;
 using GestaoMetas.Models;
 using GestaoMetas.Models.Parametrizacao.AgrupamentoProduto;
 using System;

@@ -10,10 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
-using GestaoMetas.CustomComponents;
-using GestaoMetas.HeaderServices;
 using GestaoMetas.Models.Pagamentos.Bonus;
-using GestaoMetas.Models.Pagamentos.Consolidacao;
 using GestaoMetas.Views.Pagamentos.Interfaces;
 using Winforms.CustomControls;
 

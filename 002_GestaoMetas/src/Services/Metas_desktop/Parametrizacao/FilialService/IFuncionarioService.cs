@@ -5,7 +5,7 @@ using GestaoMetas.Models.Queries;
 
 namespace GestaoMetas.Services.Parametrizacao.Filial
 {
-    public interface IFuncionarioService : GestaoMetas.Services.Pesquisas.IPesquisaService<FuncionarioQuery, FuncionarioViewModel>
+    public interface IFuncionarioService
     {
         Task<IEnumerable<FuncionarioViewModel>> ListarFuncionarios(FuncionarioQuery query);
         Task<IEnumerable<FuncionarioViewModel>> ObterFuncionarios(int id, string nome, int filialId);

@@ -341,7 +341,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
 
             if (grid.Name == "FuncionariosGridControl") return false;
 
-            if (grid.Name == "DiasGridControl" && FormaDeExibicaoMetaFuncionario == FormaDeExibicao.PorDia) return false;
+            if (grid.Name == "DiasGridControl" && FormaDeExibicaoMetaFuncionario == FormaDeExibicaoMetaFuncionario.DiaFuncionario) return false;
             return true;
         }
 

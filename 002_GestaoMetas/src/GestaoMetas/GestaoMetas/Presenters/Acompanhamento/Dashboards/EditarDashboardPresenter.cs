@@ -114,7 +114,7 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
                         _notificacaoService.ShowError("Não foi possível atualizar seu dashboard.", "Gestão de Metas");
                         return;
                     }
-                    _editarDashboardView.CarregarDashboard(viewModel, resetarEstado: true);
+                    _editarDashboardView.CarregarDashboard(viewModel, naoCarregarNoEditor: true);
                 }
                 else
                 {
@@ -125,7 +125,7 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
                         return;
                     }
 
-                    _editarDashboardView.CarregarDashboard(viewModel, resetarEstado: true);
+                    _editarDashboardView.CarregarDashboard(viewModel, naoCarregarNoEditor: true);
                 }
 
                 _notificacaoService.ShowInformation("Seu dashboard foi salvo com sucesso!", "Gestão de Metas");
@@ -155,7 +155,7 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
                 return null;
 
             _editarDashboardView.CarregarDataSources(datasources);
-            _editarDashboardView.CarregarDashboard(dashboardViewModel, resetarEstado: false);
+            _editarDashboardView.CarregarDashboard(dashboardViewModel, naoCarregarNoEditor: false);
             _editarDashboardView.ShowDialog();
 
             return _editarDashboardView.DashboardViewModelEditado;

@@ -1,4 +1,3 @@
-using GestaoMetas.Models.API;
 using GestaoMetas.Models.API.View;
 using GestaoMetas.Models.Parametrizacao.AgrupamentoProduto;
 using GestaoMetas.Services.AgrupamentoProduto;

@@ -15,7 +15,7 @@ namespace GestaoMetas.Views.Genericos
         void PopularGrid(object registros);
         void RefreshDataSource();
         void LimparSelecao();
-        void AguardandoResposta(bool estaAguardandoResposta);
+        void AguardandoResposta(bool espera);
         void DesativarBotaoRemover();
     }
 }

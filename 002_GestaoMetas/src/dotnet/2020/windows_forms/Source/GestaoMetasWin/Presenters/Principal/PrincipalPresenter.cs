@@ -1,7 +1,6 @@
 using GestaoMetas.Models.Configuracao;
 using GestaoMetas.Presenters.Configuracao;
 using GestaoMetas.Services.Comuns;
-using GestaoMetas.Util.Custom.Macros;
 using GestaoMetas.Views;
 using GestaoMetas.Views.Principal;
 using System;

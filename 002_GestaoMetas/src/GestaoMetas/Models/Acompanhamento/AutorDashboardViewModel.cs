@@ -1,0 +1,7 @@
+namespace GestaoMetas.Models.Acompanhamento
+{
+    public class AutorDashboardViewModel
+    {
+        public int Id { get; set; }
+    }
+}

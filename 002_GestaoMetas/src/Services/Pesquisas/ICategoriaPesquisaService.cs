@@ -1,0 +1,9 @@
+using GestaoMetas.Models.Parametrizacao.AgrupamentoProduto;
+using GestaoMetas.Models.Pesquisas;
+
+namespace GestaoMetas.Services.Pesquisas
+{
+    public interface ICategoriaPesquisaService : IPesquisaService<ClassificacaoProdutoQuery, CategoriaProdutoViewModel>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using GestaoMetas.Models.Definicao.Desmembramento;
+using GestaoMetas.Models.Queries;
+
+namespace GestaoMetas.Services.Pesquisas
+{
+    public interface IMetaFaturamentoPesquisaService : IPesquisaService<MetaFaturamentoQuery, MetaFaturamentoResumoViewModel>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace GestaoMetas.Views.Filtros
+{
+    public interface IProdutosFiltrosView
+    {
+        DialogResult ShowDialog();
+    }
+}

@@ -1,0 +1,7 @@
+namespace GestaoMetas.Models.Configuracao
+{
+    public class ConfiguracaoChave
+    {
+        public string Key { get; set; } = "";
+    }
+}

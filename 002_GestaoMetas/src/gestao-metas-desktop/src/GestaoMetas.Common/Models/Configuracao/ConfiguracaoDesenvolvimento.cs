@@ -1,0 +1,9 @@
+namespace GestaoMetas.Models.Configuracao
+{
+    public class ConfiguracaoDesenvolvimento
+    {
+        public string Usuario { get; set; } = "";
+
+        public string Senha { get; set; } = "";
+    }
+}

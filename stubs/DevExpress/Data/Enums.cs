@@ -1,0 +1,8 @@
+// Part of the DevExpress stand-in: enums of DevExpress.Data.
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum CustomSummaryProcess { Start, Calculate, Finalize }
+}

@@ -1,0 +1,17 @@
+// Part of the DevExpress stand-in: a group summary (held; the stand-in shows no group rows).
+using DevExpress.Data;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
+            : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
+        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat, object tag)
+            : this(summaryType, fieldName, showInGroupColumnFooter, displayFormat) { Tag = tag; }
+
+        public GridColumn ShowInGroupColumnFooter { get; set; }
+    }
+}
