@@ -21,26 +21,26 @@ public class Ausencia { public int Id, FilialId, FuncionarioId; public DateTime 
 public class Classificacao { public int Id; public string Descricao, ReferenciaIntegracaoId; }
 public class Produto { public int Id, GrupoPrincipalId, SubgrupoId, CategoriaId, LaboratorioId; public string Descricao, ReferenciaIntegracaoId; }
 public class ItemAgrupamento { public int Id, ReferenciaId; }
-/// <summary>Finalidade: "Faturamento" or "Campanha". Tipo: 1 grupo principal, 2 subgrupo, 3 categoria, 4 laboratório.</summary>
+// Finalidade: "Faturamento" or "Campanha". Tipo: 1 grupo principal, 2 subgrupo, 3 categoria, 4 laboratório.
 public class Agrupamento { public int Id, Tipo, Situacao; public string Descricao, Finalidade, ReferenciaIntegracaoId; public List<ItemAgrupamento> Itens = new(); }
 public class Faixa { public int Id; public decimal Inicio, Termino; }
 public class Objetivo { public int Id, Situacao; public string Descricao; public List<Faixa> Faixas = new(); }
 public class Nivel { public int Id, UltimasMetas, MetasAlcancadas, Peso; public string Descricao; public bool NivelPadrao; }
 public class Gamificacao { public int Id, Situacao; public string Descricao; public List<Nivel> Niveis = new(); }
 public class NivelFuncionario { public int FilialId, FuncionarioId, AgrupamentoProdutoId, NivelId; }
-/// <summary>Status: 0 aberto, 1 fechado, 2 processando, 3 falhou (StatusFechamentoViewModel).</summary>
+// Status: 0 aberto, 1 fechado, 2 processando, 3 falhou (StatusFechamentoViewModel).
 public class PeriodoMensal { public int Id, Status; public DateTime DataInicial, DataFinal; }
 public class ValorFilial { public int PeriodoMensalId, FilialId, AgrupamentoProdutoId; public decimal Valor; }
-/// <summary>One daily goal: what one employee of one filial must sell of one agrupamento on one day.</summary>
+// One daily goal: what one employee of one filial must sell of one agrupamento on one day.
 public class MetaDia { public int PeriodoMensalId, FilialId, FuncionarioId, AgrupamentoProdutoId; public DateTime Dia; public decimal Valor; }
 public class MetaFaturamento
 {
     public int Id, Ano, ObjetivoId; public string Descricao;
     public List<int> Filiais = new(), Agrupamentos = new();
     public List<PeriodoMensal> Periodos = new();
-    /// <summary>Seed only: the filial's goal per period and agrupamento, split into daily goals at load.</summary>
+    // Seed only: the filial's goal per period and agrupamento, split into daily goals at load.
     public List<ValorFilial> MetasFiliais = new();
-    /// <summary>Seed only: daily goals set by hand, applied over the split.</summary>
+    // Seed only: daily goals set by hand, applied over the split.
     public List<MetaDia> MetasDiarias = new();
     [JsonIgnore] public List<MetaDia> Dias = new();
 }
@@ -58,7 +58,7 @@ public class Aplicacao
     public int AgrupamentoProdutoId, ProdutoGrupoPrincipalId, ProdutoSubgrupoId, ProdutoCategoriaId, ProdutoId, NivelFuncionarioId, FaixaId;
     public string TipoPagamento; public decimal Comissao;
 }
-/// <summary>Payment rule of one meta de faturamento for one period and filial; Direcionamento "FUNCIONARIO" or "GERENTE".</summary>
+// Payment rule of one meta de faturamento for one period and filial; Direcionamento "FUNCIONARIO" or "GERENTE".
 public class RegraPagamento
 {
     public int Id, MetaFaturamentoId, PeriodoMensalId, FilialId; public string Direcionamento, TipoPagamento; public decimal ValorBonus;
@@ -76,7 +76,7 @@ public class PremiacaoDetalhe
     public int ComissaoId, ProdutoGrupoPrincipalId, ProdutoSubgrupoId, ProdutoCategoriaId, NivelFuncionarioId, ProdutoId;
     public decimal ComissaoValor, ComissaoPercentual, BaseCalculo, VendaValor;
 }
-/// <summary>A commission result (premiação). Tipo "Faturamento" or "Campanha"; Status "FECHADO" or "PREVISAO".</summary>
+// A commission result (premiação). Tipo "Faturamento" or "Campanha"; Status "FECHADO" or "PREVISAO".
 public class Premiacao
 {
     public int Id, MetaId, PeriodoMensalId, FuncionarioId, FilialId;
@@ -117,7 +117,7 @@ public class Dados
     public List<Historico> IntegracaoHistorico = new();
 }
 
-/// <summary>The store: one instance of <see cref="Dados"/>, the login sessions, and look-ups shared by the routes.</summary>
+// The store: one instance of Dados, the login sessions, and look-ups shared by the routes.
 public static class Db
 {
     public static Dados D = new();
@@ -140,6 +140,9 @@ public static class Db
         foreach (var m in D.MetasFaturamento) Motor.GerarDoSeed(m);
     }
 
+    // Local time without offset, to the second (as the client's DateTime fields expect).
+    public static DateTime Agora() { var n = DateTime.Now; return new DateTime(n.Year, n.Month, n.Day, n.Hour, n.Minute, n.Second, DateTimeKind.Unspecified); }
+
     public static int NovoId<T>(IEnumerable<T> lista, Func<T, int> id) => lista.Select(id).DefaultIfEmpty(0).Max() + 1;
 
     public static Filial Filial(int id) => D.Filiais.FirstOrDefault(f => f.Id == id);
@@ -156,7 +159,7 @@ public static class Db
     public static readonly string[] Tipos = { "Produto", "GrupoPrincipal", "ProdutoSubgrupo", "ProdutoCategoria", "ProdutoLaboratorio" };
     public static string NomeTipo(int tipo) => tipo >= 0 && tipo < Tipos.Length ? Tipos[tipo] : "";
 
-    /// <summary>The classification table that an agrupamento item of this type refers to (0 = produtos).</summary>
+    // The classification table that an agrupamento item of this type refers to (0 = produtos).
     public static IEnumerable<Classificacao> Tabela(int tipo) => tipo switch
     {
         1 => D.GruposPrincipais, 2 => D.Subgrupos, 3 => D.Categorias, 4 => D.Laboratorios,
@@ -191,7 +194,7 @@ public static class Db
 
     public static IEnumerable<Nivel> Niveis() => D.Gamificacoes.SelectMany(g => g.Niveis);
 
-    /// <summary>The level of one employee for one agrupamento: the one assigned, else the default level of the active gamificação.</summary>
+    // The level of one employee for one agrupamento: the one assigned, else the default level of the active gamificação.
     public static Nivel NivelDe(int filialId, int funcionarioId, int agrupamentoId)
     {
         var nf = D.NiveisFuncionarios.FirstOrDefault(n => n.FilialId == filialId && n.FuncionarioId == funcionarioId && n.AgrupamentoProdutoId == agrupamentoId);
@@ -222,7 +225,7 @@ public static class Db
     public static bool Contem(string texto, string busca) =>
         string.IsNullOrWhiteSpace(busca) || SemAcento(texto).Contains(SemAcento(busca.Trim()));
 
-    /// <summary>A SearchResultsViewModel page: data plus paging numbers.</summary>
+    // A SearchResultsViewModel page: data plus paging numbers.
     public static object Pagina<T>(IEnumerable<T> itens, int pagina, int tamanho)
     {
         var todos = itens.ToList();
@@ -236,11 +239,11 @@ public static class Db
         D.Notificacoes.Add(new Notificacao
         {
             Id = NovoId(D.Notificacoes, n => n.Id), UsuarioId = usuarioId, IdentificadorUnico = Guid.NewGuid(),
-            Descricao = descricao, Origem = "Pelnorex.Metas", Data = DateTime.Now
+            Descricao = descricao, Origem = "Pelnorex.Metas", Data = Agora()
         });
 }
 
-/// <summary>Reads any JSON scalar (string, number, boolean) into a string property; the client sends some "types" as text, some as enum numbers.</summary>
+// Reads any JSON scalar (string, number, boolean) into a string property; the client sends some "types" as text, some as enum numbers.
 public class TextoFlexivel : JsonConverter<string>
 {
     public override string Read(ref Utf8JsonReader r, Type t, JsonSerializerOptions o) => r.TokenType switch

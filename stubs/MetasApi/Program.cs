@@ -14,6 +14,7 @@ builder.Logging.AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
 var app = builder.Build();
 var caminho = app.Configuration["dados"] ?? Path.Combine(AppContext.BaseDirectory, "dados.json");
 Db.Carregar(caminho);
+RotasPagamentos.FecharNaCarga();
 
 app.UseExceptionHandler();
 app.UseStatusCodePages();
@@ -28,7 +29,7 @@ app.MapFallback(() => Results.Problem(detail: "Rota não encontrada nesta API.",
 
 app.Run();
 
-/// <summary>A rule of the business that the client's input breaks: answered as 400 problem details.</summary>
+// A rule of the business that the client's input breaks: answered as 400 problem details.
 public class RegraException(string detail, string campo = null) : Exception(detail)
 {
     public string Campo { get; } = campo;
@@ -38,7 +39,7 @@ public static class Api
 {
     public const string Base = "/api/v1/metas";
 
-    /// <summary>One request at a time (the store is plain lists); session check; rule errors; the stored event of every change.</summary>
+    // One request at a time (the store is plain lists); session check; rule errors; the stored event of every change.
     public static async Task Portaria(HttpContext ctx, RequestDelegate next)
     {
         var path = ctx.Request.Path.Value ?? "";
@@ -64,6 +65,9 @@ public static class Api
                 ctx.Items["token"] = token;
             }
             var alteracao = !HttpMethods.IsGet(ctx.Request.Method);
+            if (alteracao && ctx.Items["usuario"] is Usuario quem && !path.Contains("/notificacoes/")
+                && Permissoes.FirstOrDefault(p => path.StartsWith(p.prefixo, StringComparison.OrdinalIgnoreCase)) is { prefixo: not null } regra && !Pode(quem, regra.permissao))
+            { await (regra.status == 401 ? SemPermissao(regra.permissao) : Falha($"O usuário não possui a permissão {regra.permissao}.", 403)).ExecuteAsync(ctx); return; }
             if (alteracao) ctx.Request.EnableBuffering();
             try { await next(ctx); }
             catch (RegraException ex) when (!ctx.Response.HasStarted)
@@ -95,9 +99,26 @@ public static class Api
         {
             ServiceName = servico switch { "autenticacao" => "Autenticacao.Api", "pagamento" => "Pagamento.Api", _ => "GestaoMetas.Api" },
             AggregateName = agregado, Nome = $"{agregado}:{acao}", UsuarioId = u.Id, UsuarioNome = u.Nome,
-            DadosSerializados = corpo, DataDaCriacao = DateTime.Now
+            DadosSerializados = corpo, DataDaCriacao = Db.Agora()
         });
     }
+
+    // The permission each change needs (first matching path prefix). The four computing POSTs of the metas de faturamento answer 401,
+    // so the client's re-authorisation asks another user and retries with that user's token; the others answer 403.
+    static readonly (string prefixo, string permissao, int status)[] Permissoes =
+    {
+        (Base + "/faturamento/desmembrar", "PROJETAR_METAS_DE_FATURAMENTO", 401), (Base + "/faturamento/redefinir", "PROJETAR_METAS_DE_FATURAMENTO", 401),
+        (Base + "/faturamento/projetar", "PROJETAR_METAS_DE_FATURAMENTO", 401), (Base + "/faturamento/objetivos", "GERENCIAR_OBJETIVOS", 403),
+        (Base + "/faturamento/agrupamentos", "GERENCIAR_AGRUPAMENTOS_DE_FATURAMENTO", 403), (Base + "/faturamento/pagamentos", "CONFIGURAR_COMISSOES", 403),
+        (Base + "/faturamento/objetivo/atribuir", "CONFIGURAR_COMISSOES", 403), (Base + "/faturamento", "CRIAR_METAS_DE_FATURAMENTO", 403),
+        (Base + "/campanha/agrupamentos", "CONFIGURAR_AGRUPAMENTOS_DE_CAMPANHA", 403), (Base + "/campanha", "GERENCIAR_METAS_DE_CAMPANHA", 403),
+        ("/api/v1/pagamento/metas/campanha", "CONFIGURAR_COMISSOES", 403), (Base + "/pagamentos/comissoes/estornar", "ESTORNAR_PAGAMENTO", 403),
+        (Base + "/pagamentos", "REALIZAR_FECHAMENTO_PERIODO", 403), (Base + "/gamificacoes", "GERENCIAR_NIVEIS", 403), (Base + "/niveis", "GERENCIAR_NIVEIS", 403),
+        (Base + "/parametrizacao/filiais/pesos-diarios", "CONFIGURAR_PESOS_DIARIOS_FILIAL", 403),
+        (Base + "/parametrizacao/filiais/funcionarios/ausencias", "CONFIGURAR_AUSENCIAS_FILIAL", 403),
+        (Base + "/parametrizacao/filiais/funcionarios/niveis", "DEFINIR_NIVEIS_FUNCIONARIOS", 403), (Base + "/parametrizacao/filiais", "GERENCIAR_FILIAIS", 403),
+        (Base + "/dashboards", "CRIAR_DASHBOARDS", 403), ("/api/v1/autenticacao/usuarios", "GERENCIAR_USUARIOS", 403), ("/api/v1/autenticacao/perfis", "GERENCIAR_PERFIS_USUARIOS", 403)
+    };
 
     public static Usuario U(HttpContext c) => c.Items["usuario"] as Usuario;
 
@@ -105,7 +126,7 @@ public static class Api
         u != null && (Db.D.Perfis.FirstOrDefault(p => p.Id == u.PerfilId)?.Claims
                           .Any(c => c.Type == "permissao" && c.Value == permissao) ?? false);
 
-    /// <summary>401 when the caller lacks the permission, so the client's re-authorisation (another user's token) runs.</summary>
+    // 401 when the caller lacks the permission, so the client's re-authorisation (another user's token) runs.
     public static IResult SemPermissao(string permissao) =>
         Results.Problem(detail: $"O usuário não possui a permissão {permissao} para esta operação.", statusCode: 401, title: "Não autorizado");
 
@@ -114,9 +135,9 @@ public static class Api
 
     public static IResult Regras(params (string campo, string msg)[] erros) =>
         Results.ValidationProblem(erros.GroupBy(e => e.campo).ToDictionary(g => g.Key, g => g.Select(e => e.msg).ToArray()),
-                                  detail: "Uma ou mais regras de validação não foram atendidas.");
+                                  detail: "Uma ou mais regras de validação não foram atendidas.", title: "Regras de validação");
 
-    /// <summary>Collects validation errors; Resultado is null when there are none.</summary>
+    // Collects validation errors; Resultado is null when there are none.
     public class Validacao
     {
         readonly List<(string, string)> _erros = new();
@@ -143,7 +164,7 @@ public static class Api
         { "yyyy-MM-dd", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.FFFFFFFK", "yyyy-MM-ddTHH:mm:ssK",
           "dd/MM/yyyy", "dd/MM/yyyy HH:mm:ss", "MM/dd/yyyy HH:mm:ss", "M/d/yyyy h:mm:ss tt", "M/d/yyyy H:mm:ss" };
 
-    /// <summary>A date from the query; null when absent or DateTime.MinValue (the client's "no date").</summary>
+    // A date from the query; null when absent or DateTime.MinValue (the client's "no date").
     public static DateTime? D(HttpContext c, string k)
     {
         var s = S(c, k);
@@ -154,7 +175,7 @@ public static class Api
         return d.Year <= 1 ? null : d;
     }
 
-    /// <summary>An enum from the query, given as number or as name; spec is "Nome=valor,...".</summary>
+    // An enum from the query, given as number or as name; spec is "Nome=valor,...".
     public static int E(HttpContext c, string k, int padrao, string spec)
     {
         var s = S(c, k);

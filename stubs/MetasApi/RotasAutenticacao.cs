@@ -15,10 +15,9 @@ public class UsuarioIn
 
 public static class RotasAutenticacao
 {
-    const string A = "/api/v1/autenticacao";
+    const string A = "/api/v1";
 
-    public static object PerfilVm(Perfil p) => p == null ? new { id = 0, nome = "", situacao = 0, claims = new List<ClaimItem>() } :
-        new { id = p.Id, nome = p.Nome, situacao = p.Situacao, claims = p.Claims.Select(c => new { type = c.Type, value = c.Value }).ToList() };
+    static Perfil PerfilVm(Perfil p) => p ?? new Perfil(); // the entity has the view model's shape
 
     public static object UsuarioVm(Usuario u) => new
     {
@@ -29,20 +28,10 @@ public static class RotasAutenticacao
         permissoes = new List<object>()
     };
 
-    /// <summary>The claims of the login answer: identity claims, then one "permissao" claim per permission of the user's profile.</summary>
-    static List<object> Claims(Usuario u)
-    {
-        var perfil = Db.D.Perfis.FirstOrDefault(p => p.Id == u.PerfilId);
-        var lista = new List<object>
-        {
-            new { type = "sub", value = u.Id.ToString() }, new { type = "id", value = u.Id.ToString() },
-            new { type = "unique_name", value = u.NomeUsuario }, new { type = "nome", value = u.Nome },
-            new { type = "email", value = u.Email ?? "" }, new { type = "perfil", value = perfil?.Nome ?? "" }
-        };
-        if (perfil != null && perfil.Situacao == 0)
-            lista.AddRange(perfil.Claims.Where(c => c.Type == "permissao").Select(c => (object)new { type = c.Type, value = c.Value }));
-        return lista;
-    }
+    // The claims of the login answer: identity claims, then one "permissao" claim per permission of the user's profile.
+    static IEnumerable<ClaimItem> Claims(Usuario u, Perfil perfil) =>
+        new[] { ("sub", u.Id.ToString()), ("id", u.Id.ToString()), ("unique_name", u.NomeUsuario), ("nome", u.Nome), ("email", u.Email ?? ""), ("perfil", perfil.Nome) }
+            .Select(c => new ClaimItem { Type = c.Item1, Value = c.Item2 }).Concat(perfil.Claims.Where(c => c.Type == "permissao"));
 
     public static void Mapear(WebApplication app)
     {
@@ -57,19 +46,17 @@ public static class RotasAutenticacao
                 return Falha($"Usuário bloqueado{(u.BloqueadoAte != null ? " até " + u.BloqueadoAte.Value.ToString("dd/MM/yyyy HH:mm") : "")}.");
             var perfil = Db.D.Perfis.FirstOrDefault(p => p.Id == u.PerfilId);
             if (perfil == null || perfil.Situacao != 0) return Falha("O perfil do usuário está inativo.");
-            var token = Convert.ToBase64String(Guid.NewGuid().ToByteArray()).TrimEnd('=').Replace('+', '-').Replace('/', '_')
-                        + "." + Convert.ToBase64String(Guid.NewGuid().ToByteArray()).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+            var token = Guid.NewGuid().ToString("N") + Guid.NewGuid().ToString("N"); // opaque: the store maps it back to the user
             Db.Sessoes[token] = u.Id;
             return Results.Ok(new
             {
                 accessToken = token, tokenType = "Bearer", expiresIn = 8 * 3600,
-                usuarioToken = new { id = u.Id, nome = u.Nome, nomeUsuario = u.NomeUsuario, email = u.Email, claims = Claims(u) }
+                usuarioToken = new { id = u.Id, nome = u.Nome, nomeUsuario = u.NomeUsuario, email = u.Email, claims = Claims(u, perfil) }
             });
         });
 
         app.MapGet(A + "/autenticacao/permissoes", () =>
-            Db.D.Permissoes.OrderBy(p => p.Grupo).ThenBy(p => p.Id)
-              .Select(p => new { id = p.Id, descricao = p.Descricao, nome = p.Nome, grupo = p.Grupo, habilitada = false, selecionado = false }));
+            Db.D.Permissoes.OrderBy(p => p.Grupo).ThenBy(p => p.Id)); // Habilitada is computed by the client from the claims
 
         app.MapPost(A + "/autenticacao/encerrar-sessao", (HttpContext c) =>
         {
@@ -150,7 +137,6 @@ public static class RotasAutenticacao
 
     static IResult SalvarPerfil(int? id, PerfilIn p, HttpContext c)
     {
-        if (!Pode(U(c), "GERENCIAR_PERFIS_USUARIOS")) return Falha("O usuário não possui a permissão GERENCIAR_PERFIS_USUARIOS.", 403);
         var existente = id == null ? null : Db.D.Perfis.FirstOrDefault(x => x.Id == id);
         if (id != null && existente == null) return NaoEncontrado("Perfil");
         var claims = p?.Claims ?? new List<ClaimIn>();
@@ -171,7 +157,6 @@ public static class RotasAutenticacao
 
     static IResult SalvarUsuario(int? id, UsuarioIn i, HttpContext c)
     {
-        if (!Pode(U(c), "GERENCIAR_USUARIOS")) return Falha("O usuário não possui a permissão GERENCIAR_USUARIOS.", 403);
         var existente = id == null ? null : Db.Usuario(id.Value);
         if (id != null && existente == null) return NaoEncontrado("Usuário");
         var novo = existente == null;

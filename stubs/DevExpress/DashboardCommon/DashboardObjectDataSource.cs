@@ -40,7 +40,14 @@ namespace DevExpress.DashboardCommon
                 Schema = TypeDescriptor.GetProperties(item != null ? item.GetGenericArguments()[0] : type);
             }
             else
-                Schema = DataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(DataSource, DataMember, null);
+                Schema = DataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(Rows());
+        }
+
+        /// <summary>The list DataSource (or its DataMember) holds (Mono lacks ListBindingHelper's data member overloads).</summary>
+        object Rows()
+        {
+            var list = ListBindingHelper.GetList(DataSource);
+            return string.IsNullOrEmpty(DataMember) ? list : TypeDescriptor.GetProperties(list)[DataMember]?.GetValue(list);
         }
 
         /// <summary>Reads the rows of the data into a table (one column per field).</summary>
@@ -50,7 +57,7 @@ namespace DevExpress.DashboardCommon
             var table = new DataTable(ComponentName ?? Name ?? "Data");
             foreach (PropertyDescriptor p in Schema)
                 table.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
-            var list = DataSource == null || DataSource is Type ? null : ListBindingHelper.GetList(DataSource, DataMember) as IEnumerable;
+            var list = DataSource == null || DataSource is Type ? null : Rows() as IEnumerable;
             if (list != null)
                 foreach (var item in list)
                     table.Rows.Add(Schema.Cast<PropertyDescriptor>().Select(p => p.GetValue(item) ?? DBNull.Value).ToArray());

@@ -24,13 +24,6 @@ namespace DevExpress.XtraBars
 
         public void AddRange(Bar[] bars) { foreach (Bar b in bars) Add(b); }
 
-        public void Remove(Bar bar)
-        {
-            if (!list.Remove(bar)) return;
-            bar.Manager = null;
-            manager.OnBarsChanged();
-        }
-
         public IEnumerator<Bar> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }

@@ -9,7 +9,8 @@ namespace DevExpress.XtraEditors
 {
     public class ButtonEdit : TextEdit
     {
-        ToolStripDropDown popup;
+        Form popup;
+        PopupCloser closer;
 
         protected override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemButtonEdit(); }
 
@@ -59,24 +60,34 @@ namespace DevExpress.XtraEditors
 
         public bool IsPopupOpen { get { return popup != null && popup.Visible; } }
 
+        /// <summary>Opens the drop-down (a borderless window under the editor) when the editor has one.</summary>
         public void ShowPopup()
         {
             ClosePopup();
             Control content = CreatePopupControl();
             if (content == null) return;
-            popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
-            popup.Show(this, new Point(0, Height));
+            Form p = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, KeyPreview = true };
+            content.Dock = DockStyle.Fill;
+            p.ClientSize = content.Size;
+            p.Controls.Add(content);
+            p.Location = PointToScreen(new Point(0, Height));
+            p.Deactivate += (s, e) => { if (popup == p) ClosePopup(); };
+            p.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) ClosePopup(); };
+            popup = p;
+            closer = new PopupCloser(this);
+            Application.AddMessageFilter(closer);
+            p.Show(FindForm());
             content.Focus();
         }
 
         public void ClosePopup()
         {
             if (popup == null) return;
-            ToolStripDropDown p = popup;
+            Form p = popup;
             popup = null;
+            Application.RemoveMessageFilter(closer);
             p.Close();
-            p.Dispose();
+            FindForm()?.Activate();
             MaskBox.Focus();
         }
 
@@ -91,9 +102,24 @@ namespace DevExpress.XtraEditors
             list.KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0) { int i = list.SelectedIndex; ClosePopup(); choose(i); }
-                else if (e.KeyCode == Keys.Escape) ClosePopup();
             };
             return list;
+        }
+
+        /// <summary>Closes the drop-down on a mouse click outside it (a click on the editor itself only closes it).</summary>
+        class PopupCloser : IMessageFilter
+        {
+            readonly ButtonEdit edit;
+            public PopupCloser(ButtonEdit edit) { this.edit = edit; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207 && m.Msg != 0xA1 || edit.popup == null) return false;
+                Control c = Control.FromHandle(m.HWnd);
+                if (c != null && c.FindForm() == edit.popup) return false;
+                edit.ClosePopup();
+                return c == edit || c == edit.MaskBox;
+            }
         }
     }
 }

@@ -36,7 +36,8 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono draws no days with the default 8.25pt font; 8pt fits its day cells
+            MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(FontFamily.GenericSansSerif, 8f) };
             if (EditValue is DateTime) calendar.SetDate((DateTime)EditValue);
             calendar.Size = calendar.PreferredSize;
             calendar.DateSelected += (s, e) => { ClosePopup(); EditValue = e.Start.Date + (EditValue is DateTime ? ((DateTime)EditValue).TimeOfDay : TimeSpan.Zero); };

@@ -49,6 +49,6 @@ namespace DevExpress.XtraLayout
         internal void Changed() { Owner?.Relayout(); }
 
         public void BeginInit() { }
-        public void EndInit() { Changed(); }
+        public void EndInit() { }
     }
 }

@@ -61,6 +61,7 @@ namespace DevExpress.XtraPrinting
         {
             try
             {
+                if (PrinterSettings.InstalledPrinters.Count == 0) throw new InvalidPrinterException(new PrinterSettings());
                 using (var doc = CreateTableDocument(title, headers, rows))
                 using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700, Text = doc.DocumentName })
                     dlg.ShowDialog(owner);
@@ -68,7 +69,7 @@ namespace DevExpress.XtraPrinting
             }
             catch (Exception ex) when (ex is InvalidPrinterException || ex is System.ComponentModel.Win32Exception || ex is NotImplementedException || ex is ArgumentException || ex is NullReferenceException)
             {
-                // no printer system here: fall back to the text preview below
+                // no printer here (the preview needs one): fall back to the text preview below
             }
             var widths = Enumerable.Range(0, headers.Length).Select(i => Math.Min(40, Math.Max(headers[i].Length, rows.Select(r => r[i].Length).DefaultIfEmpty(0).Max()))).ToArray();
             Func<string[], string> fmtLine = cells => string.Join(" | ", cells.Select((c, i) => (c.Length > widths[i] ? c.Substring(0, widths[i]) : c).PadRight(widths[i])));
@@ -78,7 +79,9 @@ namespace DevExpress.XtraPrinting
             foreach (var r in rows) sb.AppendLine(fmtLine(r));
             using (var form = new Form { Text = string.IsNullOrEmpty(title) ? "Visualizar impressão" : title, Width = 900, Height = 600, StartPosition = FormStartPosition.CenterParent })
             {
-                form.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = sb.ToString() });
+                var text = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = sb.ToString() };
+                form.Controls.Add(text);
+                form.Shown += (s, e) => text.Select(0, 0);
                 form.ShowDialog(owner);
             }
         }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraTreeList
     public class TreeList : Control, ISupportInitialize
     {
         const int Indent = 16;
-        readonly DataGridView grid;
+        readonly InputDataGridView grid;
         readonly List<TreeListNode> roots = new List<TreeListNode>();
         List<TreeListNode> shown = new List<TreeListNode>();
         readonly List<object> expandedRecords = new List<object>();
@@ -27,7 +27,7 @@ namespace DevExpress.XtraTreeList
             Columns = new TreeListColumnCollection(this);
             OptionsBehavior = new TreeListOptionsBehavior { Changed = LayoutChanged };
             ChildListFieldName = "";
-            grid = new DataGridView
+            grid = new InputDataGridView
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
@@ -45,8 +45,10 @@ namespace DevExpress.XtraTreeList
             grid.DataError += (s, e) => e.ThrowException = false;
             grid.CurrentCellChanged += (s, e) =>
             {
-                if (syncing) return;
-                SetFocus(grid.CurrentCell != null && grid.CurrentCell.RowIndex < shown.Count ? shown[grid.CurrentCell.RowIndex] : null);
+                if (syncing || grid.CurrentCell == null || grid.CurrentCell.RowIndex >= shown.Count) return;
+                // only the user moves the focus; the DataGridView moving its current cell by itself is undone
+                if (grid.ByUser) SetFocus(shown[grid.CurrentCell.RowIndex]);
+                else if (grid.IsHandleCreated) grid.BeginInvoke((Action)ShowFocus);
             };
             grid.CellMouseClick += (s, e) =>
             {

@@ -1,5 +1,4 @@
 // Part of the DevExpress stand-in: the side strip holding auto-hidden DockPanels: a narrow captioned tab, widened to the panel while it is shown.
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 

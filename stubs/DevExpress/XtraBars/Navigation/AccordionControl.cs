@@ -61,12 +61,12 @@ namespace DevExpress.XtraBars.Navigation
             headers.Clear();
             HashSet<Control> shown = new HashSet<Control>();
             int y = 0, width = ClientSize.Width;
-            foreach (AccordionControlElement el in Elements) Place(el, 0, ref y, width, shown);
+            foreach (AccordionControlElement el in Elements) Place(el, ref y, width, shown);
             foreach (Control c in Controls) if (c is AccordionContentContainer && !shown.Contains(c)) c.Visible = false;
             AutoScrollMinSize = new Size(0, y);
         }
 
-        void Place(AccordionControlElement el, int level, ref int y, int width, HashSet<Control> shown)
+        void Place(AccordionControlElement el, ref int y, int width, HashSet<Control> shown)
         {
             headers.Add(new KeyValuePair<AccordionControlElement, Rectangle>(el, new Rectangle(0, y, width, HeaderHeight)));
             y += HeaderHeight;
@@ -80,7 +80,7 @@ namespace DevExpress.XtraBars.Navigation
                 shown.Add(c);
                 y += c.Height;
             }
-            foreach (AccordionControlElement child in el.Elements) Place(child, level + 1, ref y, width, shown);
+            foreach (AccordionControlElement child in el.Elements) Place(child, ref y, width, shown);
         }
 
         int LevelOf(AccordionControlElement el)
@@ -148,6 +148,43 @@ namespace DevExpress.XtraBars.Navigation
             bool expand = el.Style == ElementStyle.Group ? ExpandGroupOnHeaderClick : ExpandItemOnHeaderClick;
             if (expand && (el.Elements.Count > 0 || el.ContentContainer != null)) el.Expanded = !el.Expanded;
             el.OnClick();
+        }
+
+        static object dragData;
+
+        /// <summary>Starts a drag; the dragged object reaches DragEnter/DragOver/DragDrop of accordion controls even where the platform's drag drops it (Mono).</summary>
+        public new DragDropEffects DoDragDrop(object data, DragDropEffects allowedEffects)
+        {
+            dragData = data;
+            try { return base.DoDragDrop(data, allowedEffects); }
+            finally { dragData = null; }
+        }
+
+        DragEventArgs WithDragData(DragEventArgs e)
+        {
+            if (dragData == null || dragData is IDataObject || e.Data?.GetData(dragData.GetType()) != null) return e;
+            return new DragEventArgs(new DataObject(dragData), e.KeyState, e.X, e.Y, e.AllowedEffect, e.Effect);
+        }
+
+        protected override void OnDragEnter(DragEventArgs drgevent)
+        {
+            DragEventArgs e = WithDragData(drgevent);
+            base.OnDragEnter(e);
+            drgevent.Effect = e.Effect;
+        }
+
+        protected override void OnDragOver(DragEventArgs drgevent)
+        {
+            DragEventArgs e = WithDragData(drgevent);
+            base.OnDragOver(e);
+            drgevent.Effect = e.Effect;
+        }
+
+        protected override void OnDragDrop(DragEventArgs drgevent)
+        {
+            DragEventArgs e = WithDragData(drgevent);
+            base.OnDragDrop(e);
+            drgevent.Effect = e.Effect;
         }
 
         protected override void OnScroll(ScrollEventArgs se)

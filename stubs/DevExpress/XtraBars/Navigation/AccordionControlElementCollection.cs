@@ -30,14 +30,6 @@ namespace DevExpress.XtraBars.Navigation
 
         public void AddRange(AccordionControlElement[] elements) { foreach (AccordionControlElement e in elements) Add(e); }
 
-        public void Remove(AccordionControlElement element)
-        {
-            if (!list.Remove(element)) return;
-            element.OwnerElement = null;
-            element.OwnerControl = null;
-            Changed();
-        }
-
         void Changed()
         {
             if (owner != null) owner.OnChanged(); else control.OnElementsChanged();

@@ -103,7 +103,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false, Dock = DockStyle.Fill, AutoSize = false, RenderMode = ToolStripRenderMode.System };
             BarLinksPresenter.Fill(strip.Items, group.ItemLinks, false);
-            int width = 4;
+            int width = 12;
             foreach (ToolStripItem i in strip.Items)
             {
                 if (!(i is ToolStripSeparator))

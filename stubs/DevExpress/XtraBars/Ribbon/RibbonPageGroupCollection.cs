@@ -24,13 +24,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void AddRange(RibbonPageGroup[] groups) { foreach (RibbonPageGroup g in groups) Add(g); }
 
-        public void Remove(RibbonPageGroup group)
-        {
-            if (!list.Remove(group)) return;
-            group.Page = null;
-            page.OnChanged();
-        }
-
         public IEnumerator<RibbonPageGroup> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }

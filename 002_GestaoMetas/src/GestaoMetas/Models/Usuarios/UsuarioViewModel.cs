@@ -1,3 +1,4 @@
+using DevExpress.DataAnnotations;
 using GestaoMetas.Models.API.View;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridView : ColumnView
     {
-        DataGridView grid;
+        InputDataGridView grid;
         Panel footer, detailPanel;
         Splitter splitter;
         Label detailCaption;
@@ -126,7 +126,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void BuildControl(Panel host)
         {
-            grid = new DataGridView
+            grid = new InputDataGridView
             {
                 Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
@@ -151,15 +151,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellParsing += Grid_CellParsing;
             grid.CellValuePushed += Grid_CellValuePushed;
             grid.DataError += (s, e) => e.ThrowException = false;
-            grid.CurrentCellDirtyStateChanged += (s, e) =>
-            {
-                if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
             grid.CurrentCellChanged += (s, e) =>
             {
-                if (syncing) return;
-                int h = grid.CurrentCell != null ? grid.CurrentCell.RowIndex : GridControl.InvalidRowHandle;
-                if (h != FocusedRowHandle) ChangeFocus(h);
+                if (syncing || grid.CurrentCell == null || grid.CurrentCell.RowIndex == FocusedRowHandle) return;
+                // only the user moves the focus; the DataGridView moving its current cell by itself is undone
+                if (grid.ByUser) ChangeFocus(grid.CurrentCell.RowIndex);
+                else if (grid.IsHandleCreated) grid.BeginInvoke((Action)SyncCurrentCell);
             };
             grid.SelectionChanged += (s, e) =>
             {
@@ -169,16 +166,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             grid.CellMouseDown += (s, e) =>
             {
-                if (e.RowIndex >= 0 && e.Button == MouseButtons.Right && e.ColumnIndex >= 0) grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex];
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.Button != MouseButtons.Right) return;
+                grid.Focus();
+                grid.CurrentCell = grid[e.ColumnIndex, e.RowIndex];
             };
             grid.CellMouseClick += (s, e) =>
             {
-                if (e.RowIndex >= 0) RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex));
+                if (e.RowIndex < 0) return;
+                if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0) ToggleCheck(e.RowIndex, e.ColumnIndex);
+                RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex));
             };
             grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
             grid.Click += (s, e) => RaiseClick(e);
             grid.MouseDoubleClick += (s, e) => RaiseDoubleClick(new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta));
-            grid.KeyDown += (s, e) => RaiseKeyDown(e);
+            grid.KeyDown += (s, e) =>
+            {
+                RaiseKeyDown(e);
+                if (!e.Handled && e.KeyCode == Keys.Space && grid.CurrentCell != null) { ToggleCheck(grid.CurrentCell.RowIndex, grid.CurrentCell.ColumnIndex); e.Handled = true; }
+            };
             grid.MouseDown += (s, e) => { if (GridControl != null) GridControl.RaiseMouseDown(ToGridControl(e)); };
             grid.MouseUp += (s, e) => { if (GridControl != null) GridControl.RaiseMouseUp(ToGridControl(e)); };
             grid.Scroll += (s, e) => footer.Invalidate();
@@ -186,6 +191,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             footer.Paint += Footer_Paint;
             findBox.TextChanged += (s, e) => RefreshData();
             LayoutChanged();
+        }
+
+        // Check boxes (the row selector and bool columns) are read-only cells of the DataGridView: a click or Space toggles them here.
+        void ToggleCheck(int rowHandle, int columnIndex)
+        {
+            if (!(grid.Columns[columnIndex] is DataGridViewCheckBoxColumn) || !IsValidRowHandle(rowHandle)) return;
+            var c = grid.Columns[columnIndex].Tag as GridColumn;
+            if (c == null) SetRowSelected(rowHandle, !IsRowSelected(rowHandle), true);
+            else if (CanEdit(c)) SetValueFromEditor(rowHandle, c, !true.Equals(GetRowCellValue(rowHandle, c)));
+            grid.InvalidateRow(rowHandle);
         }
 
         MouseEventArgs ToGridControl(MouseEventArgs e)
@@ -232,7 +247,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     int w = OptionsSelection.CheckBoxSelectorColumnWidth > 0 ? OptionsSelection.CheckBoxSelectorColumnWidth : 30;
                     grid.Columns.Add(new DataGridViewCheckBoxColumn
                     {
-                        Width = w, FillWeight = w, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable,
+                        Width = w, FillWeight = w, ReadOnly = true, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable,
                         HeaderText = OptionsSelection.ShowCheckBoxSelectorInColumnHeader == DefaultBoolean.False ? "" : "\u2714",
                         AutoSizeMode = DataGridViewAutoSizeColumnMode.None
                     });
@@ -247,7 +262,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     dc.Width = Math.Max(c.Width, 20);
                     dc.FillWeight = Math.Max(c.Width, 1);
                     dc.MinimumWidth = 20;
-                    dc.ReadOnly = !CanEdit(c);
+                    dc.ReadOnly = check || !CanEdit(c);
                     dc.SortMode = DataGridViewColumnSortMode.Programmatic;
                     if (c.AppearanceCell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
                     if (c.AppearanceHeader.Options.UseFont) dc.HeaderCell.Style.Font = c.AppearanceHeader.Font;
@@ -255,9 +270,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     bool numeric = type != null && (Type.GetTypeCode(Nullable.GetUnderlyingType(type) ?? type) >= TypeCode.SByte && Type.GetTypeCode(Nullable.GetUnderlyingType(type) ?? type) <= TypeCode.Decimal);
                     if (align == HorzAlignment.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     else if (align == HorzAlignment.Far || (align == HorzAlignment.Default && numeric)) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    var order = c.SortOrder;
                     grid.Columns.Add(dc);
-                    dc.HeaderCell.SortGlyphDirection = order == ColumnSortOrder.Ascending ? SortOrder.Ascending : order == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
                 }
                 builtWithRows = RowCount > 0;
                 if (grid.Columns.Count > 0) grid.RowCount = RowCount;
@@ -284,11 +297,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             finally { syncing = false; }
+            foreach (DataGridViewColumn dc in grid.Columns)
+            {
+                var c = dc.Tag as GridColumn;
+                var order = c == null ? ColumnSortOrder.None : c.SortOrder;
+                dc.HeaderCell.SortGlyphDirection = order == ColumnSortOrder.Ascending ? SortOrder.Ascending : order == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.None;
+            }
             grid.Invalidate();
             footer.Invalidate();
         }
 
         internal override void OnFocusedRowShown()
+        {
+            SyncCurrentCell();
+            UpdateDetail();
+        }
+
+        void SyncCurrentCell()
         {
             if (grid != null && !IsInitializing && grid.Columns.Count > 0 && grid.RowCount == RowCount)
             {
@@ -306,7 +331,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 catch (InvalidOperationException) { }
                 finally { syncing = false; }
             }
-            UpdateDetail();
         }
 
         void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -342,8 +366,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!IsValidRowHandle(e.RowIndex)) return;
             var c = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (c == null) SetRowSelected(e.RowIndex, true.Equals(e.Value), true);
-            else SetValueFromEditor(e.RowIndex, c, e.Value);
+            if (c != null) SetValueFromEditor(e.RowIndex, c, e.Value);
         }
 
         void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -364,7 +387,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             SortInfo.Clear();
             foreach (var s in keep) SortInfo.Add(s);
             SortInfo.Add(new GridColumnSortInfo(c, next));
-            LayoutChanged();
         }
 
         void ComputeSummaries()

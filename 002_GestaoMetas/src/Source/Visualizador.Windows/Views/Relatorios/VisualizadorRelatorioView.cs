@@ -1,9 +1,7 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using GestaoMetas.Views.Relatorios.Interfaces;
 using System;
 using System.Windows.Forms;
-using Winforms.CustomControls.SubForm.Interfaces;
 
 namespace GestaoMetas.Views.Relatorios
 {
