@@ -29,7 +29,7 @@ namespace Winforms.CustomControls.Exemplo
             var lookUp = new LookUpEditCustom();
             lookUp.AddEnum(typeof(Situacao));
 
-            var pesquisa = new SearchButtonEditCustom { Label = "Filial", CanClear = true, ShowId = true };
+            var pesquisa = new SearchButtonEditCustom { Label = "Filial", CanClear = true, ShowId = true, Height = 42 };
             pesquisa.SearchButomClickEvent += (s, e) => { pesquisa.Id = 1; pesquisa.Value = "Matriz"; };
 
             var valores = new Label { AutoSize = true };

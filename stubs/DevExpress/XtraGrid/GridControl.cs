@@ -117,6 +117,5 @@ namespace DevExpress.XtraGrid
         internal void RaiseKeyDown(KeyEventArgs e) { OnKeyDown(e); }
         internal void RaiseClick(EventArgs e) { OnClick(e); }
         internal void RaiseMouseUp(MouseEventArgs e) { OnMouseUp(e); }
-        internal void RaiseMouseDown(MouseEventArgs e) { OnMouseDown(e); }
     }
 }

@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The value computed at the last refresh of the view's rows.</summary>
         public object SummaryValue { get; internal set; }
 
-        public string GetDisplayText(object value)
+        internal string GetDisplayText(object value)
         {
             if (string.IsNullOrEmpty(DisplayFormat)) return value == null ? "" : Convert.ToString(value);
             try { return string.Format(DisplayFormat, value); }

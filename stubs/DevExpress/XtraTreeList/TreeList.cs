@@ -87,12 +87,6 @@ namespace DevExpress.XtraTreeList
             set { dataSource = value; RefreshDataSource(); }
         }
 
-        public TreeListNode FocusedNode
-        {
-            get { return focused; }
-            set { SetFocus(value); ShowFocus(); }
-        }
-
         public object GetDataRecordByNode(TreeListNode node) { return node == null ? null : node.Record; }
 
         /// <summary>Builds the nodes from the data source again (records and child lists may have changed in place).</summary>
@@ -102,7 +96,7 @@ namespace DevExpress.XtraTreeList
             roots.Clear();
             var added = new List<TreeListNode>();
             foreach (var record in GridData.ToList(dataSource)) roots.Add(MakeNode(record, null, added));
-            foreach (var n in added) NodeChanged?.Invoke(this, new NodeChangedEventArgs(n, NodeChangeTypeEnum.Add));
+            foreach (var n in added) NodeChanged?.Invoke(this, new NodeChangedEventArgs(n));
             Flatten();
             var again = focusedRecord == null ? null : shown.FirstOrDefault(n => ReferenceEquals(n.Record, focusedRecord));
             if (again != null && focused != null) focused = again;
@@ -131,7 +125,7 @@ namespace DevExpress.XtraTreeList
             {
                 n.SetExpanded(true);
                 expandedRecords.Add(n.Record);
-                NodeChanged?.Invoke(this, new NodeChangedEventArgs(n, NodeChangeTypeEnum.Expanded));
+                NodeChanged?.Invoke(this, new NodeChangedEventArgs(n));
             }
             Flatten();
             ShowFocus();
@@ -144,7 +138,7 @@ namespace DevExpress.XtraTreeList
             Flatten();
             if (focused != null && !shown.Contains(focused)) SetFocus(node);
             ShowFocus();
-            NodeChanged?.Invoke(this, new NodeChangedEventArgs(node, node.Expanded ? NodeChangeTypeEnum.Expanded : NodeChangeTypeEnum.Collapsed));
+            NodeChanged?.Invoke(this, new NodeChangedEventArgs(node));
         }
 
         void Flatten()
@@ -166,9 +160,8 @@ namespace DevExpress.XtraTreeList
         void SetFocus(TreeListNode node)
         {
             if (node == focused) return;
-            var old = focused;
             focused = node;
-            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
+            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(node));
         }
 
         void ShowFocus()
@@ -191,7 +184,7 @@ namespace DevExpress.XtraTreeList
             if (e.RowIndex >= shown.Count) return;
             var node = shown[e.RowIndex];
             var col = ColumnAt(e.ColumnIndex);
-            var args = new CustomDrawNodeCellEventArgs(node, col, e.Value, GridData.Format(e.Value, col.Format));
+            var args = new CustomDrawNodeCellEventArgs(node, col, GridData.Format(e.Value, col.Format));
             CustomDrawNodeCell?.Invoke(this, args);
             string text = args.CellText ?? "";
             if (e.ColumnIndex == 0)

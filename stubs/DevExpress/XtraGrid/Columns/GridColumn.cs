@@ -41,7 +41,6 @@ namespace DevExpress.XtraGrid.Columns
         public GridSummaryItemCollection Summary { get; private set; }
         public ColumnSortMode SortMode { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public ColumnView View { get { return view; } }
 
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
         public UnboundColumnType UnboundType { get { return unboundType; } set { unboundType = value; Changed(); } }
@@ -73,7 +72,7 @@ namespace DevExpress.XtraGrid.Columns
         internal ColumnSortOrder PendingSortOrder { get { return sortOrder; } }
 
         /// <summary>The header text: Caption, or the field name in words.</summary>
-        public string GetCaption() { return caption.Length > 0 ? caption : GridData.CaptionOf(fieldName); }
+        internal string GetCaption() { return caption.Length > 0 ? caption : GridData.CaptionOf(fieldName); }
 
         internal void Changed() { if (view != null) view.LayoutChanged(); }
 

@@ -17,15 +17,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
-        public GridColumn AddField(string fieldName)
-        {
-            var c = new GridColumn { FieldName = fieldName };
-            Add(c);
-            return c;
-        }
-
-        public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-
         protected override void InsertItem(int index, GridColumn item)
         {
             base.InsertItem(index, item);

@@ -15,10 +15,9 @@ namespace DevExpress.XtraTreeList.Nodes
             Level = parent == null ? 0 : parent.Level + 1;
         }
 
-        public TreeList TreeList { get; private set; }
+        internal TreeList TreeList { get; private set; }
         public TreeListNode ParentNode { get; private set; }
         public int Level { get; private set; }
-        public IList<TreeListNode> Nodes { get { return nodes.AsReadOnly(); } }
         public bool HasChildren { get { return nodes.Count > 0; } }
         internal List<TreeListNode> ChildList { get { return nodes; } }
 

@@ -28,7 +28,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get; private set; }
         public GridColumnSortInfoCollection SortInfo { get; private set; }
-        public object DataSource { get { return dataSource; } }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
@@ -68,27 +67,15 @@ namespace DevExpress.XtraGrid.Views.Base
             return IsValidRowHandle(rowHandle) && column != null ? ListValue(order[rowHandle], column) : null;
         }
 
-        public object GetRowCellValue(int rowHandle, string fieldName)
-        {
-            var c = Columns[fieldName];
-            return c != null ? GetRowCellValue(rowHandle, c) : GridData.GetValue(GetRow(rowHandle), fieldName);
-        }
-
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (!IsValidRowHandle(rowHandle) || column == null) return;
             int li = order[rowHandle];
             if (column.UnboundType != UnboundColumnType.Bound)
-                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, li, list[li], value, false));
+                CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, list[li], value, false));
             else if (!GridData.SetValue(list[li], column.FieldName, value)) return;
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
             OnRowsChanged();
-        }
-
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            var c = Columns[fieldName];
-            if (c != null) SetRowCellValue(rowHandle, c, value);
         }
 
         /// <summary>A value typed in a cell's editor: CellValueChanging, then the row is written (CellValueChanged).</summary>
@@ -103,13 +90,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var row = list[listIndex];
             if (column.UnboundType == UnboundColumnType.Bound) return GridData.GetValue(row, column.FieldName);
-            var e = new CustomColumnDataEventArgs(column, listIndex, row, null, true);
+            var e = new CustomColumnDataEventArgs(column, row, null, true);
             CustomUnboundColumnData?.Invoke(this, e);
             return e.Value;
         }
 
         /// <summary>The text a cell shows: the column's editor's items, or its DisplayFormat.</summary>
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             return DisplayText(column, GetRowCellValue(rowHandle, column));
         }
@@ -187,7 +174,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 var cols = VisibleColumns;
                 order = order.Where(i => cols.Any(c => DisplayText(c, ListValue(i, c)).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0)).ToList();
             }
-            var keys = SortInfo.Where(s => s.Column.View == this && s.SortOrder != ColumnSortOrder.None).ToList();
+            var keys = SortInfo.Where(s => s.Column.view == this && s.SortOrder != ColumnSortOrder.None).ToList();
             if (keys.Count > 0) order.Sort((a, b) => CompareRows(a, b, keys));
             selected.RemoveWhere(i => i >= list.Count);
             int f = focused;
@@ -208,7 +195,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 object va = ListValue(a, k.Column), vb = ListValue(b, k.Column);
                 int r;
-                var e = new CustomColumnSortEventArgs(k.Column, a, b, list[a], list[b], va, vb, k.SortOrder);
+                var e = new CustomColumnSortEventArgs(k.Column, list[a], list[b], va, vb);
                 if (k.Column.SortMode == ColumnSortMode.Custom && CustomColumnSort != null) CustomColumnSort(this, e);
                 if (e.Handled) r = e.Result;
                 else if (k.Column.SortMode == ColumnSortMode.DisplayText) r = string.Compare(DisplayText(k.Column, va), DisplayText(k.Column, vb), StringComparison.CurrentCulture);

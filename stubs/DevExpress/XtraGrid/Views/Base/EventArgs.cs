@@ -1,7 +1,6 @@
 // Part of the DevExpress stand-in: event arguments and handlers of the column views.
 using System;
 using System.Drawing;
-using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
@@ -35,12 +34,11 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>Asks the code for an unbound column's value (IsGetData) or hands it the edited one (IsSetData).</summary>
     public class CustomColumnDataEventArgs : EventArgs
     {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRowIndex, object row, object value, bool isGetData)
+        public CustomColumnDataEventArgs(GridColumn column, object row, object value, bool isGetData)
         {
-            Column = column; ListSourceRowIndex = listSourceRowIndex; Row = row; Value = value; IsGetData = isGetData;
+            Column = column; Row = row; Value = value; IsGetData = isGetData;
         }
         public GridColumn Column { get; private set; }
-        public int ListSourceRowIndex { get; private set; }
         public object Row { get; private set; }
         public object Value { get; set; }
         public bool IsGetData { get; private set; }
@@ -51,19 +49,15 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>Lets the code compare two rows of a column with SortMode Custom; Result is for ascending order.</summary>
     public class CustomColumnSortEventArgs : EventArgs
     {
-        public CustomColumnSortEventArgs(GridColumn column, int listSourceRowIndex1, int listSourceRowIndex2, object rowObject1, object rowObject2, object value1, object value2, ColumnSortOrder sortOrder)
+        public CustomColumnSortEventArgs(GridColumn column, object rowObject1, object rowObject2, object value1, object value2)
         {
-            Column = column; ListSourceRowIndex1 = listSourceRowIndex1; ListSourceRowIndex2 = listSourceRowIndex2;
-            RowObject1 = rowObject1; RowObject2 = rowObject2; Value1 = value1; Value2 = value2; SortOrder = sortOrder;
+            Column = column; RowObject1 = rowObject1; RowObject2 = rowObject2; Value1 = value1; Value2 = value2;
         }
         public GridColumn Column { get; private set; }
-        public int ListSourceRowIndex1 { get; private set; }
-        public int ListSourceRowIndex2 { get; private set; }
         public object RowObject1 { get; private set; }
         public object RowObject2 { get; private set; }
         public object Value1 { get; private set; }
         public object Value2 { get; private set; }
-        public ColumnSortOrder SortOrder { get; private set; }
         public bool Handled { get; set; }
         public int Result { get; set; }
     }
@@ -78,7 +72,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public Graphics Graphics { get; private set; }
         public Rectangle Bounds { get; private set; }
         public AppearanceObject Appearance { get; private set; }
-        public bool Handled { get; set; }
     }
 
     public delegate void PrintInitializeEventHandler(object sender, PrintInitializeEventArgs e);

@@ -97,7 +97,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var info = new GridHitInfo { HitPoint = pt };
+            var info = new GridHitInfo();
             if (grid == null) return info;
             var ht = grid.HitTest(pt.X, pt.Y);
             if (ht.ColumnIndex >= 0) info.Column = grid.Columns[ht.ColumnIndex].Tag as GridColumn;
@@ -107,11 +107,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 info.InRow = true;
                 info.InRowCell = ht.Type == DataGridViewHitTestType.Cell;
             }
-            info.InColumn = ht.Type == DataGridViewHitTestType.ColumnHeader;
             return info;
         }
-
-        public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
 
         /// <summary>Sizes the columns to their contents.</summary>
         public void BestFitColumns()
@@ -184,7 +181,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RaiseKeyDown(e);
                 if (!e.Handled && e.KeyCode == Keys.Space && grid.CurrentCell != null) { ToggleCheck(grid.CurrentCell.RowIndex, grid.CurrentCell.ColumnIndex); e.Handled = true; }
             };
-            grid.MouseDown += (s, e) => { if (GridControl != null) GridControl.RaiseMouseDown(ToGridControl(e)); };
             grid.MouseUp += (s, e) => { if (GridControl != null) GridControl.RaiseMouseUp(ToGridControl(e)); };
             grid.Scroll += (s, e) => footer.Invalidate();
             grid.ColumnWidthChanged += (s, e) => footer.Invalidate();

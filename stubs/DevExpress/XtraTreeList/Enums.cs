@@ -1,5 +1,0 @@
-// Part of the DevExpress stand-in: enums of DevExpress.XtraTreeList.
-namespace DevExpress.XtraTreeList
-{
-    public enum NodeChangeTypeEnum { Add, Remove, Expanded, Collapsed }
-}
