@@ -2,9 +2,8 @@ using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
-using System.Threading;
 using System.Windows.Forms;
+using GestaoMetas.Tests.Infra;
 using Winforms.CustomControls;
 using Winforms.CustomControls.Extensions;
 using Xunit;
@@ -17,11 +16,6 @@ namespace GestaoMetas.Tests.Controles
         {
             [Description("Ativa")] Ativa = 1,
             [Description("Inativa")] Inativa = 2
-        }
-
-        public ControlesTests()
-        {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
         }
 
         private static T NoFormulario<T>(T controle, Form form = null) where T : Control
@@ -37,50 +31,62 @@ namespace GestaoMetas.Tests.Controles
         [InlineData(typeof(CelularEditCustom), "11988887777", "(11) 98888 7777")]
         public void TelefoneECelularMostramAMascaraEDevolvemOsDigitos(Type tipo, string digitos, string exibido)
         {
-            var edit = NoFormulario((TextEdit)Activator.CreateInstance(tipo));
+            Ui.Executar(() =>
+            {
+                var edit = NoFormulario((TextEdit)Activator.CreateInstance(tipo));
 
-            edit.Text = digitos;
+                edit.Text = digitos;
 
-            Assert.Equal(exibido, edit.Text);
-            Assert.Equal(digitos, edit.EditValue);
+                Assert.Equal(exibido, edit.Text);
+                Assert.Equal(digitos, edit.EditValue);
 
-            edit.Text = "";
+                edit.Text = "";
 
-            Assert.Null(edit.EditValue);
+                Assert.Null(edit.EditValue);
+            });
         }
 
         [Fact]
         public void MoedaMostraOValorEmReais()
         {
-            var form = new Form();
-            NoFormulario(new TextBox(), form).Focus();
-            var moeda = NoFormulario(new MoedaEditCustom(), form);
+            Ui.Executar(() =>
+            {
+                var form = new Form();
+                NoFormulario(new TextBox(), form).Focus();
+                var moeda = NoFormulario(new MoedaEditCustom(), form);
 
-            moeda.EditValue = 1234.56m;
+                moeda.EditValue = 1234.56m;
 
-            Assert.Equal(1234.56m.ToString("c2"), moeda.Text);
-            Assert.Equal(1234.56m, Convert.ToDecimal(moeda.EditValue));
+                Assert.Equal(1234.56m.ToString("c2"), moeda.Text);
+                Assert.Equal(1234.56m, Convert.ToDecimal(moeda.EditValue));
+            });
         }
 
         [Fact]
         public void NumeroAceitaSoDigitos()
         {
-            var numero = NoFormulario(new NumericTextEditCustom());
+            Ui.Executar(() =>
+            {
+                var numero = NoFormulario(new NumericTextEditCustom());
 
-            numero.Text = "42abc7";
+                numero.Text = "42abc7";
 
-            Assert.Equal(427m, Convert.ToDecimal(numero.EditValue));
+                Assert.Equal(427m, Convert.ToDecimal(numero.EditValue));
+            });
         }
 
         [Fact]
         public void SenhaFicaEscondidaAteAlternar()
         {
-            var senha = NoFormulario(new SenhaEditCustom());
-            Assert.True(senha.Properties.UseSystemPasswordChar);
+            Ui.Executar(() =>
+            {
+                var senha = NoFormulario(new SenhaEditCustom());
+                Assert.True(senha.Properties.UseSystemPasswordChar);
 
-            senha.TogglePasswordVisibility();
+                senha.TogglePasswordVisibility();
 
-            Assert.False(senha.Properties.UseSystemPasswordChar);
+                Assert.False(senha.Properties.UseSystemPasswordChar);
+            });
         }
 
         [Theory]
@@ -88,36 +94,45 @@ namespace GestaoMetas.Tests.Controles
         [InlineData("abc", false)]
         public void TextoCurtoDemaisFicaComBordaDeErroAoPerderOFoco(string texto, bool erro)
         {
-            var form = new Form();
-            var outro = NoFormulario(new TextBox(), form);
-            var edit = NoFormulario(new TextEditCustom { MinLength = 3 }, form);
-            form.Activate();
-            edit.Focus();
+            Ui.Executar(() =>
+            {
+                var form = new Form();
+                var outro = NoFormulario(new TextBox(), form);
+                var edit = NoFormulario(new TextEditCustom { MinLength = 3 }, form);
+                form.Activate();
+                edit.Focus();
 
-            edit.Text = texto;
-            outro.Focus();
-            Application.DoEvents();
+                edit.Text = texto;
+                outro.Focus();
+                Application.DoEvents();
 
-            Assert.Equal(erro ? Color.Red : Color.FromArgb(0, 96, 169), edit.Properties.Appearance.BorderColor);
+                Assert.Equal(erro ? Color.Red : Color.FromArgb(0, 96, 169), edit.Properties.Appearance.BorderColor);
+            });
         }
 
         [Fact]
         public void LookUpListaAsDescricoesDoEnumEDevolveOValor()
         {
-            var lookUp = NoFormulario(new LookUpEditCustom());
+            Ui.Executar(() =>
+            {
+                var lookUp = NoFormulario(new LookUpEditCustom());
 
-            lookUp.AddEnum(typeof(Situacao));
-            lookUp.Text = "Inativa";
+                lookUp.AddEnum(typeof(Situacao));
+                lookUp.Text = "Inativa";
 
-            Assert.Equal(Situacao.Inativa, lookUp.EditValue);
+                Assert.Equal(Situacao.Inativa, lookUp.EditValue);
+            });
         }
 
         [Fact]
         public void ComboNaoAceitaTextoLivre()
         {
-            var combo = NoFormulario(new ComboBoxEditCustom());
+            Ui.Executar(() =>
+            {
+                var combo = NoFormulario(new ComboBoxEditCustom());
 
-            Assert.Equal(DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor, combo.Properties.TextEditStyle);
+                Assert.Equal(DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor, combo.Properties.TextEditStyle);
+            });
         }
     }
 }

@@ -17,13 +17,26 @@ namespace GestaoMetas.Views.Configuracao
 
         private void InitializeComponent()
         {
+            this.AtivacaoPanelControl = new DevExpress.XtraEditors.PanelControl();
             this.InstrucaoLabelControl = new DevExpress.XtraEditors.LabelControl();
             this.ChaveContratoTextEditCustom = new Winforms.CustomControls.TextEditCustom();
             this.CnpjTextEditCustom = new Winforms.CustomControls.TextEditCustom();
             this.AtivarSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.ChaveContratoTextEditCustom.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CnpjTextEditCustom.Properties)).BeginInit();
+            this.AtivacaoPanelControl.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // AtivacaoPanelControl
+            // 
+            this.AtivacaoPanelControl.Controls.Add(this.InstrucaoLabelControl);
+            this.AtivacaoPanelControl.Controls.Add(this.ChaveContratoTextEditCustom);
+            this.AtivacaoPanelControl.Controls.Add(this.CnpjTextEditCustom);
+            this.AtivacaoPanelControl.Controls.Add(this.AtivarSimpleButton);
+            this.AtivacaoPanelControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.AtivacaoPanelControl.Location = new System.Drawing.Point(0, 0);
+            this.AtivacaoPanelControl.Name = "AtivacaoPanelControl";
+            this.AtivacaoPanelControl.TabIndex = 0;
             // 
             // InstrucaoLabelControl
             // 
@@ -79,10 +92,7 @@ namespace GestaoMetas.Views.Configuracao
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(448, 228);
-            this.Controls.Add(this.InstrucaoLabelControl);
-            this.Controls.Add(this.ChaveContratoTextEditCustom);
-            this.Controls.Add(this.CnpjTextEditCustom);
-            this.Controls.Add(this.AtivarSimpleButton);
+            this.Controls.Add(this.AtivacaoPanelControl);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -91,12 +101,14 @@ namespace GestaoMetas.Views.Configuracao
             this.Text = "Ativação do Gestão de Metas";
             ((System.ComponentModel.ISupportInitialize)(this.ChaveContratoTextEditCustom.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CnpjTextEditCustom.Properties)).EndInit();
+            this.AtivacaoPanelControl.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
+        private DevExpress.XtraEditors.PanelControl AtivacaoPanelControl;
         private DevExpress.XtraEditors.LabelControl InstrucaoLabelControl;
         private Winforms.CustomControls.TextEditCustom ChaveContratoTextEditCustom;
         private Winforms.CustomControls.TextEditCustom CnpjTextEditCustom;

@@ -88,6 +88,7 @@ namespace GestaoMetas.Views.Parametrizacao.Agrupamentos
 
         private void Itens_ListChanged(object sender, ListChangedEventArgs e)
         {
+            ItensGridControl.RefreshDataSource();
             AtualizarItens();
         }
 

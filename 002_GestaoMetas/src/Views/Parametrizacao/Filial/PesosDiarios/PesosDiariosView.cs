@@ -44,7 +44,7 @@ namespace GestaoMetas.Views.Parametrizacao.Filial.PesosDiarios
             FormClosing += (s, e) => FechandoFormularioEvent?.Invoke(s, e);
             DataInicialDateEdit.EditValueChanged += (s, e) => AlterarPeriodo(s, e, DataInicialDateEdit);
             DataFinalDateEdit.EditValueChanged += (s, e) => AlterarPeriodo(s, e, DataFinalDateEdit);
-            PesosDiariosGridView.CellValueChanging += (s, e) => RegistroFoiAlterado = true;
+            PesosDiariosGridView.CellValueChanged += (s, e) => RegistroFoiAlterado = true;
             SalvarSimpleButton.Click += (s, e) => DefinirPesosDiariosEvent?.Invoke(s, e);
             FecharSimpleButton.Click += (s, e) => Close();
         }

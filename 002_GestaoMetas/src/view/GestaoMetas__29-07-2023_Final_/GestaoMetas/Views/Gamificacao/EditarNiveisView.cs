@@ -3,7 +3,6 @@ using GestaoMetas.Models;
 using GestaoMetas.Models.Gamificacao;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace GestaoMetas.Views.Gamificacao
 {

@@ -17,13 +17,26 @@ namespace GestaoMetas.Views.Login
 
         private void InitializeComponent()
         {
+            this.LoginPanelControl = new DevExpress.XtraEditors.PanelControl();
             this.TituloLabelControl = new DevExpress.XtraEditors.LabelControl();
             this.UsuarioTextEditCustom = new Winforms.CustomControls.TextEditCustom();
             this.SenhaEditCustom = new Winforms.CustomControls.SenhaEditCustom();
             this.EntrarSimpleButton = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.UsuarioTextEditCustom.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SenhaEditCustom.Properties)).BeginInit();
+            this.LoginPanelControl.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // LoginPanelControl
+            // 
+            this.LoginPanelControl.Controls.Add(this.TituloLabelControl);
+            this.LoginPanelControl.Controls.Add(this.UsuarioTextEditCustom);
+            this.LoginPanelControl.Controls.Add(this.SenhaEditCustom);
+            this.LoginPanelControl.Controls.Add(this.EntrarSimpleButton);
+            this.LoginPanelControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.LoginPanelControl.Location = new System.Drawing.Point(0, 0);
+            this.LoginPanelControl.Name = "LoginPanelControl";
+            this.LoginPanelControl.TabIndex = 0;
             // 
             // TituloLabelControl
             // 
@@ -79,10 +92,7 @@ namespace GestaoMetas.Views.Login
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(348, 232);
-            this.Controls.Add(this.TituloLabelControl);
-            this.Controls.Add(this.UsuarioTextEditCustom);
-            this.Controls.Add(this.SenhaEditCustom);
-            this.Controls.Add(this.EntrarSimpleButton);
+            this.Controls.Add(this.LoginPanelControl);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -91,12 +101,14 @@ namespace GestaoMetas.Views.Login
             this.Text = "Login";
             ((System.ComponentModel.ISupportInitialize)(this.UsuarioTextEditCustom.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SenhaEditCustom.Properties)).EndInit();
+            this.LoginPanelControl.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
+        private DevExpress.XtraEditors.PanelControl LoginPanelControl;
         private DevExpress.XtraEditors.LabelControl TituloLabelControl;
         private Winforms.CustomControls.TextEditCustom UsuarioTextEditCustom;
         private Winforms.CustomControls.SenhaEditCustom SenhaEditCustom;

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace GestaoMetas.Tests.Infra
+{
+    /// <summary>Runs a test's body on a thread of its own with a WinForms message loop, and answers the modal dialogs it opens, as a user would.</summary>
+    public static class Ui
+    {
+        // Mono's WindowsFormsSynchronizationContext posts every awaited continuation to the thread that first created it,
+        // so every test that shows a form runs on this one thread.
+        private static readonly BlockingCollection<Action> Fila = new BlockingCollection<Action>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+                foreach (var acao in Fila.GetConsumingEnumerable())
+                {
+                    acao();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Executar(Action corpo)
+        {
+            Exception erro = null;
+            using (var fim = new ManualResetEventSlim())
+            {
+                Fila.Add(() =>
+                {
+                    try
+                    {
+                        corpo();
+                    }
+                    catch (Exception e)
+                    {
+                        erro = e;
+                    }
+                    finally
+                    {
+                        foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            form.Dispose();
+                        }
+
+                        fim.Set();
+                    }
+                });
+                fim.Wait();
+            }
+
+            if (erro != null)
+            {
+                ExceptionDispatchInfo.Capture(erro).Throw();
+            }
+        }
+
+        /// <summary>Pumps messages until the condition holds (an awaited call has come back, a screen has filled); false, or an error when obrigatorio, if it never does.</summary>
+        public static bool Esperar(Func<bool> condicao, int segundos = 15, bool obrigatorio = true)
+        {
+            var limite = DateTime.Now.AddSeconds(segundos);
+            while (!condicao())
+            {
+                if (DateTime.Now > limite)
+                {
+                    if (!obrigatorio)
+                    {
+                        return false;
+                    }
+
+                    throw new TimeoutException("A condição esperada não aconteceu.");
+                }
+
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+
+            return true;
+        }
+
+        /// <summary>Lets pending messages and awaited calls run for a moment.</summary>
+        public static void Processar(int milissegundos = 300)
+        {
+            var limite = DateTime.Now.AddMilliseconds(milissegundos);
+            while (DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static IEnumerable<T> Controles<T>(Control raiz) where T : Control
+        {
+            foreach (Control filho in raiz.Controls)
+            {
+                if (filho is T achado)
+                {
+                    yield return achado;
+                }
+
+                foreach (var neto in Controles<T>(filho))
+                {
+                    yield return neto;
+                }
+            }
+        }
+    }
+}
