@@ -87,19 +87,20 @@ public static class RotasAcompanhamento
 
         app.MapGet(DB + "/evolucao-filiais/{filialId:int}", (int filialId, HttpContext c) =>
         {
-            if (Db.Filial(filialId) == null) return NaoEncontrado("Filial");
+            // filialId 0 (the view's TODOS): every filial of the meta.
+            if (filialId != 0 && Db.Filial(filialId) == null) return NaoEncontrado("Filial");
             DateTime? ini = D(c, "dataInicial"), fim = D(c, "dataFinal");
-            return Results.Ok(Db.D.MetasFaturamento.Where(m => m.Filiais.Contains(filialId))
+            return Results.Ok(Db.D.MetasFaturamento.Where(m => filialId == 0 || m.Filiais.Contains(filialId))
                 .SelectMany(m => m.Periodos.Where(p => (ini == null || p.DataFinal.Date >= ini.Value.Date) && (fim == null || p.DataInicial.Date <= fim.Value.Date)).Select(p => (m, p)))
                 .OrderBy(x => x.p.DataInicial).Select(x =>
                 {
-                    var celulas = x.m.Dias.Where(d => d.PeriodoMensalId == x.p.Id && d.FilialId == filialId).ToList();
-                    var pesos = celulas.Select(d => (d.FuncionarioId, d.AgrupamentoProdutoId)).Distinct()
-                                       .Select(k => (decimal)(Db.NivelDe(filialId, k.FuncionarioId, k.AgrupamentoProdutoId)?.Peso ?? 0)).ToList();
+                    var celulas = x.m.Dias.Where(d => d.PeriodoMensalId == x.p.Id && (filialId == 0 || d.FilialId == filialId)).ToList();
+                    var pesos = celulas.Select(d => (d.FilialId, d.FuncionarioId, d.AgrupamentoProdutoId)).Distinct()
+                                       .Select(k => (decimal)(Db.NivelDe(k.FilialId, k.FuncionarioId, k.AgrupamentoProdutoId)?.Peso ?? 0)).ToList();
                     return new
                     {
                         periodoMensalId = x.p.Id, filialId, periodo = $"{x.p.DataInicial:dd/MM} a {x.p.DataFinal:dd/MM/yyyy}", valorMeta = celulas.Sum(d => d.Valor),
-                        valorVenda = Motor.Vendido(x.m.Agrupamentos, x.p.DataInicial, x.p.DataFinal, filialId, 0),
+                        valorVenda = (filialId == 0 ? x.m.Filiais : new List<int> { filialId }).Sum(f => Motor.Vendido(x.m.Agrupamentos, x.p.DataInicial, x.p.DataFinal, f, 0)),
                         pesoNivelFuncionario = pesos.Count == 0 ? 0 : R(pesos.Average())
                     };
                 }).ToList());

@@ -173,7 +173,7 @@ public static class RotasAutenticacao
         var u = existente ?? new Usuario { Id = Db.NovoId(Db.D.Usuarios, x => x.Id), Assinante = "Fornecedor Exemplo" };
         u.NomeUsuario = i.NomeUsuario.Trim(); u.Nome = i.Nome.Trim(); u.Telefone = i.Telefone; u.Email = i.Email;
         u.EmailConfirmado = i.EmailConfirmado && !i.SolicitarConfirmacaoEmail; u.Bloqueado = i.Bloqueado;
-        u.BloqueadoAte = i.Bloqueado ? i.BloqueadoAte : null; u.PerfilId = i.PerfilId;
+        u.BloqueadoAte = i.Bloqueado && i.BloqueadoAte > DateTime.MinValue ? i.BloqueadoAte : null; u.PerfilId = i.PerfilId; // 0001-01-01: no date
         if (!string.IsNullOrEmpty(i.Senha)) u.Senha = i.Senha;
         if (novo) Db.D.Usuarios.Add(u);
         return novo ? Results.Created($"{A}/autenticacao/usuarios/{u.Id}", UsuarioVm(u)) : Results.Ok(UsuarioVm(u));

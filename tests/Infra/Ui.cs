@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using System.Windows.Threading;
 
 namespace GestaoMetas.Tests.Infra
 {
@@ -82,7 +83,7 @@ namespace GestaoMetas.Tests.Infra
                     throw new TimeoutException("A condição esperada não aconteceu.");
                 }
 
-                Application.DoEvents();
+                Bombear();
                 Thread.Sleep(20);
             }
 
@@ -95,9 +96,18 @@ namespace GestaoMetas.Tests.Infra
             var limite = DateTime.Now.AddMilliseconds(milissegundos);
             while (DateTime.Now < limite)
             {
-                Application.DoEvents();
+                Bombear();
                 Thread.Sleep(10);
             }
+        }
+
+        // WinForms messages, and the WPF dispatcher that DebounceDispatcher's timers post to (Mono does not pump it inside a WinForms loop).
+        private static void Bombear()
+        {
+            Application.DoEvents();
+            var frame = new DispatcherFrame();
+            Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.SystemIdle, new Action(() => frame.Continue = false));
+            Dispatcher.PushFrame(frame);
         }
 
         public static IEnumerable<T> Controles<T>(Control raiz) where T : Control

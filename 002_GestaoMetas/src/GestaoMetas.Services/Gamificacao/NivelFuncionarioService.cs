@@ -79,7 +79,7 @@ namespace GestaoMetas.Services.Gamificacao
 
         public async Task<bool> Remover(int nivelId)
         {
-            var url = GetApiBaseUrl() + $@"/niveis/excluir";
+            var url = GetApiBaseUrl() + $@"/niveis/excluir?nivelId={nivelId}";
             var result = await _apiHttpClient.DeleteAsync<string>(url, null, 0);
             if (!result.IsSuccess)
             {

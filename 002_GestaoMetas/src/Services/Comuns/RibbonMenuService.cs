@@ -287,6 +287,11 @@ namespace GestaoMetas.Services.Comuns
             buttonDashboardEvolucaoFilial.Tag = "EXIBIR_DASHBOARD_EVOLUCAO_FILIAL";
             buttonDashboard.ItemLinks.Add(buttonDashboardEvolucaoFilial, true);
 
+            var buttonDashboardPersonalizado = _ribbon.Items.CreateButton("Dashboard - Personalizado");
+            buttonDashboardPersonalizado.ItemClick += (sender, e) => MostrarAba(sender, e, typeof(DashboardPresenter));
+            buttonDashboardPersonalizado.Tag = "EXIBIR_DASHBOARD_GERAL";
+            buttonDashboard.ItemLinks.Add(buttonDashboardPersonalizado, true);
+
             group.ItemLinks.Add(buttonDashboard);
 
             page.Groups.Add(group);

@@ -26,6 +26,7 @@ namespace GestaoMetas.Views.Usuarios
             this.ConfirmacaoSenhaEditCustom = new Winforms.CustomControls.SenhaEditCustom();
             this.PerfilLookUpEditCustom = new Winforms.CustomControls.LookUpEditCustom();
             this.SenhasDiferentesLabelControl = new DevExpress.XtraEditors.LabelControl();
+            this.BloqueadoCheckBox = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider)).BeginInit();
             this.UsuarioPanelControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NomeTextEditCustom.Properties)).BeginInit();
@@ -47,6 +48,7 @@ namespace GestaoMetas.Views.Usuarios
             this.UsuarioPanelControl.Controls.Add(this.ConfirmacaoSenhaEditCustom);
             this.UsuarioPanelControl.Controls.Add(this.PerfilLookUpEditCustom);
             this.UsuarioPanelControl.Controls.Add(this.SenhasDiferentesLabelControl);
+            this.UsuarioPanelControl.Controls.Add(this.BloqueadoCheckBox);
             this.UsuarioPanelControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.UsuarioPanelControl.Location = new System.Drawing.Point(0, 0);
             this.UsuarioPanelControl.Name = "UsuarioPanelControl";
@@ -166,12 +168,21 @@ namespace GestaoMetas.Views.Usuarios
             // 
             this.SenhasDiferentesLabelControl.Appearance.ForeColor = System.Drawing.Color.Red;
             this.SenhasDiferentesLabelControl.Appearance.Options.UseForeColor = true;
-            this.SenhasDiferentesLabelControl.Location = new System.Drawing.Point(332, 180);
+            this.SenhasDiferentesLabelControl.Location = new System.Drawing.Point(332, 196);
             this.SenhasDiferentesLabelControl.Name = "SenhasDiferentesLabelControl";
             this.SenhasDiferentesLabelControl.Size = new System.Drawing.Size(300, 17);
             this.SenhasDiferentesLabelControl.TabIndex = 7;
             this.SenhasDiferentesLabelControl.Text = "A senha e a confirmação não conferem.";
             this.SenhasDiferentesLabelControl.Visible = false;
+            // 
+            // BloqueadoCheckBox
+            // 
+            this.BloqueadoCheckBox.Font = new System.Drawing.Font("Segoe UI", 9.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BloqueadoCheckBox.Location = new System.Drawing.Point(332, 170);
+            this.BloqueadoCheckBox.Name = "BloqueadoCheckBox";
+            this.BloqueadoCheckBox.Size = new System.Drawing.Size(300, 22);
+            this.BloqueadoCheckBox.TabIndex = 8;
+            this.BloqueadoCheckBox.Text = "Bloqueado";
             // 
             // EditarUsuariosView
             // 
@@ -211,5 +222,6 @@ namespace GestaoMetas.Views.Usuarios
         private Winforms.CustomControls.SenhaEditCustom ConfirmacaoSenhaEditCustom;
         private Winforms.CustomControls.LookUpEditCustom PerfilLookUpEditCustom;
         private DevExpress.XtraEditors.LabelControl SenhasDiferentesLabelControl;
+        private System.Windows.Forms.CheckBox BloqueadoCheckBox;
     }
 }

@@ -36,6 +36,7 @@ namespace GestaoMetas.Views.Usuarios
             SenhaEditCustom.EditValueChanged += (s, e) => AlterarUsuario(u => u.Senha = SenhaEditCustom.Text);
             ConfirmacaoSenhaEditCustom.EditValueChanged += (s, e) => AlterarUsuario(u => { });
             PerfilLookUpEditCustom.EditValueChanged += (s, e) => AlterarUsuario(u => u.Perfil = PerfilSelecionado() ?? u.Perfil);
+            BloqueadoCheckBox.CheckedChanged += (s, e) => AlterarUsuario(u => u.Bloqueado = BloqueadoCheckBox.Checked);
         }
 
         private void AlterarUsuario(Action<UsuarioViewModel> alterar)
@@ -92,6 +93,7 @@ namespace GestaoMetas.Views.Usuarios
             SenhaEditCustom.EditValue = "";
             ConfirmacaoSenhaEditCustom.EditValue = "";
             PerfilLookUpEditCustom.EditValue = Usuario.Perfil != null && Usuario.Perfil.Id > 0 ? (object)Usuario.Perfil.Id : null;
+            BloqueadoCheckBox.Checked = Usuario.Bloqueado;
             _carregando = false;
 
             SenhasDiferentesLabelControl.Visible = false;

@@ -104,7 +104,7 @@ namespace GestaoMetas.Services.Parametrizacao.Filial
 
         public async Task<List<PesoDiarioViewModel>> ObterPesosDiarios(int filialId, DateTime dataInicial, DateTime dataFinal)
         {
-            var apiUrl = $"{GetApiBaseUrl()}/parametrizacao/filiais/{filialId}/pesos-diarios";
+            var apiUrl = $"{GetApiBaseUrl()}/parametrizacao/filiais/{filialId}/pesos-diarios?dataInicial={dataInicial:yyyy-MM-dd}&dataFinal={dataFinal:yyyy-MM-dd}";
 
             var response = await _apiHttpClient
                 .GetAsync<List<PesoDiarioViewModel>>(apiUrl, GetApiTimeout());

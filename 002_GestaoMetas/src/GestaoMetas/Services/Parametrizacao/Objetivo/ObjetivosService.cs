@@ -99,10 +99,10 @@ namespace GestaoMetas.Services.Parametrizacao.Objetivo
 
         public async Task<bool> RemoverObjetivo(int objetivoId)
         {
-            var apiUrl = GetApiBaseUrl() + "/faturamento/objetivos/remover";
+            var apiUrl = GetApiBaseUrl() + $"/faturamento/objetivos/remover?id={objetivoId}";
 
             var response = await _apiHttpClient
-                .DeleteAsync<string>(apiUrl, GetApiTimeout());
+                .DeleteAsync<string>(apiUrl, null, GetApiTimeout());
 
             if (!response.IsSuccess)
             {

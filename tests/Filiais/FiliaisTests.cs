@@ -1,0 +1,60 @@
+using DevExpress.XtraEditors;
+using GestaoMetas.Models;
+using GestaoMetas.Models.Funcionarios;
+using GestaoMetas.Tests.Infra;
+using GestaoMetas.Views.Parametrizacao.Filial.Funcionarios;
+using System.Diagnostics;
+using System.Linq;
+using Winforms.CustomControls;
+using Xunit;
+
+namespace GestaoMetas.Tests.Filiais
+{
+    public class FiliaisTests : IClassFixture<ApiMetas>
+    {
+        private readonly ApiMetas _api;
+
+        public FiliaisTests(ApiMetas api)
+        {
+            _api = api;
+        }
+
+        [Fact]
+        public void ListaFiliaisEFuncionarioAdicionadoApareceAoReabrir()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var filiais = Tela.Linhas<FilialViewModel>(Tela.Grade(Tela.AbrirFiliais(programa), "FiliaisGridControl"));
+                    Assert.Equal(new[] { "Bairro Norte", "Centro", "Shopping Sul" }, filiais.Select(f => f.NomeFantasia));
+                    Assert.Equal("Carlos Mendes", filiais.Single(f => f.Id == 1).Gerente.Nome);
+
+                    programa.Robo.QuandoAbrir<BuscarFuncionariosView>(busca =>
+                    {
+                        Tela.Controle<TextEditCustom>(busca, "NomeTextEdit").Text = "gustavo";
+                        var encontrados = Tela.Grade(busca, "FuncionariosGridControl");
+                        Ui.Esperar(() => encontrados.RowCount == 1);
+                        Process.Start("import", "-window root /tmp/f9_busca.png").WaitForExit();
+                        encontrados.SelectRow(0);
+                        Tela.Controle<SimpleButton>(busca, "AplicarSelecaoSimpleButton").PerformClick();
+                    });
+                    Tela.NaFilial<FilialFuncionariosView>(programa, 3, "Funcionários", view =>
+                    {
+                        var funcionarios = Tela.Grade(view, "RegistrosGridControl");
+                        Tela.Controle<SimpleButton>(view, "AdicionarFuncionarioButton").PerformClick();
+                        Ui.Esperar(() => funcionarios.RowCount == 2);
+                        Process.Start("import", "-window root /tmp/f9_func.png").WaitForExit();
+                    });
+
+                    var depois = new System.Collections.Generic.List<FuncionarioFilialViewModel>();
+                    Tela.NaFilial<FilialFuncionariosView>(programa, 3, "Funcionários", view =>
+                        depois = Tela.Linhas<FuncionarioFilialViewModel>(Tela.Grade(view, "RegistrosGridControl")));
+                    Assert.Equal(new[] { "Fernanda Dias", "Gustavo Reis" }, depois.Select(f => f.Nome).OrderBy(n => n));
+                    Assert.Empty(programa.Robo.Mensagens);
+                }
+            });
+        }
+    }
+}

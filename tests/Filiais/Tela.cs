@@ -1,0 +1,105 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using GestaoMetas.Models;
+using GestaoMetas.Presenters.Parametrizacao.Filiais;
+using GestaoMetas.Tests.Infra;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+
+namespace GestaoMetas.Tests.Filiais
+{
+    /// <summary>What the Filiais tests need beyond the shared harness: controls by name, the tool bar's buttons, a click on an editor's button.</summary>
+    internal static class Tela
+    {
+        public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
+
+        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
+
+        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
+
+        /// <summary>Opens Configurar Filiais as the ribbon button does and waits for the list of filiais.</summary>
+        public static Form AbrirFiliais(Programa programa)
+        {
+            var view = programa.Abrir<FiliaisPresenter>();
+            var grade = Grade(view, "FiliaisGridControl");
+            Ui.Esperar(() => grade.RowCount > 0);
+            return view;
+        }
+
+        /// <summary>Opens Configurar Filiais, focuses the filial, clicks the tool bar button and takes the steps in the dialog it opens.</summary>
+        public static void NaFilial<TDialogo>(Programa programa, int filialId, string botao, Action<TDialogo> passos) where TDialogo : Form
+        {
+            var view = AbrirFiliais(programa);
+            var grade = Grade(view, "FiliaisGridControl");
+            grade.FocusedRowHandle = Linhas<FilialViewModel>(grade).FindIndex(f => f.Id == filialId);
+            var roteiro = new Roteiro();
+            programa.Robo.QuandoAbrir<TDialogo>(dialogo => roteiro.Iniciar(dialogo, () => passos(dialogo)));
+            Clicar(view, botao);
+            roteiro.Aguardar();
+        }
+
+        /// <summary>The captions of the tool bar buttons the user sees.</summary>
+        public static List<string> Botoes(Form view) => ItensBarra(view).Select(i => i.Text).ToList();
+
+        public static void Clicar(Form view, string botao) => ItensBarra(view).First(i => i.Text == botao).PerformClick();
+
+        private static IEnumerable<ToolStripItem> ItensBarra(Form view) => Ui.Controles<ToolStrip>(view).SelectMany(s => s.Items.Cast<ToolStripItem>());
+
+        /// <summary>A mouse click on one of the editor's buttons, counted from the right (0 = the last one).</summary>
+        public static void ClicarBotaoEditor(TextEdit editor, int daDireita)
+        {
+            var args = new MouseEventArgs(MouseButtons.Left, 1, editor.Width - 6 - 20 * daDireita, editor.Height - 8, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { args });
+            }
+        }
+    }
+
+    /// <summary>
+    /// The steps a user takes in a modal dialog, run from the dialog's own message loop once the robot's step has returned,
+    /// so the dialogs they open in turn get their own steps. The dialog is closed at the end; an error is given back by Aguardar.
+    /// </summary>
+    internal sealed class Roteiro
+    {
+        private Exception _erro;
+        private bool _fim;
+
+        public void Iniciar(Form dialogo, Action passos)
+        {
+            dialogo.BeginInvoke(new Action(() =>
+            {
+                try
+                {
+                    passos();
+                }
+                catch (Exception e)
+                {
+                    _erro = e;
+                }
+                finally
+                {
+                    _fim = true;
+                    if (dialogo.Visible)
+                    {
+                        dialogo.Close();
+                    }
+                }
+            }));
+        }
+
+        public void Aguardar(int segundos = 60)
+        {
+            Ui.Esperar(() => _fim, segundos);
+            if (_erro != null)
+            {
+                ExceptionDispatchInfo.Capture(_erro).Throw();
+            }
+        }
+    }
+}

@@ -1,0 +1,220 @@
+using DevExpress.XtraEditors;
+using GestaoMetas.Models;
+using GestaoMetas.Models.Gamificacao;
+using GestaoMetas.Models.NivelFuncionario;
+using GestaoMetas.Presenters.Gamificacao.Niveis;
+using GestaoMetas.Services.Gamificacao;
+using GestaoMetas.Tests.Infra;
+using GestaoMetas.Tests.Objetivos;
+using GestaoMetas.Views.Gamificacao;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Winforms.CustomControls;
+using Xunit;
+
+namespace GestaoMetas.Tests.Gamificacao
+{
+    public class GamificacaoTests : IClassFixture<ApiMetas>
+    {
+        private readonly ApiMetas _api;
+
+        public GamificacaoTests(ApiMetas api)
+        {
+            _api = api;
+        }
+
+        private static Form Abrir(Programa programa)
+        {
+            Assert.True(programa.Entrar("admin", "admin"));
+            var tela = programa.Abrir<GamificacaoPresenter>();
+            Ui.Esperar(() => Tela.Grade(tela, "GamificacoesGridControl").RowCount > 0);
+            return tela;
+        }
+
+        private static void Nivel(EditarNiveisView dialogo, string descricao, int ultimasMetas, int metasAlcancadas, int peso, bool padrao)
+        {
+            Tela.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text = descricao;
+            Tela.Controle<NumericTextEditCustom>(dialogo, "UltimasMetasNumericTextEdit").EditValue = (decimal)ultimasMetas;
+            Tela.Controle<NumericTextEditCustom>(dialogo, "MetasAlcancadasNumericTextEdit").EditValue = (decimal)metasAlcancadas;
+            Tela.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = (decimal)peso;
+            Tela.Controle<CheckBox>(dialogo, "NivelPadraoCheckBox").Checked = padrao;
+            Tela.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
+        }
+
+        private static void Focar(Form tela, string grade, int linha)
+        {
+            Tela.Grade(tela, grade).FocusedRowHandle = linha;
+        }
+
+        [Fact]
+        public void NovaGamificacaoComNiveisEEdicaoDeUmNivel()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var tela = Abrir(programa);
+                    var gamificacoes = Tela.Grade(tela, "GamificacoesGridControl");
+                    var niveis = Tela.Grade(tela, "NiveisGridControl");
+                    Assert.Equal(new[] { "Júnior", "Pleno", "Sênior" }, Tela.Linhas<NivelFuncionarioViewModel>(niveis).Select(n => n.NivelDescricao));
+
+                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    {
+                        Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = "Gerentes";
+                        Nivel(dialogo, "Bronze", 3, 0, 1, true);
+                        Nivel(dialogo, "Ouro", 3, 2, 2, false);
+                        Tela.SalvarOuFechar(dialogo);
+                    });
+                    Tela.Clicar(tela, "Nova gamificação");
+                    Ui.Esperar(() => gamificacoes.RowCount == 2);
+                    var linha = Tela.Linhas<GamificacaoViewModel>(gamificacoes).FindIndex(g => g.GamificacaoDescricao == "Gerentes");
+                    Focar(tela, "GamificacoesGridControl", linha);
+                    var criados = Tela.Linhas<NivelFuncionarioViewModel>(niveis);
+                    Assert.Equal(new[] { "Bronze", "Ouro" }, criados.Select(n => n.NivelDescricao));
+
+                    // Double click on Ouro takes it to the fields; the button confirms it back with the new weight.
+                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    {
+                        Focar(dialogo, "NiveisGridControl", 1);
+                        Tela.ClicarDuasVezes(Tela.Grade(dialogo, "NiveisGridControl"));
+                        Assert.Equal("Ouro", Tela.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text);
+                        Tela.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = 4m;
+                        Tela.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
+                        Tela.SalvarOuFechar(dialogo);
+                    });
+                    Tela.Clicar(tela, "Editar níveis");
+                    Ui.Esperar(() => Tela.Linhas<GamificacaoViewModel>(gamificacoes).Any(g => g.NiveisFuncionarios.Any(n => n.NivelDescricao == "Ouro" && n.Peso == 4)));
+
+                    var gerentes = Tela.Linhas<GamificacaoViewModel>(gamificacoes).Single(g => g.GamificacaoDescricao == "Gerentes");
+                    Assert.Equal(criados.Select(n => n.NivelId).OrderBy(i => i), gerentes.NiveisFuncionarios.Select(n => n.NivelId).OrderBy(i => i));
+                    Assert.Empty(programa.Robo.Mensagens);
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData("Júnior", 1, "Já existe um nível com a descrição Júnior")]
+        [InlineData("", 1, "A descrição do nível deve ser preenchida")]
+        [InlineData("Master", -1, "O valor para peso deve ser 0 (zero) ou maior que 0")]
+        public void NivelRecusadoNaoEntra(string descricao, int peso, string mensagem)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var tela = Abrir(programa);
+                    var quantidade = -1;
+                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    {
+                        Nivel(dialogo, descricao, 3, 1, peso, false);
+                        quantidade = Tela.Grade(dialogo, "NiveisGridControl").RowCount;
+                        dialogo.Close();
+                    });
+                    Tela.Clicar(tela, "Editar níveis");
+
+                    Assert.Equal(3, quantidade);
+                    Assert.Equal(mensagem, programa.Robo.Mensagens.Single().Trim());
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData("Loja", 0, "É necessário ter um nível padrão configurado na gamificação")]
+        [InlineData("Loja", 2, "Não é possível ter mais de um nível padrão configurado na gamificação")]
+        [InlineData("", 1, "É necessário preencher a descrição da gamificação")]
+        public void GamificacaoSemUmNivelPadraoOuDescricaoNaoSalva(string descricao, int padroes, string mensagem)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var tela = Abrir(programa);
+                    var aberto = false;
+                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    {
+                        Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = descricao;
+                        Nivel(dialogo, "A", 2, 1, 1, padroes > 0);
+                        Nivel(dialogo, "B", 2, 2, 2, padroes > 1);
+                        Tela.Clicar(dialogo, "Salvar");
+                        Ui.Processar(1000);
+                        aberto = dialogo.Visible;
+                        Tela.Clicar(dialogo, "Cancelar");
+                    });
+                    Tela.Clicar(tela, "Nova gamificação");
+
+                    Assert.True(aberto);
+                    Assert.Equal(mensagem, programa.Robo.Mensagens.First().Trim());
+                }
+            });
+        }
+
+        [Fact]
+        public void NivelEmEdicaoPrecisaSerConfirmadoAntesDeOutro()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var tela = Abrir(programa);
+                    var niveis = new List<string>();
+                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    {
+                        var grade = Tela.Grade(dialogo, "NiveisGridControl");
+                        Focar(dialogo, "NiveisGridControl", 0);
+                        Tela.ClicarDuasVezes(grade);
+                        Focar(dialogo, "NiveisGridControl", 0);
+                        Tela.ClicarDuasVezes(grade);
+                        niveis = Tela.Linhas<NivelFuncionarioViewModel>(grade).Select(n => n.NivelDescricao).ToList();
+                        dialogo.Close();
+                    });
+                    Tela.Clicar(tela, "Editar níveis");
+
+                    Assert.Equal("Finalize a edição da regra para continuar;", programa.Robo.Mensagens.First());
+                    Assert.Equal(new[] { "Pleno", "Sênior" }, niveis);
+                }
+            });
+        }
+
+        // Níveis 1–3 are given to funcionários in dados.json: the API keeps them.
+        [Theory]
+        [InlineData(false, true)]
+        [InlineData(true, false)]
+        public void RemoverNivelPeloServico(bool atribuido, bool removido)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var servico = programa.Resolver<INivelFuncionarioService>();
+                    var nivelId = 1;
+                    if (!atribuido)
+                    {
+                        var nova = Esperar(servico.Registrar(new GamificacaoInputModel
+                        {
+                            GamificacaoDescricao = "Para remover",
+                            NiveisFuncionarios = new List<NivelInputModel>
+                            {
+                                new NivelInputModel { Descricao = "Base", UltimasMetas = 1, Peso = 1, NivelPadrao = true },
+                                new NivelInputModel { Descricao = "Extra", UltimasMetas = 1, MetasAlcancadas = 1, Peso = 2 }
+                            }
+                        }));
+                        nivelId = nova.NiveisFuncionarios.Single(n => n.NivelDescricao == "Extra").NivelId;
+                    }
+
+                    Assert.Equal(removido, Esperar(servico.Remover(nivelId)));
+                    var restantes = Esperar(servico.PesquisarGamificacoes()).Data.SelectMany(g => g.NiveisFuncionarios).Select(n => n.NivelId);
+                    Assert.Equal(!removido, restantes.Contains(nivelId));
+                }
+            });
+        }
+
+        private static T Esperar<T>(Task<T> tarefa)
+        {
+            Ui.Esperar(() => tarefa.IsCompleted);
+            return tarefa.Result;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using GestaoMetas.Tests.Infra;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace GestaoMetas.Tests.Objetivos
+{
+    /// <summary>
+    /// What a user does on the objetivos and níveis screens. These screens reuse one edit dialog for every Novo and Editar,
+    /// and Robo answers each form once: QuandoAbrir answers the next showing of the dialog, whichever form it is.
+    /// </summary>
+    internal static class Tela
+    {
+        public static void QuandoAbrir<T>(Action<T> acao) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (form != null)
+                {
+                    timer.Dispose();
+                    acao(form);
+                }
+            };
+            timer.Start();
+        }
+
+        public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
+
+        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
+
+        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(i => (T)grade.GetRow(i)).ToList();
+
+        /// <summary>Clicks the item of the form's tool bar whose text contains the caption.</summary>
+        public static void Clicar(Form form, string legenda)
+        {
+            Ui.Controles<ToolStrip>(form).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text.Contains(legenda)).PerformClick();
+        }
+
+        /// <summary>A double click on the focused row of a grid.</summary>
+        public static void ClicarDuasVezes(GridView grade)
+        {
+            var interna = Ui.Controles<DataGridView>(grade.GridControl).First();
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(interna, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) });
+        }
+
+        /// <summary>Saves the dialog; when it stays open (refused), closes it without saving so the screen's ShowDialog returns.</summary>
+        public static void SalvarOuFechar(Form dialogo)
+        {
+            Clicar(dialogo, "Salvar");
+            if (!Ui.Esperar(() => !dialogo.Visible, 15, false))
+            {
+                Clicar(dialogo, "Cancelar");
+            }
+        }
+    }
+}
