@@ -4,6 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Models;
 using GestaoMetas.Presenters.Parametrizacao.Filiais;
 using GestaoMetas.Tests.Infra;
+using GestaoMetas.Views.Principal;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,13 +26,16 @@ namespace GestaoMetas.Tests.Filiais
         /// <summary>Opens Configurar Filiais as the ribbon button does and waits for the list of filiais.</summary>
         public static Form AbrirFiliais(Programa programa)
         {
+            var principal = (Form)programa.Resolver<IPrincipalView>();
+            principal.WindowState = FormWindowState.Maximized;
+            principal.Show();
             var view = programa.Abrir<FiliaisPresenter>();
             var grade = Grade(view, "FiliaisGridControl");
             Ui.Esperar(() => grade.RowCount > 0);
             return view;
         }
 
-        /// <summary>Opens Configurar Filiais, focuses the filial, clicks the tool bar button and takes the steps in the dialog it opens.</summary>
+        /// <summary>Opens Configurar Filiais, focuses the filial, clicks the tool bar button, takes the steps in the dialog it opens, closes the screen.</summary>
         public static void NaFilial<TDialogo>(Programa programa, int filialId, string botao, Action<TDialogo> passos) where TDialogo : Form
         {
             var view = AbrirFiliais(programa);
@@ -41,6 +45,7 @@ namespace GestaoMetas.Tests.Filiais
             programa.Robo.QuandoAbrir<TDialogo>(dialogo => roteiro.Iniciar(dialogo, () => passos(dialogo)));
             Clicar(view, botao);
             roteiro.Aguardar();
+            view.Close();
         }
 
         /// <summary>The captions of the tool bar buttons the user sees.</summary>

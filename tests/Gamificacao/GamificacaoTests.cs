@@ -60,14 +60,13 @@ namespace GestaoMetas.Tests.Gamificacao
                     var niveis = Tela.Grade(tela, "NiveisGridControl");
                     Assert.Equal(new[] { "Júnior", "Pleno", "Sênior" }, Tela.Linhas<NivelFuncionarioViewModel>(niveis).Select(n => n.NivelDescricao));
 
-                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Nova gamificação"), dialogo =>
                     {
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = "Gerentes";
                         Nivel(dialogo, "Bronze", 3, 0, 1, true);
                         Nivel(dialogo, "Ouro", 3, 2, 2, false);
-                        Tela.SalvarOuFechar(dialogo);
+                        Tela.Salvar(dialogo, programa.Robo);
                     });
-                    Tela.Clicar(tela, "Nova gamificação");
                     Ui.Esperar(() => gamificacoes.RowCount == 2);
                     var linha = Tela.Linhas<GamificacaoViewModel>(gamificacoes).FindIndex(g => g.GamificacaoDescricao == "Gerentes");
                     Focar(tela, "GamificacoesGridControl", linha);
@@ -75,16 +74,15 @@ namespace GestaoMetas.Tests.Gamificacao
                     Assert.Equal(new[] { "Bronze", "Ouro" }, criados.Select(n => n.NivelDescricao));
 
                     // Double click on Ouro takes it to the fields; the button confirms it back with the new weight.
-                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
                         Focar(dialogo, "NiveisGridControl", 1);
                         Tela.ClicarDuasVezes(Tela.Grade(dialogo, "NiveisGridControl"));
                         Assert.Equal("Ouro", Tela.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text);
                         Tela.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = 4m;
                         Tela.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
-                        Tela.SalvarOuFechar(dialogo);
+                        Tela.Salvar(dialogo, programa.Robo);
                     });
-                    Tela.Clicar(tela, "Editar níveis");
                     Ui.Esperar(() => Tela.Linhas<GamificacaoViewModel>(gamificacoes).Any(g => g.NiveisFuncionarios.Any(n => n.NivelDescricao == "Ouro" && n.Peso == 4)));
 
                     var gerentes = Tela.Linhas<GamificacaoViewModel>(gamificacoes).Single(g => g.GamificacaoDescricao == "Gerentes");
@@ -106,13 +104,12 @@ namespace GestaoMetas.Tests.Gamificacao
                 {
                     var tela = Abrir(programa);
                     var quantidade = -1;
-                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
                         Nivel(dialogo, descricao, 3, 1, peso, false);
                         quantidade = Tela.Grade(dialogo, "NiveisGridControl").RowCount;
                         dialogo.Close();
                     });
-                    Tela.Clicar(tela, "Editar níveis");
 
                     Assert.Equal(3, quantidade);
                     Assert.Equal(mensagem, programa.Robo.Mensagens.Single().Trim());
@@ -132,7 +129,7 @@ namespace GestaoMetas.Tests.Gamificacao
                 {
                     var tela = Abrir(programa);
                     var aberto = false;
-                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Nova gamificação"), dialogo =>
                     {
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = descricao;
                         Nivel(dialogo, "A", 2, 1, 1, padroes > 0);
@@ -142,7 +139,6 @@ namespace GestaoMetas.Tests.Gamificacao
                         aberto = dialogo.Visible;
                         Tela.Clicar(dialogo, "Cancelar");
                     });
-                    Tela.Clicar(tela, "Nova gamificação");
 
                     Assert.True(aberto);
                     Assert.Equal(mensagem, programa.Robo.Mensagens.First().Trim());
@@ -159,7 +155,7 @@ namespace GestaoMetas.Tests.Gamificacao
                 {
                     var tela = Abrir(programa);
                     var niveis = new List<string>();
-                    Tela.QuandoAbrir<EditarNiveisView>(dialogo =>
+                    Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
                         var grade = Tela.Grade(dialogo, "NiveisGridControl");
                         Focar(dialogo, "NiveisGridControl", 0);
@@ -169,7 +165,6 @@ namespace GestaoMetas.Tests.Gamificacao
                         niveis = Tela.Linhas<NivelFuncionarioViewModel>(grade).Select(n => n.NivelDescricao).ToList();
                         dialogo.Close();
                     });
-                    Tela.Clicar(tela, "Editar níveis");
 
                     Assert.Equal("Finalize a edição da regra para continuar;", programa.Robo.Mensagens.First());
                     Assert.Equal(new[] { "Pleno", "Sênior" }, niveis);

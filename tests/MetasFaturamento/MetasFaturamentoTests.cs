@@ -1,18 +1,25 @@
+using DevExpress.XtraEditors;
 using GestaoMetas.Models.Definicao.Projecao;
 using GestaoMetas.Presenters.Definicao.MetaFaturamento;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
+using GestaoMetas.Views.Login;
 using GestaoMetas.Views.Metas.Faturamento;
-using System.Collections.Generic;
+using GestaoMetas.Views.Principal;
+using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
+using Winforms.CustomControls;
 using Xunit;
 
 namespace GestaoMetas.Tests.MetasFaturamento
 {
     public class MetasFaturamentoTests : IClassFixture<ApiMetas>
     {
+        // The meta of dados.json: Q4 2026 for Bairro Norte (2) and Centro (1); October closed, November and December open.
+        private const int Outubro = 10, Novembro = 11, Dezembro = 12, Medicamentos = 1, Perfumaria = 2;
+
         private readonly ApiMetas _api;
 
         public MetasFaturamentoTests(ApiMetas api)
@@ -22,75 +29,338 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
         private static void Foto(string nome)
         {
-            Ui.Processar(500);
+            Ui.Processar(300);
             Process.Start("import", "-window root /tmp/m13-" + nome + ".png").WaitForExit();
         }
 
-        private static MetaFaturamentoView Carregar(Programa programa)
+        /// <summary>Logs in and opens Metas → Metas de Faturamento → Faturamento in the main window.</summary>
+        private static MetaFaturamentoView Abrir(Programa programa, string usuario = "admin")
         {
-            var principal = (Form)programa.Resolver<GestaoMetas.Views.Principal.IPrincipalView>();
+            Assert.True(programa.Entrar(usuario, usuario));
+            var principal = (Form)programa.Resolver<IPrincipalView>();
             principal.WindowState = FormWindowState.Maximized;
             principal.Show();
-            var view = (MetaFaturamentoView)programa.Abrir<MetaFaturamentoPresenter>();
+            return (MetaFaturamentoView)programa.Abrir<MetaFaturamentoPresenter>();
+        }
+
+        /// <summary>Carregar: the meta pesquisa dialog lists the metas; the user ticks the first and applies.</summary>
+        private static void Carregar(Programa programa, MetaFaturamentoView view)
+        {
             programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(pesquisa =>
             {
-                var grade = Tela.Visao(pesquisa, "RegistrosGridControl");
+                var grade = Tela.Grade(pesquisa, "RegistrosGridControl");
                 Ui.Esperar(() => grade.RowCount > 0);
-                Foto("pesquisa");
                 grade.SelectRow(0);
                 Ui.Controles<Button>(pesquisa).First(b => b.Name == "AplicarSimpleButton").PerformClick();
             });
             Tela.Clicar(view, "CarregarBarButton");
-            Ui.Esperar(() => view.MetaSelecionada != null);
-            return view;
+            Ui.Esperar(() => view.MetaSelecionada != null && !view.EmCarregamento);
         }
 
-        private const int GridControlInvalido = int.MinValue;
+        /// <summary>Clicks a filial and a month, then the month's first period; waits for its employees and days.</summary>
+        private static void IrPara(MetaFaturamentoView view, int filial, int mes)
+        {
+            Tela.ClicarLinha(view, "FiliaisGridControl", filial);
+            Tela.ClicarLinha(view, "MesesGridControl", mes - 1);
+            Tela.ClicarLinha(view, "PeriodosGridControl", 0);
+            Ui.Esperar(() => view.DiaSelecionado?.Dia.Month == mes && view.FuncionarioSelecionado != null && !view.EmCarregamento);
+            Ui.Processar(300);
+        }
+
+        private static decimal Detalhe(PeriodoProjecaoViewModel periodo, int agrupamento) =>
+            periodo.Detalhamentos.Where(d => d.AgrupamentoProdutoId == agrupamento).Sum(d => d.Valor);
 
         [Fact]
-        public void CarregarMeta()
+        public void CarregarMetaMostraPaineisEVendas()
         {
             Ui.Executar(() =>
             {
                 using (var programa = new Programa(_api))
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var view = Carregar(programa);
-                    Tela.ClicarLinha(view, "MesesGridControl", 9);
-                    Ui.Esperar(() => view.FuncionarioSelecionado != null);
-                    Ui.Processar(1000);
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+
+                    Assert.Equal("Meta: 1 - Meta 4º trimestre 2026", view.Text);
+                    Assert.Equal(1, Tela.Grade(view, "AnosGridControl").RowCount);
+                    Assert.Equal(new[] { "Bairro Norte", "Centro" }, view.MetaSelecionada.Filiais.Select(f => f.Filial));
+                    Assert.Equal(12, Tela.Grade(view, "MesesGridControl").RowCount);
+
+                    IrPara(view, 0, Outubro);
+                    Assert.Equal(46000m, view.PeriodoSelecionado.Valor);
+                    Assert.Equal(new[] { "Daniela Rocha", "Eduardo Alves" }, view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario).OrderBy(n => n));
+                    Assert.Equal(46000m, view.PeriodoSelecionado.Funcionarios.Sum(f => f.Valor));
+                    Assert.Equal(31, Tela.Grade(view, "DiasGridControl").RowCount);
+                    Assert.Equal(view.FuncionarioSelecionado.Valor, view.FuncionarioSelecionado.Dias.Sum(d => d.Valor));
+
+                    // another employee: his own days
+                    Tela.ClicarLinha(view, "FuncionariosGridControl", 1);
+                    Ui.Esperar(() => view.FuncionarioSelecionado.Dias.Any());
+                    Assert.Equal(view.FuncionarioSelecionado.Valor, view.FuncionarioSelecionado.Dias.Sum(d => d.Valor));
+
+                    // Vendas período: October 2025 at Bairro Norte (18000 of Medicamentos, 5000 of Perfumaria)
+                    Tela.ClicarElemento(view, "ExibirVendasPeriodoAccordionControlElement");
+                    var vendas = Ui.Controles<AcompanhamentoVendaUserControl>(view).First();
+                    var total = Ui.Controles<MoedaEditCustom>(vendas).First(c => c.Name == "ValorMoedaEdit");
+                    Ui.Esperar(() => Convert.ToDecimal(total.EditValue) > 0);
                     Foto("carregada");
-                    Assert.Equal(1, view.MetaSelecionada.Id);
+                    Assert.Equal(23000m, Convert.ToDecimal(total.EditValue));
+                    Assert.Equal(2, Tela.Grade(vendas, "AgrupamentosGridControl").RowCount);
                 }
             });
         }
-    
+
+        private static T Campo<T>(Control form, string nome) where T : Control => Ui.Controles<T>(form).First(c => c.Name == nome);
+
+        private static void Botao(Control form, string nome) => Campo<Button>(form, nome).PerformClick();
+
         [Fact]
-        public void AlterarManualmente()
+        public void NovaMetaComPeriodosReplicadosESalvaECarrega()
         {
             Ui.Executar(() =>
             {
                 using (var programa = new Programa(_api))
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var view = Carregar(programa);
-                    Tela.ClicarLinha(view, "MesesGridControl", 10);
-                    Ui.Esperar(() => view.FuncionarioSelecionado != null && view.PeriodoSelecionado?.PeriodoMensalId == 2);
-                    Tela.ClicarLinha(view, "PeriodosGridControl", 0);
-                    var antes = view.PeriodoSelecionado.Valor;
+                    var view = Abrir(programa);
+                    programa.Robo.QuandoAbrir<NovaMetaFaturamentoView>(nova =>
+                    {
+                        var filiais = Tela.Grade(nova, "FiliaisGridControl");
+                        var agrupamentos = Tela.Grade(nova, "AgrupamentosGridControl");
+                        Ui.Esperar(() => filiais.RowCount == 3 && agrupamentos.RowCount > 0);
+                        Campo<NumericTextEditCustom>(nova, "AnoNumericTextEdit").Text = "2027";
+                        Campo<TextEditCustom>(nova, "DescricaoTextEditCustom").Text = "Meta 2027";
+                        filiais.SelectRow(Enumerable.Range(0, filiais.RowCount).First(i => nova.Filiais[i].Registro.Id == 3));
+                        agrupamentos.SelectRow(Enumerable.Range(0, agrupamentos.RowCount).First(i => nova.AgrupamentosProdutos[i].Registro.Id == 3));
+
+                        // January is focused: the suggested period is the whole month, replicated over the year
+                        using (Vigia.Quando<NovoPeridoViewModel>(p => true, periodo =>
+                        {
+                            Assert.Equal(new DateTime(2027, 1, 1), periodo.Inicio);
+                            Assert.Equal(new DateTime(2027, 1, 31), periodo.Termino);
+                            Campo<CheckBox>(periodo, "ReplicarIntervaloCheckBox").Checked = true;
+                            Botao(periodo, "ConfirmarSimpleButton");
+                        }))
+                        {
+                            Botao(nova, "AdicionarPeriodoButton");
+                        }
+
+                        Assert.Equal(Enumerable.Range(1, 12), nova.MesesPeriodos.Select(m => m.Periodos.Single().Termino.Month));
+                        Assert.Equal(new DateTime(2027, 2, 28), nova.MesesPeriodos[1].Periodos[0].Termino);
+                        Foto("nova-meta");
+                        Tela.Clicar(nova, "SalvarBarButton");
+                    });
+                    Tela.Clicar(view, "NovaMetaButton");
+                    Ui.Esperar(() => view.MetaSelecionada?.Ano == 2027 && !view.EmCarregamento);
+
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Equal("Meta: 2 - Meta 2027", view.Text);
+                    var filial = Assert.Single(view.MetaSelecionada.Filiais);
+                    Assert.Equal("Shopping Sul", filial.Filial);
+                    Assert.All(filial.Meses, m => Assert.Single(m.Periodos));
+                    Assert.Equal(new[] { 3 }, view.MetaSelecionada.Detalhamentos.Select(d => d.AgrupamentoProdutoId));
+                    Assert.Equal(0m, view.MetaSelecionada.Valor);
+                }
+            });
+        }
+
+        [Fact]
+        public void AlterarManualmenteOValorDoPeriodo()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    IrPara(view, 0, Novembro);
+                    var periodo = view.PeriodoSelecionado;
+                    var antes = periodo.Valor;
+                    var centro = view.MetaSelecionada.Filiais[1].Valor;
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(dialogo =>
                     {
-                        var novo = Ui.Controles<Winforms.CustomControls.MoedaEditCustom>(dialogo).First(c => c.Name == "ValorNovoMoedaEditCustom");
-                        novo.EditValue = 100000m;
+                        Assert.Equal(antes, dialogo.ValorAtual);
+                        Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 100000m;
                         Foto("manual");
-                        Ui.Controles<Button>(dialogo).First(b => b.Name == "SalvarSimpleButton").PerformClick();
+                        Botao(dialogo, "SalvarSimpleButton");
                     });
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
-                    Ui.Esperar(() => view.PeriodoSelecionado.Valor != antes, 20, false);
-                    Ui.Processar(1000);
-                    Foto("manual-depois");
+                    Ui.Esperar(() => periodo.Valor != antes && !view.EmCarregamento && periodo.Funcionarios.Sum(f => f.Valor) == periodo.Valor);
+
                     Assert.Empty(programa.Robo.Mensagens);
-                    Assert.Equal(100000m, view.PeriodoSelecionado.Valor);
+                    Assert.InRange(periodo.Valor, 99999m, 100001m);
+                    Assert.Equal(periodo.Valor, view.MesSelecionado.Valor);
+                    Assert.Equal(periodo.Valor, periodo.Detalhamentos.Sum(d => d.Valor));
+                    Assert.Equal(centro, view.MetaSelecionada.Filiais[1].Valor);
+                    Assert.Equal(view.MetaSelecionada.Filiais.Sum(f => f.Valor), view.MetaSelecionada.Valor);
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData(200, "ValorNovoMoedaEditCustom", 250, 250, 25)]
+        [InlineData(200, "PercentualTextEditCustom", -10, 180, -10)]
+        [InlineData(0, "ValorNovoMoedaEditCustom", 500, 500, 0)]
+        public void ValorEPercentualSeAcompanham(int atual, string campo, int digitado, int valor, int percentual)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var presenter = programa.Resolver<AlterarValorMetaPresenter>();
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(dialogo =>
+                    {
+                        // without a current value there is nothing to take a percentage of
+                        Assert.Equal(atual > 0, Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
+                        Ui.Controles<TextEdit>(dialogo).First(c => c.Name == campo).EditValue = (decimal)digitado;
+                        Botao(dialogo, "SalvarSimpleButton");
+                    });
+
+                    var resultado = presenter.AlteraValor(atual);
+
+                    Assert.Equal(((decimal)valor, (decimal)percentual), resultado);
+                }
+            });
+        }
+
+        [Fact]
+        public void AlterarPorDesempenhoDosFuncionarios()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    IrPara(view, 0, Novembro);
+                    var periodo = view.PeriodoSelecionado;
+                    var perfumaria = Detalhe(periodo, Perfumaria);
+                    var metaMedicamentos = -1m;
+                    programa.Robo.QuandoAbrir<AlterarPorDesempenhoFuncionarioVendasView>(dialogo =>
+                    {
+                        Campo<DateEditCustom>(dialogo, "InicioDateEdit").EditValue = new DateTime(2026, 10, 1);
+                        Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
+                        Botao(dialogo, "ObterVendasSimpleButton");
+                        var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
+                        Ui.Esperar(() => agrupamentos.RowCount == 2);
+                        agrupamentos.SelectRow(0);
+                        agrupamentos.SelectRow(1);
+                        var linha = dialogo.AgrupamentoProdutos.FindIndex(a => a.Registro.AgrupamentoProdutoId == Medicamentos);
+                        Tela.Digitar(dialogo, "AgrupamentosGridControl", linha, "Registro.CrescimentoPercentual", "10");
+
+                        // the agrupamento's goal is its projected sales + 10%, shared among its employees by their share of the sales
+                        var medicamentos = dialogo.AgrupamentoProdutos[linha].Registro;
+                        Assert.Equal(Math.Round(medicamentos.VendaProjetada * 1.1m, 2), medicamentos.ValorMeta);
+                        Assert.Equal(2, dialogo.Funcionarios.Count);
+                        Assert.All(dialogo.Funcionarios, f => Assert.Equal(Math.Round(medicamentos.ValorMeta / 100 * f.Registro.PercentualVenda, 2), f.Registro.MetaFuncionario));
+                        metaMedicamentos = dialogo.Funcionarios.Sum(f => f.Registro.MetaFuncionario);
+                        Foto("desempenho");
+                        Tela.Clicar(dialogo, "SalvarButtonItem");
+                    });
+                    Tela.Clicar(view, "AlterarValorBaseDesempenhoAnteriorMenuItem");
+                    Ui.Esperar(() => Detalhe(periodo, Medicamentos) == metaMedicamentos && !view.EmCarregamento);
+
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Equal(perfumaria, Detalhe(periodo, Perfumaria));
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData("AlterarValorPeriodoEspecificoMenuItem", false)]
+        [InlineData("AlterarValorPeriodoAnoAnteriorMenuItem", true)]
+        public void AlterarPorPeriodoDeVendas(string opcao, bool anoAnterior)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    IrPara(view, 0, Novembro);
+                    var periodo = view.PeriodoSelecionado;
+                    var perfumaria = Detalhe(periodo, Perfumaria);
+                    var meta = -1m;
+                    programa.Robo.QuandoAbrir<AlterarPorPeriodoVendasView>(dialogo =>
+                    {
+                        var inicio = Campo<DateEditCustom>(dialogo, "InicioDateEdit");
+                        if (anoAnterior)
+                        {
+                            // the same period a year before, not to be changed
+                            Assert.False(inicio.Enabled);
+                            Assert.Equal((new DateTime(2025, 11, 1), new DateTime(2025, 11, 30)), (dialogo.DataInicial, dialogo.DataTermino));
+                        }
+                        else
+                        {
+                            inicio.EditValue = new DateTime(2026, 10, 1);
+                            Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
+                        }
+
+                        Botao(dialogo, "ObterVendasSimpleButton");
+                        var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
+                        Ui.Esperar(() => agrupamentos.RowCount == 2);
+                        var linha = dialogo.Projecoes.FindIndex(p => p.Registro.AgrupamentoProdutoId == Medicamentos);
+                        agrupamentos.SelectRow(linha);
+                        Tela.Digitar(dialogo, "AgrupamentosGridControl", linha, "Registro.CrescimentoPercentual", "10");
+                        var medicamentos = dialogo.Projecoes[linha].Registro;
+                        // Bairro Norte's Medicamentos: 19000 in November 2025; 38000 in October 2026, taken to November's 30 days
+                        Assert.Equal(anoAnterior ? 19000m : Math.Round(38000m / 31, 2) * 30, medicamentos.ValorVenda);
+                        Assert.Equal(medicamentos.ValorVenda * 1.1m, medicamentos.ValorMeta);
+                        meta = medicamentos.ValorMeta;
+                        Foto(anoAnterior ? "ano-anterior" : "periodo");
+                        Tela.Clicar(dialogo, "SalvarButtonItem");
+                    });
+                    Tela.Clicar(view, opcao);
+                    Ui.Esperar(() => Detalhe(periodo, Medicamentos) == meta && !view.EmCarregamento);
+
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Equal(perfumaria, Detalhe(periodo, Perfumaria));
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData("supervisor", true)]
+        [InlineData("vendas", false)]
+        public void SemPermissaoPedeAutorizacaoERepeteComQuemAutoriza(string autorizador, bool altera)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa, "vendas");
+                    Carregar(programa, view);
+                    IrPara(view, 0, Novembro);
+                    var periodo = view.PeriodoSelecionado;
+                    var antes = periodo.Valor;
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(dialogo =>
+                    {
+                        Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = 10m;
+                        Botao(dialogo, "SalvarSimpleButton");
+                    });
+                    var autorizou = false;
+                    using (Vigia.Quando<LoginView>(l => Ui.Controles<Button>(l).Any(b => b.Visible && b.Text == "Autorizar"), login =>
+                    {
+                        var campos = Ui.Controles<TextEditCustom>(login).ToList();
+                        campos.First(c => !(c is SenhaEditCustom)).Text = autorizador;
+                        campos.OfType<SenhaEditCustom>().First().Text = autorizador;
+                        Botao(login, "EntrarSimpleButton");
+                        autorizou = true;
+                    }))
+                    {
+                        // vendas can't see the change options; a double click on the period opens the manual change
+                        Tela.DuploClique(view, "PeriodosGridControl", 0);
+                        Ui.Esperar(() => autorizou && !view.EmCarregamento && (!altera || periodo.Valor != antes));
+                    }
+
+                    Assert.Contains(programa.Robo.Mensagens, m => m.Contains("PROJETAR_METAS_DE_FATURAMENTO"));
+                    Assert.Single(programa.Robo.Mensagens);
+                    if (altera)
+                    {
+                        Assert.InRange(periodo.Valor, antes * 1.1m - 1, antes * 1.1m + 1);
+                    }
+                    else
+                    {
+                        Assert.Equal(antes, periodo.Valor);
+                    }
                 }
             });
         }

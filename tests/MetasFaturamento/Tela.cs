@@ -1,5 +1,7 @@
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Tests.Infra;
 using System;
@@ -9,27 +11,70 @@ using System.Windows.Forms;
 
 namespace GestaoMetas.Tests.MetasFaturamento
 {
-    /// <summary>What a user does on the metas de faturamento screens: click a grid row, click a bar or menu item.</summary>
+    /// <summary>What a user does on the metas de faturamento screens: click a grid row or cell, click a bar, menu or accordion item.</summary>
     internal static class Tela
     {
-        public static GridControl Grade(Control form, string nome) => Ui.Controles<GridControl>(form).First(g => g.Name == nome);
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        public static GridView Visao(Control form, string nome) => (GridView)Grade(form, nome).MainView;
+        public static GridView Grade(Control form, string nome) => (GridView)Ui.Controles<GridControl>(form).First(g => g.Name == nome).MainView;
+
+        private static DataGridView Interna(Control form, string grade) => Ui.Controles<DataGridView>(Ui.Controles<GridControl>(form).First(g => g.Name == grade)).First();
 
         /// <summary>A left click on a row: the row gets the focus, then the grid's Click runs.</summary>
         public static void ClicarLinha(Control form, string grade, int linha)
         {
-            var controle = Grade(form, grade);
-            ((GridView)controle.MainView).FocusedRowHandle = linha;
-            var interna = Ui.Controles<DataGridView>(controle).First();
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(interna, new object[] { EventArgs.Empty });
+            Grade(form, grade).FocusedRowHandle = linha;
+            typeof(Control).GetMethod("OnClick", Privado).Invoke(Interna(form, grade), new object[] { EventArgs.Empty });
+        }
+
+        public static void DuploClique(Control form, string grade, int linha)
+        {
+            ClicarLinha(form, grade, linha);
+            typeof(Control).GetMethod("OnMouseDoubleClick", Privado).Invoke(Interna(form, grade), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+        }
+
+        /// <summary>Types a value into a cell of a row, as the cell's editor commits it.</summary>
+        public static void Digitar(Control form, string grade, int linha, string campo, string texto)
+        {
+            Grade(form, grade).FocusedRowHandle = linha;
+            var interna = Interna(form, grade);
+            var coluna = interna.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.FieldName == campo);
+            interna.CurrentCell = interna[coluna.Index, linha];
+            interna.BeginEdit(true);
+            interna.EditingControl.Text = texto;
+            interna.EndEdit();
         }
 
         /// <summary>A click on a bar, ribbon or popup menu item of a form.</summary>
-        public static void Clicar(Control form, string item)
+        public static void Clicar(Control form, string item) => ((BarItem)form.GetType().GetField(item, Privado).GetValue(form)).PerformClick();
+
+        /// <summary>A click on an accordion element's header.</summary>
+        public static void ClicarElemento(Control form, string elemento) =>
+            typeof(AccordionControlElement).GetMethod("OnClick", Privado).Invoke(form.GetType().GetField(elemento, Privado).GetValue(form), null);
+    }
+
+    /// <summary>
+    /// Answers one dialog that the harness's Robo can't: one shown again (the same form a second time) or one opened
+    /// from inside a Robo step (Mono does not run a timer's Tick again while it is still running).
+    /// </summary>
+    internal sealed class Vigia : IDisposable
+    {
+        private readonly Timer _timer = new Timer { Interval = 50 };
+
+        public static Vigia Quando<T>(Func<T, bool> condicao, Action<T> acao) where T : Form
         {
-            var campo = form.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            ((BarItem)campo.GetValue(form)).PerformClick();
+            var vigia = new Vigia();
+            vigia._timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && condicao(f));
+                if (form == null) return;
+                vigia._timer.Stop();
+                acao(form);
+            };
+            vigia._timer.Start();
+            return vigia;
         }
+
+        public void Dispose() => _timer.Dispose();
     }
 }

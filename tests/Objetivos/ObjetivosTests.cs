@@ -51,25 +51,23 @@ namespace GestaoMetas.Tests.Objetivos
                     Assert.Equal(new[] { "Agressivo - 2 faixas", "Padrão - 3 faixas" }, Tela.Linhas<ObjetivoViewModel>(grade).Select(o => o.Descricao));
 
                     // Each faixa begins where the last ended, as the dialog fills início after Adicionar.
-                    Tela.QuandoAbrir<EditarObjetivoView>(dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
                     {
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = "Campanha de verão";
                         AdicionarFaixa(dialogo, "0,00", "100,00");
                         AdicionarFaixa(dialogo, "100,00", "250,50");
-                        Tela.SalvarOuFechar(dialogo);
+                        Tela.Salvar(dialogo, programa.Robo);
                     });
-                    Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick();
                     Ui.Esperar(() => grade.RowCount == 3);
                     var novo = Tela.Linhas<ObjetivoViewModel>(grade).Single(o => o.Descricao == "Campanha de verão");
                     Assert.Equal(new[] { 0m, 100m, 100m, 250.5m }, novo.Faixas.SelectMany(f => new[] { f.Inicio, f.Termino }));
 
                     grade.FocusedRowHandle = Tela.Linhas<ObjetivoViewModel>(grade).IndexOf(novo);
-                    Tela.QuandoAbrir<EditarObjetivoView>(dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "EditarSimpleButton").PerformClick(), dialogo =>
                     {
                         AdicionarFaixa(dialogo, "250,50", "1000,00");
-                        Tela.SalvarOuFechar(dialogo);
+                        Tela.Salvar(dialogo, programa.Robo);
                     });
-                    Tela.Controle<SimpleButton>(lista, "EditarSimpleButton").PerformClick();
                     Ui.Esperar(() => Tela.Linhas<ObjetivoViewModel>(grade).Any(o => o.Id == novo.Id && o.QuantidadeFaixas == 3));
 
                     presenter.Remover(novo);
@@ -95,7 +93,7 @@ namespace GestaoMetas.Tests.Objetivos
                     Abrir(programa, out var lista);
                     var faixas = -1;
                     var avisos = new string[0];
-                    Tela.QuandoAbrir<EditarObjetivoView>(dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
                     {
                         AdicionarFaixa(dialogo, "0,00", "100,00");
                         AdicionarFaixa(dialogo, inicio, termino);
@@ -104,7 +102,6 @@ namespace GestaoMetas.Tests.Objetivos
                         avisos = programa.Robo.Mensagens.ToArray();
                         Tela.Clicar(dialogo, "Cancelar");
                     });
-                    Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick();
 
                     Assert.Equal(mensagem == null ? 2 : 1, faixas);
                     Assert.Equal(mensagem == null ? new string[0] : new[] { mensagem }, avisos);
@@ -124,7 +121,7 @@ namespace GestaoMetas.Tests.Objetivos
                     Abrir(programa, out var lista);
                     var grade = Tela.Grade(lista, "RegistrosGridControl");
                     var aberto = false;
-                    Tela.QuandoAbrir<EditarObjetivoView>(dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
                     {
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = descricao;
                         if (comFaixa)
@@ -137,7 +134,6 @@ namespace GestaoMetas.Tests.Objetivos
                         aberto = dialogo.Visible;
                         Tela.Clicar(dialogo, "Cancelar");
                     });
-                    Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick();
 
                     Assert.True(aberto);
                     Assert.Equal(mensagem, programa.Robo.Mensagens.First());

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace GestaoMetas.Tests.Objetivos
@@ -15,19 +16,40 @@ namespace GestaoMetas.Tests.Objetivos
     /// </summary>
     internal static class Tela
     {
-        public static void QuandoAbrir<T>(Action<T> acao) where T : Form
+        /// <summary>
+        /// Does what opens a modal dialog of type T (it returns when the dialog closes) and acts on the dialog meanwhile;
+        /// a failure inside closes the dialog and is thrown here.
+        /// </summary>
+        public static void Dialogo<T>(Action abrir, Action<T> acao) where T : Form
         {
+            Exception erro = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
-                if (form != null)
+                if (form == null)
                 {
-                    timer.Dispose();
+                    return;
+                }
+
+                timer.Dispose();
+                try
+                {
                     acao(form);
+                }
+                catch (Exception ex)
+                {
+                    erro = ex;
+                    form.DialogResult = DialogResult.Cancel;
                 }
             };
             timer.Start();
+            abrir();
+            timer.Dispose();
+            if (erro != null)
+            {
+                ExceptionDispatchInfo.Capture(erro).Throw();
+            }
         }
 
         public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
@@ -50,13 +72,13 @@ namespace GestaoMetas.Tests.Objetivos
                 .Invoke(interna, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) });
         }
 
-        /// <summary>Saves the dialog; when it stays open (refused), closes it without saving so the screen's ShowDialog returns.</summary>
-        public static void SalvarOuFechar(Form dialogo)
+        /// <summary>Saves the dialog and waits for it to close; when it stays open, fails with the messages the program showed.</summary>
+        public static void Salvar(Form dialogo, Robo robo)
         {
             Clicar(dialogo, "Salvar");
             if (!Ui.Esperar(() => !dialogo.Visible, 15, false))
             {
-                Clicar(dialogo, "Cancelar");
+                throw new InvalidOperationException("O diálogo não salvou: " + string.Join(" / ", robo.Mensagens));
             }
         }
     }

@@ -39,6 +39,61 @@ namespace GestaoMetas.Tests.Pagamentos
             Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
         }
 
+        private static Exception _erro;
+
+        /// <summary>
+        /// Runs a dialog's script once the Robo's step that found the dialog has returned: the Robo's timer does not tick again
+        /// while a step runs, so a pesquisa the script opened from inside the step would go unanswered.
+        /// </summary>
+        public static void Roteiro(Form dialogo, Action roteiro)
+        {
+            dialogo.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    roteiro();
+                }
+                catch (Exception e)
+                {
+                    _erro = _erro ?? e;
+                    if (dialogo.Visible && dialogo.Modal)
+                    {
+                        dialogo.DialogResult = DialogResult.Abort;
+                    }
+                }
+            }));
+        }
+
+        /// <summary>Rethrows the first error a script met.</summary>
+        public static void SemErros()
+        {
+            var erro = _erro;
+            _erro = null;
+            if (erro != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(erro).Throw();
+            }
+        }
+
+        /// <summary>Answers, once, the next form that matches (dialogs the Robo does not know by type: the stand-in's text preview, the file dialog).</summary>
+        public static IDisposable Responder(Func<Form, bool> qual, Action<Form> acao)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && qual(f));
+                if (form == null)
+                {
+                    return;
+                }
+
+                timer.Stop();
+                acao(form);
+            };
+            timer.Start();
+            return timer;
+        }
+
         public static void Foto(string nome)
         {
             Ui.Processar(500);

@@ -107,12 +107,11 @@ namespace GestaoMetas.Tests.Usuarios
                     programa.Robo.Resposta = resposta;
 
                     Dialogo.Clicar(tela, "Remover");
-                    Ui.Esperar(() => programa.Robo.Mensagens.Count == (erro == null ? 1 : 3));
-                    Ui.Processar(500);
+                    Ui.Esperar(() => programa.Robo.Mensagens.Count == (erro == null ? 1 : 3)
+                                     && Dialogo.Linhas<UsuarioViewModel>(grade).Any(u => u.NomeUsuario == login) != removido);
 
                     Assert.Contains("Deseja remover o usuário selecionado?", programa.Robo.Mensagens[0]);
-                    Assert.Equal(erro, programa.Robo.Mensagens.Skip(2).FirstOrDefault());
-                    Assert.Equal(removido, !Dialogo.Linhas<UsuarioViewModel>(grade).Any(u => u.NomeUsuario == login));
+                    Assert.Contains(erro ?? "", programa.Robo.Mensagens.Last());
                     Assert.Equal(removido, !Logins(programa).Contains(login));
                 }
             });

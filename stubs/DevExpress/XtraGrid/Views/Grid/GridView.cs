@@ -461,6 +461,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     else if (!string.IsNullOrEmpty(relation))
                     {
                         var v = GridData.GetValue(GetRow(h), relation);
+                        // the relations are the row's list properties: a level named after none of them shows the first one
+                        if (v == null) v = System.ComponentModel.TypeDescriptor.GetProperties(GetRow(h)).Cast<System.ComponentModel.PropertyDescriptor>()
+                            .Where(p => p.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(p.PropertyType)).Select(p => p.GetValue(GetRow(h))).FirstOrDefault();
                         if (v != null) list.ChildList = GridData.ToList(v);
                     }
                     var empty = new MasterRowEmptyEventArgs(h, 0, list.ChildList == null || list.ChildList.Count == 0);
