@@ -319,7 +319,7 @@ public static class RotasMetas
             .Se(i.DataTermino.Date < i.DataInicio.Date, "dataTermino", "O término deve ser posterior ao início.")
             .Se(Db.Filial(i.FilialId) == null, "filialId", "Selecione a filial.")
             .Se(i.Tipo is < 1 or > 6 || i.TipoAgrupamento is < 0 or > 4, "tipo", "Tipo de meta ou de agrupamento inválido.")
-            .Se(faixas.Count == 0 || faixas.Zip(faixas.Skip(1)).Any(p => p.Second.Inicio <= p.First.Termino) || faixas.Any(f => f.ValorPagamento < 0), "faixas", "Informe faixas que não se sobreponham, com pagamento positivo.")
+            .Se(faixas.Count == 0 || faixas.Zip(faixas.Skip(1)).Any(p => p.Second.Inicio < p.First.Termino) || faixas.Any(f => f.ValorPagamento < 0), "faixas", "Informe faixas que não se sobreponham, com pagamento positivo.")
             .Se(i.Funcionarios.Count == 0 || i.Funcionarios.Any(f => Db.Funcionario(f.FuncionarioId) == null), "funcionarios", "Selecione funcionários existentes.")
             .Se(i.ValorMeta < 0, "valorMeta", "O valor da meta não pode ser negativo.")
             .Se(i.Tipo == 6 && !CalculosLucro.Skip(1).Contains(calculo), "tipoCalculoLucroBruto", "Informe o tipo de cálculo do lucro bruto.").Resultado;

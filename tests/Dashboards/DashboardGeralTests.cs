@@ -50,7 +50,7 @@ namespace GestaoMetas.Tests.Dashboards
                         Tela.Campo<SimpleButton>(dialogo, "SelecionarSimpleButton").PerformClick();
                     });
 
-                    var view = programa.Abrir<GeralDashboardPresenter>();
+                    var view = Tela.Abrir<GeralDashboardPresenter>(programa);
                     Tela.Campo<SimpleButton>(view, "SelecionarMetaSimpleButton").PerformClick();
                     var filiais = Tela.Campo<GridView>(view, "FiliaisGridView");
                     var dias = Tela.Campo<ChartControl>(view, "DiasChartControl");

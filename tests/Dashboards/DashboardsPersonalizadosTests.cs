@@ -68,6 +68,7 @@ namespace GestaoMetas.Tests.Dashboards
                     });
                     programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo => Tela.Escolher(dialogo, r => ((RegistroGenericoViewModel)r).Id == "1"));
 
+                    ((Form)principal).Show();
                     botoes[2].PerformClick();
                     var view = Application.OpenForms.OfType<DashboardView>().Single();
                     Tela.Clicar(view, "SelecionarDashboardBarButtonItem");
@@ -95,7 +96,7 @@ namespace GestaoMetas.Tests.Dashboards
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var view = (DashboardView)programa.Abrir<DashboardPresenter>();
+                    var view = (DashboardView)Tela.Abrir<DashboardPresenter>(programa);
                     CarregarDashboard(programa, view, id);
                     var original = view.DashboardViewModel.Descricao;
                     var novo = original + " (personalizado)";
@@ -128,7 +129,7 @@ namespace GestaoMetas.Tests.Dashboards
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var view = (DashboardView)programa.Abrir<DashboardPresenter>();
+                    var view = (DashboardView)Tela.Abrir<DashboardPresenter>(programa);
                     var dados = Tela.Aguardar(programa.Resolver<IDashboardService>().ObterDadosPorMetaFaturamentoId(1)).Count();
 
                     programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo => Tela.Escolher(dialogo, r => ((RegistroGenericoViewModel)r).Id == "1"));

@@ -29,7 +29,7 @@ namespace GestaoMetas.Tests.Dashboards
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var view = (EvolucaoFilialView)programa.Abrir<EvolucaoFilialPresenter>();
+                    var view = (EvolucaoFilialView)Tela.Abrir<EvolucaoFilialPresenter>(programa);
                     var grafico = Tela.Campo<ChartControl>(view, "PeriodosChartControl");
                     Ui.Esperar(() => grafico.DataSource != null);
                     var todas = ((IEnumerable<EvolucaoFilialViewModel>)grafico.DataSource).ToList();

@@ -4,6 +4,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
+using GestaoMetas.Views.Principal;
 using System;
 using System.Linq;
 using System.Reflection;
@@ -16,6 +17,13 @@ namespace GestaoMetas.Tests.Dashboards
     /// <summary>What a user does on the acompanhamento screens that the harness does not cover (also used by tests/Relatorios).</summary>
     internal static class Tela
     {
+        /// <summary>Opens a screen as a ribbon button does, inside the main window (shown, as the program shows it after login).</summary>
+        public static Form Abrir<TPresenter>(Programa programa)
+        {
+            ((Form)programa.Resolver<IPrincipalView>()).Show();
+            return programa.Abrir<TPresenter>();
+        }
+
         /// <summary>A control (or bar item) of a form, by the name its designer gives it.</summary>
         public static T Campo<T>(object dono, string nome) =>
             (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);
@@ -41,10 +49,11 @@ namespace GestaoMetas.Tests.Dashboards
             return handle;
         }
 
-        /// <summary>In a selection dialog: waits for its rows, picks the one that matches and applies.</summary>
+        /// <summary>In a selection dialog: waits for its rows, clicks the one that matches (its check box too) and applies.</summary>
         public static void Escolher(SelecaoRegistrosGenericosView dialogo, Func<object, bool> linha)
         {
-            Focar(Campo<GridView>(dialogo, "RegistrosGridView"), linha);
+            var grade = Campo<GridView>(dialogo, "RegistrosGridView");
+            grade.SelectRow(Focar(grade, linha));
             Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
         }
 

@@ -3,7 +3,7 @@ using GestaoMetas.Models;
 using GestaoMetas.Models.Funcionarios;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Parametrizacao.Filial.Funcionarios;
-using System.Diagnostics;
+using System.Collections.Generic;
 using System.Linq;
 using Winforms.CustomControls;
 using Xunit;
@@ -19,6 +19,7 @@ namespace GestaoMetas.Tests.Filiais
             _api = api;
         }
 
+        // The list of filiais; Gustavo, found by name, is added to Shopping Sul (3) and is there when the screen is opened again.
         [Fact]
         public void ListaFiliaisEFuncionarioAdicionadoApareceAoReabrir()
         {
@@ -27,7 +28,9 @@ namespace GestaoMetas.Tests.Filiais
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var filiais = Tela.Linhas<FilialViewModel>(Tela.Grade(Tela.AbrirFiliais(programa), "FiliaisGridControl"));
+                    var lista = Tela.AbrirFiliais(programa);
+                    var filiais = Tela.Linhas<FilialViewModel>(Tela.Grade(lista, "FiliaisGridControl"));
+                    lista.Close();
                     Assert.Equal(new[] { "Bairro Norte", "Centro", "Shopping Sul" }, filiais.Select(f => f.NomeFantasia));
                     Assert.Equal("Carlos Mendes", filiais.Single(f => f.Id == 1).Gerente.Nome);
 
@@ -36,7 +39,6 @@ namespace GestaoMetas.Tests.Filiais
                         Tela.Controle<TextEditCustom>(busca, "NomeTextEdit").Text = "gustavo";
                         var encontrados = Tela.Grade(busca, "FuncionariosGridControl");
                         Ui.Esperar(() => encontrados.RowCount == 1);
-                        Process.Start("import", "-window root /tmp/f9_busca.png").WaitForExit();
                         encontrados.SelectRow(0);
                         Tela.Controle<SimpleButton>(busca, "AplicarSelecaoSimpleButton").PerformClick();
                     });
@@ -45,14 +47,31 @@ namespace GestaoMetas.Tests.Filiais
                         var funcionarios = Tela.Grade(view, "RegistrosGridControl");
                         Tela.Controle<SimpleButton>(view, "AdicionarFuncionarioButton").PerformClick();
                         Ui.Esperar(() => funcionarios.RowCount == 2);
-                        Process.Start("import", "-window root /tmp/f9_func.png").WaitForExit();
                     });
 
-                    var depois = new System.Collections.Generic.List<FuncionarioFilialViewModel>();
+                    var depois = new List<FuncionarioFilialViewModel>();
                     Tela.NaFilial<FilialFuncionariosView>(programa, 3, "Funcionários", view =>
                         depois = Tela.Linhas<FuncionarioFilialViewModel>(Tela.Grade(view, "RegistrosGridControl")));
                     Assert.Equal(new[] { "Fernanda Dias", "Gustavo Reis" }, depois.Select(f => f.Nome).OrderBy(n => n));
                     Assert.Empty(programa.Robo.Mensagens);
+                }
+            });
+        }
+
+        // Each tool bar button shows only with its permission: admin has all four, vendas none.
+        [Theory]
+        [InlineData("admin", new[] { "Funcionários", "Pesos diários", "Ausências", "Níveis de funcionários" })]
+        [InlineData("vendas", new string[0])]
+        public void BotoesSeguemAsPermissoesDoUsuario(string usuario, string[] botoes)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar(usuario, usuario));
+                    var view = Tela.AbrirFiliais(programa);
+                    Assert.Equal(botoes, Tela.Botoes(view));
+                    view.Close();
                 }
             });
         }

@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 namespace GestaoMetas.Tests.Filiais
@@ -35,17 +34,24 @@ namespace GestaoMetas.Tests.Filiais
             return view;
         }
 
-        /// <summary>Opens Configurar Filiais, focuses the filial, clicks the tool bar button, takes the steps in the dialog it opens, closes the screen.</summary>
-        public static void NaFilial<TDialogo>(Programa programa, int filialId, string botao, Action<TDialogo> passos) where TDialogo : Form
+        /// <summary>
+        /// Opens Configurar Filiais, focuses the filial, clicks the tool bar button, takes the steps in the dialog it opens and closes the screen;
+        /// gives back the filial's row as the list showed it when the dialog had closed.
+        /// </summary>
+        public static FilialViewModel NaFilial<TDialogo>(Programa programa, int filialId, string botao, Action<TDialogo> passos) where TDialogo : Form
         {
             var view = AbrirFiliais(programa);
             var grade = Grade(view, "FiliaisGridControl");
-            grade.FocusedRowHandle = Linhas<FilialViewModel>(grade).FindIndex(f => f.Id == filialId);
+            var linha = Linhas<FilialViewModel>(grade).FindIndex(f => f.Id == filialId);
+            grade.FocusedRowHandle = linha;
             var roteiro = new Roteiro();
             programa.Robo.QuandoAbrir<TDialogo>(dialogo => roteiro.Iniciar(dialogo, () => passos(dialogo)));
             Clicar(view, botao);
             roteiro.Aguardar();
+            Ui.Processar(100);
+            var filial = (FilialViewModel)grade.GetRow(linha);
             view.Close();
+            return filial;
         }
 
         /// <summary>The captions of the tool bar buttons the user sees.</summary>
@@ -62,48 +68,6 @@ namespace GestaoMetas.Tests.Filiais
             foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
             {
                 typeof(Control).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { args });
-            }
-        }
-    }
-
-    /// <summary>
-    /// The steps a user takes in a modal dialog, run from the dialog's own message loop once the robot's step has returned,
-    /// so the dialogs they open in turn get their own steps. The dialog is closed at the end; an error is given back by Aguardar.
-    /// </summary>
-    internal sealed class Roteiro
-    {
-        private Exception _erro;
-        private bool _fim;
-
-        public void Iniciar(Form dialogo, Action passos)
-        {
-            dialogo.BeginInvoke(new Action(() =>
-            {
-                try
-                {
-                    passos();
-                }
-                catch (Exception e)
-                {
-                    _erro = e;
-                }
-                finally
-                {
-                    _fim = true;
-                    if (dialogo.Visible)
-                    {
-                        dialogo.Close();
-                    }
-                }
-            }));
-        }
-
-        public void Aguardar(int segundos = 60)
-        {
-            Ui.Esperar(() => _fim, segundos);
-            if (_erro != null)
-            {
-                ExceptionDispatchInfo.Capture(_erro).Throw();
             }
         }
     }

@@ -7,6 +7,7 @@ using GestaoMetas.Services.Gamificacao;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Tests.Objetivos;
 using GestaoMetas.Views.Gamificacao;
+using GestaoMetas.Views.Principal;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -28,6 +29,7 @@ namespace GestaoMetas.Tests.Gamificacao
         private static Form Abrir(Programa programa)
         {
             Assert.True(programa.Entrar("admin", "admin"));
+            ((Form)programa.Resolver<IPrincipalView>()).Show();
             var tela = programa.Abrir<GamificacaoPresenter>();
             Ui.Esperar(() => Tela.Grade(tela, "GamificacoesGridControl").RowCount > 0);
             return tela;
@@ -65,11 +67,13 @@ namespace GestaoMetas.Tests.Gamificacao
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = "Gerentes";
                         Nivel(dialogo, "Bronze", 3, 0, 1, true);
                         Nivel(dialogo, "Ouro", 3, 2, 2, false);
+                        Tela.Foto("gam_dialogo");
                         Tela.Salvar(dialogo, programa.Robo);
                     });
                     Ui.Esperar(() => gamificacoes.RowCount == 2);
                     var linha = Tela.Linhas<GamificacaoViewModel>(gamificacoes).FindIndex(g => g.GamificacaoDescricao == "Gerentes");
                     Focar(tela, "GamificacoesGridControl", linha);
+                    Tela.Foto("gam_lista");
                     var criados = Tela.Linhas<NivelFuncionarioViewModel>(niveis);
                     Assert.Equal(new[] { "Bronze", "Ouro" }, criados.Select(n => n.NivelDescricao));
 

@@ -43,17 +43,12 @@ namespace GestaoMetas.Tests.MetasFaturamento
             return (MetaFaturamentoView)programa.Abrir<MetaFaturamentoPresenter>();
         }
 
-        /// <summary>Carregar: the meta pesquisa dialog lists the metas; the user ticks the first and applies.</summary>
+        /// <summary>Carregar: the meta pesquisa dialog lists the metas; the user ticks the one of dados.json and applies.</summary>
         private static void Carregar(Programa programa, MetaFaturamentoView view)
         {
-            programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(pesquisa =>
-            {
-                var grade = Tela.Grade(pesquisa, "RegistrosGridControl");
-                Ui.Esperar(() => grade.RowCount > 0);
-                grade.SelectRow(0);
-                Ui.Controles<Button>(pesquisa).First(b => b.Name == "AplicarSimpleButton").PerformClick();
-            });
+            programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(Tela.Passo<SelecaoRegistrosGenericosView>(pesquisa => Tela.Selecionar(pesquisa, "Meta 4º trimestre 2026")));
             Tela.Clicar(view, "CarregarBarButton");
+            Tela.Verificar();
             Ui.Esperar(() => view.MetaSelecionada != null && !view.EmCarregamento);
         }
 
@@ -86,6 +81,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(12, Tela.Grade(view, "MesesGridControl").RowCount);
 
                     IrPara(view, 0, Outubro);
+                    Tela.Log("outubro funcs " + string.Join(",", view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario + "=" + f.Valor)));
                     Assert.Equal(46000m, view.PeriodoSelecionado.Valor);
                     Assert.Equal(new[] { "Daniela Rocha", "Eduardo Alves" }, view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario).OrderBy(n => n));
                     Assert.Equal(46000m, view.PeriodoSelecionado.Funcionarios.Sum(f => f.Valor));
@@ -121,7 +117,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                 using (var programa = new Programa(_api))
                 {
                     var view = Abrir(programa);
-                    programa.Robo.QuandoAbrir<NovaMetaFaturamentoView>(nova =>
+                    programa.Robo.QuandoAbrir<NovaMetaFaturamentoView>(Tela.Passo<NovaMetaFaturamentoView>(nova =>
                     {
                         var filiais = Tela.Grade(nova, "FiliaisGridControl");
                         var agrupamentos = Tela.Grade(nova, "AgrupamentosGridControl");
@@ -147,8 +143,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Assert.Equal(new DateTime(2027, 2, 28), nova.MesesPeriodos[1].Periodos[0].Termino);
                         Foto("nova-meta");
                         Tela.Clicar(nova, "SalvarBarButton");
-                    });
+                    }));
                     Tela.Clicar(view, "NovaMetaButton");
+                    Tela.Verificar();
                     Ui.Esperar(() => view.MetaSelecionada?.Ano == 2027 && !view.EmCarregamento);
 
                     Assert.Empty(programa.Robo.Mensagens);
@@ -175,14 +172,15 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var periodo = view.PeriodoSelecionado;
                     var antes = periodo.Valor;
                     var centro = view.MetaSelecionada.Filiais[1].Valor;
-                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(dialogo =>
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         Assert.Equal(antes, dialogo.ValorAtual);
                         Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 100000m;
                         Foto("manual");
                         Botao(dialogo, "SalvarSimpleButton");
-                    });
+                    }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
+                    Tela.Verificar();
                     Ui.Esperar(() => periodo.Valor != antes && !view.EmCarregamento && periodo.Funcionarios.Sum(f => f.Valor) == periodo.Valor);
 
                     Assert.Empty(programa.Robo.Mensagens);
@@ -206,15 +204,16 @@ namespace GestaoMetas.Tests.MetasFaturamento
                 using (var programa = new Programa(_api))
                 {
                     var presenter = programa.Resolver<AlterarValorMetaPresenter>();
-                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(dialogo =>
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         // without a current value there is nothing to take a percentage of
                         Assert.Equal(atual > 0, Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
                         Ui.Controles<TextEdit>(dialogo).First(c => c.Name == campo).EditValue = (decimal)digitado;
                         Botao(dialogo, "SalvarSimpleButton");
-                    });
+                    }));
 
                     var resultado = presenter.AlteraValor(atual);
+                    Tela.Verificar();
 
                     Assert.Equal(((decimal)valor, (decimal)percentual), resultado);
                 }
@@ -234,7 +233,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var periodo = view.PeriodoSelecionado;
                     var perfumaria = Detalhe(periodo, Perfumaria);
                     var metaMedicamentos = -1m;
-                    programa.Robo.QuandoAbrir<AlterarPorDesempenhoFuncionarioVendasView>(dialogo =>
+                    programa.Robo.QuandoAbrir<AlterarPorDesempenhoFuncionarioVendasView>(Tela.Passo<AlterarPorDesempenhoFuncionarioVendasView>(dialogo =>
                     {
                         Campo<DateEditCustom>(dialogo, "InicioDateEdit").EditValue = new DateTime(2026, 10, 1);
                         Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
@@ -254,9 +253,11 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         metaMedicamentos = dialogo.Funcionarios.Sum(f => f.Registro.MetaFuncionario);
                         Foto("desempenho");
                         Tela.Clicar(dialogo, "SalvarButtonItem");
-                    });
+                    }));
                     Tela.Clicar(view, "AlterarValorBaseDesempenhoAnteriorMenuItem");
-                    Ui.Esperar(() => Detalhe(periodo, Medicamentos) == metaMedicamentos && !view.EmCarregamento);
+                    Tela.Verificar();
+                    Ui.Esperar(() => Detalhe(periodo, Medicamentos) == metaMedicamentos && !view.EmCarregamento, 10, false);
+                    Tela.Log($"desempenho meta {metaMedicamentos} detalhe {Detalhe(periodo, Medicamentos)} perf {Detalhe(periodo, Perfumaria)} {perfumaria} em {view.EmCarregamento} msgs {string.Join("|", programa.Robo.Mensagens)}");
 
                     Assert.Empty(programa.Robo.Mensagens);
                     Assert.Equal(perfumaria, Detalhe(periodo, Perfumaria));
@@ -279,9 +280,10 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var periodo = view.PeriodoSelecionado;
                     var perfumaria = Detalhe(periodo, Perfumaria);
                     var meta = -1m;
-                    programa.Robo.QuandoAbrir<AlterarPorPeriodoVendasView>(dialogo =>
+                    programa.Robo.QuandoAbrir<AlterarPorPeriodoVendasView>(Tela.Passo<AlterarPorPeriodoVendasView>(dialogo =>
                     {
                         var inicio = Campo<DateEditCustom>(dialogo, "InicioDateEdit");
+                        Tela.Log($"{opcao} datas {dialogo.DataInicial:o} {dialogo.DataTermino:o} destino {view.DestinoAlteracao} periodo {view.PeriodoSelecionado.DataInicial:o}");
                         if (anoAnterior)
                         {
                             // the same period a year before, not to be changed
@@ -296,7 +298,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
                         Botao(dialogo, "ObterVendasSimpleButton");
                         var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
-                        Ui.Esperar(() => agrupamentos.RowCount == 2);
+                        Ui.Esperar(() => agrupamentos.RowCount == 2, 10, false);
+                        Tela.Log($"{opcao} apos obter {dialogo.DataInicial:o} {dialogo.DataTermino:o} linhas {agrupamentos.RowCount} msgs {string.Join("|", programa.Robo.Mensagens)}");
                         var linha = dialogo.Projecoes.FindIndex(p => p.Registro.AgrupamentoProdutoId == Medicamentos);
                         agrupamentos.SelectRow(linha);
                         Tela.Digitar(dialogo, "AgrupamentosGridControl", linha, "Registro.CrescimentoPercentual", "10");
@@ -307,8 +310,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         meta = medicamentos.ValorMeta;
                         Foto(anoAnterior ? "ano-anterior" : "periodo");
                         Tela.Clicar(dialogo, "SalvarButtonItem");
-                    });
+                    }));
                     Tela.Clicar(view, opcao);
+                    Tela.Verificar();
                     Ui.Esperar(() => Detalhe(periodo, Medicamentos) == meta && !view.EmCarregamento);
 
                     Assert.Empty(programa.Robo.Mensagens);
@@ -331,11 +335,11 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     IrPara(view, 0, Novembro);
                     var periodo = view.PeriodoSelecionado;
                     var antes = periodo.Valor;
-                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(dialogo =>
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = 10m;
                         Botao(dialogo, "SalvarSimpleButton");
-                    });
+                    }));
                     var autorizou = false;
                     using (Vigia.Quando<LoginView>(l => Ui.Controles<Button>(l).Any(b => b.Visible && b.Text == "Autorizar"), login =>
                     {
@@ -348,6 +352,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     {
                         // vendas can't see the change options; a double click on the period opens the manual change
                         Tela.DuploClique(view, "PeriodosGridControl", 0);
+                        Tela.Verificar();
                         Ui.Esperar(() => autorizou && !view.EmCarregamento && (!altera || periodo.Valor != antes));
                     }
 
@@ -361,6 +366,122 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     {
                         Assert.Equal(antes, periodo.Valor);
                     }
+                }
+            });
+        }
+
+        [Fact]
+        public void RedefinirPeriodoRedistribuiSemMudarOTotal()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    // Centro, December: Ana Souza has a hand-set goal of 4000 on 24/12, which the redefinition spreads again by weight
+                    IrPara(view, 1, Dezembro);
+                    var periodo = view.PeriodoSelecionado;
+                    var total = periodo.Valor;
+                    Tela.Log("redefinir funcs " + string.Join(",", periodo.Funcionarios.Select(f => f.Funcionario + "=" + f.Valor)) + " grid " + Tela.Grade(view, "FuncionariosGridControl").RowCount);
+                    var ana = periodo.Funcionarios.First(f => f.Funcionario == "Ana Souza").Valor;
+
+                    Tela.Clicar(view, "RedefinirMetaMenuItem");
+                    Tela.Verificar();
+                    Ui.Esperar(() => !view.EmCarregamento && periodo.Funcionarios.Any(f => f.Funcionario == "Ana Souza" && f.Valor != ana));
+
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Equal(total, periodo.Valor);
+                    Assert.Equal(total, periodo.Funcionarios.Sum(f => f.Valor));
+                }
+            });
+        }
+
+        [Fact]
+        public void SemMetaCarregadaAsAlteracoesNaoAbrem()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    var abriu = false;
+                    using (Vigia.Quando<Form>(f => f.Modal, f => { abriu = true; f.Close(); }))
+                    {
+                        foreach (var opcao in new[] { "AlterarValorMetaMenuItem", "AlterarValorPeriodoEspecificoMenuItem", "AlterarValorBaseDesempenhoAnteriorMenuItem", "AlterarValorPeriodoAnoAnteriorMenuItem", "AdicionarFilialButton" })
+                        {
+                            Tela.Clicar(view, opcao);
+                            Tela.Verificar();
+                        }
+
+                        Tela.ClicarElemento(view, "ExibirVendasAnoAccordionControlElement");
+                        Ui.Processar(500);
+                    }
+
+                    Assert.False(abriu);
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Null(view.MetaSelecionada);
+                }
+            });
+        }
+
+        [Fact]
+        public void PercentualForaDoLimiteNaoAlteraAMeta()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    IrPara(view, 0, Novembro);
+                    var periodo = view.PeriodoSelecionado;
+                    var antes = periodo.Valor;
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
+                    {
+                        Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = -100m;
+                        Assert.Equal(0m, dialogo.ValorNovo);
+                        Botao(dialogo, "SalvarSimpleButton");
+                    }));
+                    Tela.Clicar(view, "AlterarValorMetaMenuItem");
+                    Tela.Verificar();
+                    Ui.Esperar(() => programa.Robo.Mensagens.Any() && !view.EmCarregamento, 10, false);
+                    Tela.Log($"percentual msgs {string.Join("|", programa.Robo.Mensagens)} em {view.EmCarregamento} valor {periodo.Valor} {antes}");
+
+                    Assert.Contains("O percentual deve ser maior que -100%.", Assert.Single(programa.Robo.Mensagens));
+                    Assert.Equal(antes, periodo.Valor);
+                }
+            });
+        }
+
+        [Fact]
+        public void PeriodoSemDataNaoEAdicionado()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    programa.Robo.QuandoAbrir<NovaMetaFaturamentoView>(Tela.Passo<NovaMetaFaturamentoView>(nova =>
+                    {
+                        Ui.Esperar(() => Tela.Grade(nova, "FiliaisGridControl").RowCount > 0);
+                        using (Vigia.Quando<NovoPeridoViewModel>(p => true, periodo =>
+                        {
+                            Campo<DateEditCustom>(periodo, "TerminoDateEdit").EditValue = null;
+                            Botao(periodo, "ConfirmarSimpleButton");
+                        }))
+                        {
+                            Botao(nova, "AdicionarPeriodoButton");
+                        }
+
+                        Assert.All(nova.MesesPeriodos, m => Assert.Empty(m.Periodos));
+                        Tela.Clicar(nova, "CancelarBarButton");
+                    }));
+                    Tela.Clicar(view, "NovaMetaButton");
+                    Tela.Verificar();
+
+                    Assert.Contains("A data inícial do periodo não pode maior que o termino.", Assert.Single(programa.Robo.Mensagens));
+                    Assert.Null(view.MetaSelecionada);
                 }
             });
         }

@@ -45,8 +45,55 @@ namespace GestaoMetas.Tests.MetasFaturamento
             interna.EndEdit();
         }
 
+        /// <summary>Ticks the row with that description (once the dialog has listed its records) and applies.</summary>
+        public static void Selecionar(Form dialogo, string descricao)
+        {
+            var grade = Tela.Grade(dialogo, "RegistrosGridControl");
+            Ui.Esperar(() => Enumerable.Range(0, grade.RowCount).Any(i => Descricao(grade.GetRow(i)) == descricao));
+            grade.SelectRow(Enumerable.Range(0, grade.RowCount).First(i => Descricao(grade.GetRow(i)) == descricao));
+            Ui.Controles<Button>(dialogo).First(b => b.Name == "AplicarSimpleButton").PerformClick();
+        }
+
+        public static string Descricao(object linha)
+        {
+            var registro = linha.GetType().GetProperty("Registro")?.GetValue(linha) ?? linha;
+            return (string)registro.GetType().GetProperty("Descricao").GetValue(registro);
+        }
+
         /// <summary>A click on a bar, ribbon or popup menu item of a form.</summary>
         public static void Clicar(Control form, string item) => ((BarItem)form.GetType().GetField(item, Privado).GetValue(form)).PerformClick();
+
+        /// <summary>
+        /// A dialog step that, when it fails, closes its dialog (cancelled) instead of leaving it open for ever;
+        /// the failure is thrown again by Verificar, after the click that opened the dialog.
+        /// </summary>
+        public static Action<T> Passo<T>(Action<T> acao) where T : Form => form =>
+        {
+            try
+            {
+                acao(form);
+            }
+            catch (Exception e)
+            {
+                Falha = Falha ?? e;
+                form.DialogResult = DialogResult.Cancel;
+                form.Close();
+            }
+        };
+
+        private static Exception Falha;
+
+        public static void Log(string texto) => System.IO.File.AppendAllText("/tmp/m13-debug.txt", texto + "\n");
+
+        public static void Verificar()
+        {
+            var falha = Falha;
+            Falha = null;
+            if (falha != null)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(falha).Throw();
+            }
+        }
 
         /// <summary>A click on an accordion element's header.</summary>
         public static void ClicarElemento(Control form, string elemento) =>
@@ -69,7 +116,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                 var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && condicao(f));
                 if (form == null) return;
                 vigia._timer.Stop();
-                acao(form);
+                Tela.Passo(acao)(form);
             };
             vigia._timer.Start();
             return vigia;

@@ -4,6 +4,7 @@ using GestaoMetas.Presenters.Objetivos;
 using GestaoMetas.Services.Comuns;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Parametrizacao.Objetivos;
+using GestaoMetas.Views.Principal;
 using System.Linq;
 using System.Windows.Forms;
 using Winforms.CustomControls;
@@ -24,6 +25,7 @@ namespace GestaoMetas.Tests.Objetivos
         private static ObjetivosPresenter Abrir(Programa programa, out Form lista)
         {
             Assert.True(programa.Entrar("admin", "admin"));
+            ((Form)programa.Resolver<IPrincipalView>()).Show();
             var presenter = programa.Resolver<ObjetivosPresenter>();
             programa.Resolver<INavegacaoService>().CarregarJanela(presenter);
             lista = (Form)presenter.View;
@@ -56,10 +58,12 @@ namespace GestaoMetas.Tests.Objetivos
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = "Campanha de verão";
                         AdicionarFaixa(dialogo, "0,00", "100,00");
                         AdicionarFaixa(dialogo, "100,00", "250,50");
+                        Tela.Foto("obj_dialogo");
                         Tela.Salvar(dialogo, programa.Robo);
                     });
                     Ui.Esperar(() => grade.RowCount == 3);
                     var novo = Tela.Linhas<ObjetivoViewModel>(grade).Single(o => o.Descricao == "Campanha de verão");
+                    Tela.Foto("obj_lista");
                     Assert.Equal(new[] { 0m, 100m, 100m, 250.5m }, novo.Faixas.SelectMany(f => new[] { f.Inicio, f.Termino }));
 
                     grade.FocusedRowHandle = Tela.Linhas<ObjetivoViewModel>(grade).IndexOf(novo);

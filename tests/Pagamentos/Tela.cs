@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
@@ -7,92 +8,97 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Winforms.CustomControls;
 
 namespace GestaoMetas.Tests.Pagamentos
 {
-    /// <summary>What a user does on these screens that the harness does not cover: the designer's controls, an editor's button, a pick in a pesquisa, the file dialog.</summary>
+    /// <summary>
+    /// What a user does on these screens that the harness does not reach: the designer's controls, an editor's button,
+    /// a double click on a grid, and dialogs that a presenter shows more than once (the Robo answers a form only once)
+    /// or that are no XtraForm of the program (the stand-in's text preview, the file dialog).
+    /// </summary>
     internal static class Tela
     {
-        public static T Campo<T>(object dono, string nome) =>
-            (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        private static Exception _erro;
+
+        public static T Campo<T>(object dono, string nome) => (T)dono.GetType().GetField(nome, Privado).GetValue(dono);
 
         /// <summary>A click on the editor's button of that kind (the first one when none is given).</summary>
         public static void Clicar(ButtonEdit editor, ButtonPredefines? tipo = null)
         {
             var botao = editor.Properties.Buttons.Cast<EditorButton>().First(b => tipo == null || b.Kind == tipo);
-            typeof(TextEdit).GetMethod("OnEditorButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(editor, new object[] { botao, default(System.Drawing.Rectangle), default(System.Drawing.Point) });
+            typeof(TextEdit).GetMethod("OnEditorButtonClick", Privado).Invoke(editor, new object[] { botao, default(System.Drawing.Rectangle), default(System.Drawing.Point) });
         }
 
-        public static void Pesquisar(SearchButtonEditCustom campo) => Clicar(Campo<ButtonEditCustom>(campo, "_buttonEdit"), ButtonPredefines.Search);
+        public static void DuploClique(BaseView grade) => typeof(BaseView).GetMethod("RaiseDoubleClick", Privado).Invoke(grade, new object[] { EventArgs.Empty });
 
-        /// <summary>In a pesquisa dialog: waits for its rows, ticks the row that matches and confirms.</summary>
-        public static void Escolher(SelecaoRegistrosGenericosView dialogo, Func<object, bool> linha)
-        {
-            var grade = Campo<GridView>(dialogo, "RegistrosGridView");
-            Ui.Esperar(() => Enumerable.Range(0, grade.RowCount).Any(h => linha(grade.GetRow(h))));
-            var h0 = Enumerable.Range(0, grade.RowCount).First(h => linha(grade.GetRow(h)));
-            grade.FocusedRowHandle = h0;
-            grade.SelectRow(h0);
-            Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
-        }
-
-        private static Exception _erro;
+        public static int Linha<T>(ColumnView grade, Func<T, bool> qual) => Enumerable.Range(0, grade.RowCount).First(h => qual((T)grade.GetRow(h)));
 
         /// <summary>
-        /// Runs a dialog's script once the Robo's step that found the dialog has returned: the Robo's timer does not tick again
-        /// while a step runs, so a pesquisa the script opened from inside the step would go unanswered.
+        /// Answers the next form of that type that shows (and matches), once, while the returned object lives. Unlike a Robo step,
+        /// the answer runs with the timer stopped, so the dialogs it opens in turn can be answered too. An error closes the dialog
+        /// and is rethrown by SemErros.
         /// </summary>
-        public static void Roteiro(Form dialogo, Action roteiro)
-        {
-            dialogo.BeginInvoke((Action)(() =>
-            {
-                try
-                {
-                    roteiro();
-                }
-                catch (Exception e)
-                {
-                    _erro = _erro ?? e;
-                    if (dialogo.Visible && dialogo.Modal)
-                    {
-                        dialogo.DialogResult = DialogResult.Abort;
-                    }
-                }
-            }));
-        }
-
-        /// <summary>Rethrows the first error a script met.</summary>
-        public static void SemErros()
-        {
-            var erro = _erro;
-            _erro = null;
-            if (erro != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(erro).Throw();
-            }
-        }
-
-        /// <summary>Answers, once, the next form that matches (dialogs the Robo does not know by type: the stand-in's text preview, the file dialog).</summary>
-        public static IDisposable Responder(Func<Form, bool> qual, Action<Form> acao)
+        public static IDisposable AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && qual(f));
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (qual == null || qual(f)));
                 if (form == null)
                 {
                     return;
                 }
 
                 timer.Stop();
-                acao(form);
+                try
+                {
+                    acao(form);
+                }
+                catch (Exception erro)
+                {
+                    _erro = _erro ?? erro;
+                    form.Close();
+                }
             };
             timer.Start();
             return timer;
         }
+
+        public static void SemErros()
+        {
+            var erro = _erro;
+            _erro = null;
+            if (erro != null)
+            {
+                ExceptionDispatchInfo.Capture(erro).Throw();
+            }
+        }
+
+        /// <summary>Clicks what opens a pesquisa, then ticks the row that matches (when its rows have come) and confirms.</summary>
+        public static void Pesquisar(Action clique, Func<object, bool> linha)
+        {
+            using (AoAbrir<SelecaoRegistrosGenericosView>(dialogo =>
+            {
+                var grade = Campo<GridView>(dialogo, "RegistrosGridView");
+                Ui.Esperar(() => Enumerable.Range(0, grade.RowCount).Any(h => linha(grade.GetRow(h))));
+                var h0 = Linha<object>(grade, linha);
+                grade.FocusedRowHandle = h0;
+                grade.SelectRow(h0);
+                Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
+            }))
+            {
+                clique();
+            }
+
+            SemErros();
+        }
+
+        public static void Pesquisar(SearchButtonEditCustom campo, Func<object, bool> linha) =>
+            Pesquisar(() => Clicar(Campo<ButtonEditCustom>(campo, "_buttonEdit"), ButtonPredefines.Search), linha);
 
         public static void Foto(string nome)
         {

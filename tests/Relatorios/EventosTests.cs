@@ -39,7 +39,7 @@ namespace GestaoMetas.Tests.Relatorios
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var view = (StoredEventsView)programa.Abrir<StoredEventsPresenter>();
+                    var view = (StoredEventsView)Tela.Abrir<StoredEventsPresenter>(programa);
                     Tela.Campo<DateEditCustom>(view, "DataInicioDateEditCustom").EditValue = DateTime.Parse(inicio);
                     Tela.Campo<DateEditCustom>(view, "DataTerminoDateEditCustom").EditValue = DateTime.Parse(termino);
                     if (usuario != null)

@@ -42,7 +42,7 @@ namespace GestaoMetas.Tests.Relatorios
                     }
                     programa.Configuracao.UpdateConfigurationKey("App:Integration:Key", valor);
 
-                    var view = programa.Abrir<IntegracaoHistoricoPresenter>();
+                    var view = Tela.Abrir<IntegracaoHistoricoPresenter>(programa);
                     var grade = Tela.Campo<GridControl>(view, "HistoricoGridControl");
                     Ui.Esperar(() => grade.DataSource != null);
                     if (recurso != "")

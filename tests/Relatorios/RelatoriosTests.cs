@@ -36,11 +36,11 @@ namespace GestaoMetas.Tests.Relatorios
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var view = programa.Abrir<RelatorioPresenter>();
+                    var view = Tela.Abrir<RelatorioPresenter>(programa);
                     var arvore = Tela.Campo<TreeView>(view, "RelatoriosTreeView");
                     arvore.SelectedNode = arvore.Nodes[0].Nodes[0];
                     var vazio = Ui.Controles<RelatorioView>(view).Single();
-                    Assert.Equal(0, Linhas(vazio).Count);
+                    Assert.Empty(Linhas(vazio));
 
                     programa.Robo.QuandoAbrir<FiltroRelatorioVendaFuncionarioView>(filtro =>
                     {

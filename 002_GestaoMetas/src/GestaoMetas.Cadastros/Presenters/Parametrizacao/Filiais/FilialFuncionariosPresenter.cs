@@ -153,6 +153,7 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
             _filialFuncionariosView.CloseAwait();
             _notificacaoService.ShowInformation("Gerente removido com sucesso.",
                 "Gestão de Metas");
+            _filial.Gerente = new GerenteFilialViewModel { Nome = "" };
             ((SearchButtonEditCustom)sender).Clear();
         }
 

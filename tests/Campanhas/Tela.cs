@@ -1,0 +1,182 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using GestaoMetas.Presenters.Definicao.MetaCampanha;
+using GestaoMetas.Tests.Infra;
+using GestaoMetas.Views.Genericos;
+using GestaoMetas.Views.Principal;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+
+namespace GestaoMetas.Tests.Campanhas
+{
+    /// <summary>What a user does on the metas de campanha screens, beyond the shared harness.</summary>
+    internal static class Tela
+    {
+        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        /// <summary>Opens Metas de campanha inside the main window, as the ribbon button does, and waits for the list.</summary>
+        public static Form Abrir(Programa programa)
+        {
+            Assert(programa.Entrar("admin", "admin"), "login");
+            ((Form)programa.Resolver<IPrincipalView>()).Show();
+            var view = programa.Abrir<MetaCampanhaPresenter>();
+            Ui.Esperar(() => Grade(view, "MetasCampanhaGridControl").RowCount > 0 && BotaoBarra(view, "Editar").Enabled);
+            return view;
+        }
+
+        public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
+
+        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
+
+        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
+
+        /// <summary>A click on a tool bar button, or on an item of one of its drop-down menus.</summary>
+        public static void Clicar(Form form, string botao) => BotaoBarra(form, botao).PerformClick();
+
+        private static ToolStripItem BotaoBarra(Form form, string botao) =>
+            Ui.Controles<ToolStrip>(form).SelectMany(s => Itens(s.Items)).First(i => i.Text == botao);
+
+        private static IEnumerable<ToolStripItem> Itens(ToolStripItemCollection itens)
+        {
+            foreach (ToolStripItem item in itens)
+            {
+                yield return item;
+                if (item is ToolStripDropDownItem menu)
+                {
+                    foreach (var sub in Itens(menu.DropDownItems))
+                    {
+                        yield return sub;
+                    }
+                }
+            }
+        }
+
+        /// <summary>A click on the search (magnifier) button of a SearchButtonEditCustom.</summary>
+        public static void Pesquisar(Control busca)
+        {
+            var editor = Ui.Controles<ButtonEdit>(busca).First();
+            var args = new MouseEventArgs(MouseButtons.Left, 1, editor.Width - 6, editor.Height - 8, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(evento, Privado).Invoke(editor, new object[] { args });
+            }
+        }
+
+        /// <summary>A double click on a row of a grid (the row is focused first, as the click does).</summary>
+        public static void DuploClique(GridView grade, int linha)
+        {
+            grade.FocusedRowHandle = linha;
+            var interna = Interna(grade);
+            var celula = interna.GetCellDisplayRectangle(interna.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, linha, false);
+            var args = new MouseEventArgs(MouseButtons.Left, 2, celula.X + celula.Width / 2, celula.Y + celula.Height / 2, 0);
+            typeof(Control).GetMethod("OnMouseDoubleClick", Privado).Invoke(interna, new object[] { args });
+        }
+
+        /// <summary>A key pressed on a row of a grid.</summary>
+        public static void Tecla(GridView grade, int linha, Keys tecla)
+        {
+            grade.FocusedRowHandle = linha;
+            typeof(Control).GetMethod("OnKeyDown", Privado).Invoke(Interna(grade), new object[] { new KeyEventArgs(tecla) });
+        }
+
+        private static DataGridView Interna(GridView grade) => (DataGridView)typeof(GridView).GetField("grid", Privado).GetValue(grade);
+
+        /// <summary>In a selection dialog: waits for its rows, ticks the ones with these descriptions, and applies.</summary>
+        public static void Marcar(SelecaoRegistrosGenericosView dialogo, params string[] descricoes)
+        {
+            var grade = (GridView)Ui.Controles<GridControl>(dialogo).First().MainView;
+            Ui.Esperar(() => grade.RowCount > 0);
+            foreach (var h in Enumerable.Range(0, grade.RowCount))
+            {
+                var linha = grade.GetRow(h);
+                var registro = linha.GetType().GetProperty("Registro")?.GetValue(linha) ?? linha;
+                if (descricoes.Contains((string)registro.GetType().GetProperty("Descricao").GetValue(registro)))
+                {
+                    grade.FocusedRowHandle = h;
+                    grade.SelectRow(h);
+                }
+            }
+
+            Ui.Controles<SimpleButton>(dialogo).First(b => b.Text == "(F2) Selecionar").PerformClick();
+        }
+
+        public static void Foto(string nome)
+        {
+            Ui.Processar(500);
+            Process.Start("import", "-window root /tmp/c15_" + nome + ".png").WaitForExit();
+        }
+
+        private static void Assert(bool condicao, string o)
+        {
+            if (!condicao)
+            {
+                throw new InvalidOperationException("Falhou: " + o);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Answers the next showing of a dialog of one type (the screens reuse their dialogs, which the harness's Robo answers once):
+    /// the steps run from the dialog's own message loop once the timer's tick has returned, so the dialogs they open get answered too.
+    /// A dialog the steps leave open (no DialogResult) is closed; a failure is thrown again by Aguardar.
+    /// </summary>
+    internal sealed class Dialogo<T> : IDisposable where T : Form
+    {
+        private readonly Timer _timer = new Timer { Interval = 50 };
+        private Exception _erro;
+        private bool _fim;
+
+        public Dialogo(Action<T> passos)
+        {
+            _timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                if (form == null)
+                {
+                    return;
+                }
+
+                _timer.Stop();
+                form.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        passos(form);
+                    }
+                    catch (Exception erro)
+                    {
+                        _erro = erro;
+                    }
+                    finally
+                    {
+                        _fim = true;
+                        if (form.Visible && form.DialogResult == DialogResult.None)
+                        {
+                            form.Close();
+                        }
+                    }
+                }));
+            };
+            _timer.Start();
+        }
+
+        /// <summary>Waits until the dialog has been answered; its steps' failure, if any, is thrown here.</summary>
+        public void Aguardar(int segundos = 60)
+        {
+            Ui.Esperar(() => _fim, segundos);
+            Dispose();
+            if (_erro != null)
+            {
+                ExceptionDispatchInfo.Capture(_erro).Throw();
+            }
+        }
+
+        public void Dispose() => _timer.Dispose();
+    }
+}

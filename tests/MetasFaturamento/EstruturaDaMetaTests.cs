@@ -1,0 +1,108 @@
+using GestaoMetas.Presenters.Definicao.MetaFaturamento;
+using GestaoMetas.Tests.Infra;
+using GestaoMetas.Views.Genericos;
+using GestaoMetas.Views.Metas.Faturamento;
+using GestaoMetas.Views.Principal;
+using System.Linq;
+using System.Windows.Forms;
+using Winforms.CustomControls;
+using Xunit;
+
+namespace GestaoMetas.Tests.MetasFaturamento
+{
+    /// <summary>Adicionar filial, adicionar and remover agrupamento: they change the meta's structure, so they get an API stand-in of their own.</summary>
+    public class EstruturaDaMetaTests : IClassFixture<ApiMetas>
+    {
+        private readonly ApiMetas _api;
+
+        public EstruturaDaMetaTests(ApiMetas api)
+        {
+            _api = api;
+        }
+
+        private static MetaFaturamentoView AbrirECarregar(Programa programa)
+        {
+            Assert.True(programa.Entrar("admin", "admin"));
+            var principal = (Form)programa.Resolver<IPrincipalView>();
+            principal.WindowState = FormWindowState.Maximized;
+            principal.Show();
+            var view = (MetaFaturamentoView)programa.Abrir<MetaFaturamentoPresenter>();
+            programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(Tela.Passo<SelecaoRegistrosGenericosView>(pesquisa => Tela.Selecionar(pesquisa, "Meta 4º trimestre 2026")));
+            Tela.Clicar(view, "CarregarBarButton");
+            Tela.Verificar();
+            Ui.Esperar(() => view.MetaSelecionada != null && !view.EmCarregamento);
+            return view;
+        }
+
+        [Fact]
+        public void AdicionarFilialEDarMetaAoSeuPeriodo()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = AbrirECarregar(programa);
+                    using (Vigia.Quando<SelecaoRegistrosGenericosView>(d => d.Text == "Selecionar filial", d => Tela.Selecionar(d, "Shopping Sul")))
+                    {
+                        Tela.Clicar(view, "AdicionarFilialButton");
+                        Tela.Verificar();
+                        Ui.Esperar(() => view.MetaSelecionada.Filiais.Count == 3 && !view.EmCarregamento);
+                    }
+
+                    Assert.Equal(new[] { "Bairro Norte", "Centro", "Shopping Sul" }, view.MetaSelecionada.Filiais.Select(f => f.Filial));
+
+                    // the new filial's open periods start at zero: a manual value is spread over them as it is
+                    Tela.ClicarLinha(view, "FiliaisGridControl", 2);
+                    Tela.ClicarLinha(view, "MesesGridControl", 10);
+                    Tela.ClicarLinha(view, "PeriodosGridControl", 0);
+                    Ui.Esperar(() => view.FuncionarioSelecionado?.Funcionario == "Fernanda Dias" && !view.EmCarregamento);
+                    var periodo = view.PeriodoSelecionado;
+                    Assert.Equal(0m, periodo.Valor);
+                    programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
+                    {
+                        Assert.False(Ui.Controles<TextEditCustom>(dialogo).First(c => c.Name == "PercentualTextEditCustom").Enabled);
+                        Ui.Controles<MoedaEditCustom>(dialogo).First(c => c.Name == "ValorNovoMoedaEditCustom").EditValue = 30000m;
+                        Ui.Controles<Button>(dialogo).First(b => b.Name == "SalvarSimpleButton").PerformClick();
+                    }));
+                    Tela.Clicar(view, "AlterarValorMetaMenuItem");
+                    Tela.Verificar();
+                    Ui.Esperar(() => periodo.Valor == 30000m && !view.EmCarregamento && view.FuncionarioSelecionado?.Valor == 30000m);
+
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Equal(30000m, view.MetaSelecionada.Filiais[2].Valor);
+                }
+            });
+        }
+
+        [Fact]
+        public void AdicionarERemoverAgrupamento()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = AbrirECarregar(programa);
+                    using (Vigia.Quando<SelecaoRegistrosGenericosView>(d => d.Text == "Selecionar agrupamentos", d => Tela.Selecionar(d, "Genéricos")))
+                    {
+                        Tela.Clicar(view, "AdicionarAgrupamentoButton");
+                        Tela.Verificar();
+                        Ui.Esperar(() => view.MetaSelecionada.Detalhamentos.Count == 3 && !view.EmCarregamento);
+                    }
+
+                    Assert.Equal(new[] { "Genéricos", "Medicamentos", "Perfumaria e dermocosméticos" }, view.MetaSelecionada.Detalhamentos.Select(d => d.AgrupamentoProduto));
+
+                    using (Vigia.Quando<SelecaoRegistrosGenericosView>(d => d.Text == "Remover agrupamentos", d => Tela.Selecionar(d, "Genéricos")))
+                    {
+                        Tela.Clicar(view, "DesvincularAgrupamentoButton");
+                        Tela.Verificar();
+                        Ui.Esperar(() => view.MetaSelecionada.Detalhamentos.Count == 2 && !view.EmCarregamento);
+                    }
+
+                    // the user is told first that closed periods keep their goals
+                    Assert.Contains("somente de periodos que estão abertos", Assert.Single(programa.Robo.Mensagens));
+                    Assert.DoesNotContain(view.MetaSelecionada.Detalhamentos, d => d.AgrupamentoProduto == "Genéricos");
+                }
+            });
+        }
+    }
+}
