@@ -262,7 +262,8 @@ public static class RotasCadastros
     static List<Classificacao> Classificar(HttpContext c, int tipo)
     {
         int id = I(c, "Id"), agrupamento = I(c, "AgrupamentoProdutoId");
-        var jaAgrupados = B(c, "NaoListarJaAgrupados") ? Db.D.Agrupamentos.Where(a => a.Tipo == tipo && a.Id != agrupamento).SelectMany(a => a.Itens.Select(i => i.ReferenciaId)).ToHashSet() : new();
+        // "already grouped": in another agrupamento de faturamento (only the faturamento editor asks; campaigns may share items)
+        var jaAgrupados = B(c, "NaoListarJaAgrupados") ? Db.AgrupamentosFaturamento().Where(a => a.Tipo == tipo && a.Id != agrupamento).SelectMany(a => a.Itens.Select(i => i.ReferenciaId)).ToHashSet() : new();
         return Pedaco(Db.Tabela(tipo).Where(x => (id == 0 || x.Id == id) && Db.Contem(x.Descricao, S(c, "Descricao")) && !jaAgrupados.Contains(x.Id)).OrderBy(x => x.Descricao), c);
     }
 

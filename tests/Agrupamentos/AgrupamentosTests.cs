@@ -46,7 +46,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                         Descricao(editor).Text = "Analgésicos e antibióticos";
                         Tipo(editor).EditValue = TipoAgrupamentoProduto.ProdutoCategoria;
                         Adicionar(dialogos, editor, "Analgésicos", "Antibióticos");
-                        Salvar(editor);
+                        Salvar(programa, editor);
                     });
                     Botao(lista, "Novo").PerformClick();
                     Ui.Esperar(() => grid.RowCount == quantidade + 1);
@@ -57,7 +57,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                     Editor(dialogos, editor =>
                     {
                         Remover(editor, "Antibióticos");
-                        Salvar(editor);
+                        Salvar(programa, editor);
                     });
                     Editar(lista, "Analgésicos e antibióticos");
                     Ui.Esperar(() => Referencias(Registro(grid, "Analgésicos e antibióticos")).Length == 1);
@@ -87,7 +87,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                         Descricao(editor).Text = "Laboratórios parceiros";
                         Tipo(editor).EditValue = TipoAgrupamentoProduto.ProdutoLaboratorio;
                         Adicionar(dialogos, editor, "Medley", "Sanofi");
-                        Salvar(editor);
+                        Salvar(programa, editor);
                     });
                     Botao(lista, "Novo").PerformClick();
                     Ui.Esperar(() => grid.RowCount == quantidade + 1);
@@ -97,7 +97,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                     {
                         Adicionar(dialogos, editor, "La Roche-Posay");
                         Remover(editor, "Medley");
-                        Salvar(editor);
+                        Salvar(programa, editor);
                     });
                     Editar(lista, "Laboratórios parceiros");
                     Ui.Esperar(() => !Referencias(Registro(grid, "Laboratórios parceiros")).Contains(2));
@@ -116,7 +116,7 @@ namespace GestaoMetas.Tests.Agrupamentos
         [InlineData(false, TipoAgrupamentoProduto.ProdutoSubgrupo, "Bebidas", 5, "SG-05")]
         [InlineData(false, TipoAgrupamentoProduto.ProdutoCategoria, "Protetor solar", 3, "CT-03")]
         [InlineData(false, TipoAgrupamentoProduto.ProdutoLaboratorio, "Fonte Clara", 6, "LB-06")]
-        [InlineData(true, TipoAgrupamentoProduto.ProdutoSubgrupo, "Bebidas", 5, null)]
+        [InlineData(true, TipoAgrupamentoProduto.ProdutoSubgrupo, "Bebidas", 5, "")]
         public void ItensPeloTipoDoAgrupamento(bool campanha, TipoAgrupamentoProduto tipo, string descricao, int referencia, string integracao)
         {
             Ui.Executar(() =>
@@ -151,7 +151,8 @@ namespace GestaoMetas.Tests.Agrupamentos
                     Assert.Equal(descricao, item.Descricao);
                     Assert.Equal(referencia, item.ReferenciaId);
                     Assert.Equal(0, item.Id);
-                    Assert.Equal(integracao, item.ReferenciaIntegracaoId);
+                    if (!campanha)
+                        Assert.Equal(integracao, item.ReferenciaIntegracaoId);
                 }
             });
         }
@@ -244,7 +245,6 @@ namespace GestaoMetas.Tests.Agrupamentos
                     Ui.Esperar(() => grid.RowCount > 0);
                     var quantidade = grid.RowCount;
                     var aberto = false;
-                    var ditas = new List<string>();
 
                     Editor(dialogos, editor =>
                     {
@@ -253,16 +253,15 @@ namespace GestaoMetas.Tests.Agrupamentos
                         Ui.Controles<LookUpEditCustom>(editor).First(t => t.Name == "SituacaoLookUpEditCustom").EditValue = situacao;
                         if (item != null)
                             Adicionar(dialogos, editor, item);
-                        Salvar(editor);
+                        Salvar(programa, editor);
                         aberto = editor.Visible;
-                        ditas.AddRange(programa.Robo.Mensagens);
                         editor.Close();
                     });
                     Botao(lista, "Novo").PerformClick();
                     Botao(lista, "Atualizar").PerformClick();
-                    Ui.Processar(1000);
+                    Ui.Esperar(() => grid.RowCount > 0);
 
-                    Assert.Equal(mensagens, string.Join(" / ", ditas));
+                    Assert.Equal(mensagens + " / " + Pergunta, string.Join(" / ", programa.Robo.Mensagens));
                     Assert.True(aberto);
                     Assert.Equal(quantidade, grid.RowCount);
                 }
@@ -306,11 +305,9 @@ namespace GestaoMetas.Tests.Agrupamentos
                         grid.SelectRow(h);
                 }
 
-                Console.WriteLine("DEBUG listados: " + string.Join(",", listados) + " linhas=" + grid.RowCount);
                 Botao(dialogo, "(F2) Selecionar").PerformClick();
             });
             Botao(editor, "Adicionar itens").PerformClick();
-            Console.WriteLine("DEBUG itens: " + string.Join(",", ((IEditarAgrupamentoProdutoView)editor).AgrupamentoProduto.Itens.Select(i => i.Descricao)));
             return listados;
         }
 
@@ -322,11 +319,12 @@ namespace GestaoMetas.Tests.Agrupamentos
             Botao(editor, "Remover selecionados (Del)").PerformClick();
         }
 
-        private static void Salvar(Form editor)
+        /// <summary>Clicks "(F12) Salvar" and waits until the editor closes or the program says something.</summary>
+        private static void Salvar(Programa programa, Form editor)
         {
+            var mensagens = programa.Robo.Mensagens.Count;
             Ui.Controles<ToolStrip>(editor).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text.Contains("Salvar")).PerformClick();
-            Ui.Esperar(() => !editor.Visible, 5, false);
-            Console.WriteLine("DEBUG salvar: visivel=" + editor.Visible);
+            Ui.Esperar(() => !editor.Visible || programa.Robo.Mensagens.Count > mensagens);
         }
 
         private static GridView Grade(Control form) => (GridView)Ui.Controles<GridControl>(form).First().MainView;

@@ -1,68 +1,313 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using GestaoMetas.Models;
+using GestaoMetas.Models.Genericos;
+using GestaoMetas.Models.Pagamentos;
 using GestaoMetas.Presenters.Pagamentos;
 using GestaoMetas.Tests.Infra;
+using GestaoMetas.Views;
 using GestaoMetas.Views.Genericos;
 using GestaoMetas.Views.Pagamentos;
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Winforms.CustomControls;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace GestaoMetas.Tests.Pagamentos
 {
     public class ConfigurarPagamentoTests : IClassFixture<ApiMetas>
     {
-        private readonly ApiMetas _api;
-        private readonly ITestOutputHelper _out;
+        // dados.json: meta 1 (filiais 1 Centro and 2 Bairro Norte; periods 1 October, 2 November, 3 December), objective 1 with faixas 1, 2, 3 (100%+);
+        // rules of October only: Centro FUNCIONARIO (bonus 1, Medicamentos: the whole agrupamento and the categoria Antibióticos), Centro GERENTE.
+        private const int Centro = 1, BairroNorte = 2, Outubro = 1, Novembro = 2, Dezembro = 3, Faixa100 = 3;
 
-        public ConfigurarPagamentoTests(ApiMetas api, ITestOutputHelper o)
+        private readonly ApiMetas _api;
+
+        public ConfigurarPagamentoTests(ApiMetas api)
         {
             _api = api;
-            _out = o;
         }
 
         [Fact]
-        public void Explorar()
+        public void RegraEBonusConfiguradosAparecemAoReabrir()
         {
             Ui.Executar(() =>
             {
                 using (var programa = new Programa(_api))
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
-                    var principal = (System.Windows.Forms.Form)programa.Resolver<GestaoMetas.Views.Principal.IPrincipalView>();
-                    principal.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-                    principal.Show();
-                    var form = (RegrasPagamentoView)programa.Abrir<ConfigurarPagamentoPresenter>();
-                    form.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-                    programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(v => { Tela.Foto("p14_pesq"); Tela.Escolher(v, r => true); });
-                    Tela.Clicar(Tela.Campo<ButtonEditCustom>(form, "MetaFaturamentoButtonEdit"));
-                    Ui.Esperar(() => form.RegrasPagamento != null && form.RegrasPagamento.Count > 0);
-                    Ui.Processar(1000);
-                    Tela.Foto("p14_regras");
-                    _out.WriteLine(string.Join(" | ", form.RegrasPagamento.Select(r => r.Registro.Filial + "/" + r.Registro.PeriodoMensal + "/" + r.Registro.Direcionamento + "/" + r.Registro.ValorBonus)));
-                    var regras = Tela.Campo<GridView>(form, "RegrasPagamentoGridView");
-                    var h = Enumerable.Range(0, regras.RowCount).First(i => ((GestaoMetas.Models.Selecionavel<GestaoMetas.Models.Pagamentos.RegraPagamentoViewModel>)regras.GetRow(i)).Registro.FilialId == 1 && ((GestaoMetas.Models.Selecionavel<GestaoMetas.Models.Pagamentos.RegraPagamentoViewModel>)regras.GetRow(i)).Registro.PeriodoMensalId == 3);
-                    regras.FocusedRowHandle = h;
-                    regras.SelectRow(h);
-                    var agr = Tela.Campo<GridView>(form, "AgrupamentosRegraPagamentoGridView");
-                    Ui.Esperar(() => form.RegraPagamentoSelecionada?.PeriodoMensalId == 3 && agr.RowCount > 0);
-                    agr.FocusedRowHandle = 0;
-                    programa.Robo.QuandoAbrir<EditarRegraPagamentoView>(v =>
+                    var tela = AbrirComMeta(programa);
+                    Focar(tela, Centro, Dezembro, marcar: true);
+                    EditarRegra(tela, "Medicamentos", editar =>
                     {
-                        v.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-                        Tela.Foto("p14_editar");
-                        programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(p => { Tela.Foto("p14_grupo"); Tela.Escolher(p, r => ((GestaoMetas.Models.Genericos.RegistroGenericoViewModel)r).Descricao == "Medicamentos"); });
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(v, "GrupoPrincipalSearchButtonEdit"));
-                        var gam = Tela.Campo<GridView>(v, "GamificacaoGridView");
-                        gam.FocusedRowHandle = 0;
-                        Tela.Foto("p14_editar2");
-                        _out.WriteLine("grupo: " + v.DetalheRegraPagamento.ProdutoGrupoPrincipal + " niveis " + Tela.Campo<GridView>(v, "NivelGridView").RowCount);
-                        v.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(editar, "GrupoPrincipalSearchButtonEdit"), r => ((RegistroGenericoViewModel)r).Descricao == "Medicamentos");
+                        Comissao(editar, "Pleno", Faixa100, 2.5m);
+                        Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
+                        Tela.Campo<BarButtonItem>(editar, "SalvarButtonItem").PerformClick();
+                        Ui.Esperar(() => !editar.Visible);
                     });
-                    Tela.Campo<DevExpress.XtraBars.BarButtonItem>(form, "ConfigurarRegraBarButtonItem").PerformClick();
-                    _out.WriteLine("msgs: " + string.Join(" / ", programa.Robo.Mensagens));
+
+                    Focar(tela, Centro, Novembro, marcar: true);
+                    using (Tela.AoAbrir<AlterarBonusPagamentoView>(bonus =>
+                    {
+                        Tela.Campo<ComboBoxEditCustom>(bonus, "TipoPagamentoComboBoxEdit").EditValue = "VALOR FIXO";
+                        Tela.Campo<NumericTextEditCustom>(bonus, "ValorBonusNumericTextEditCustom").EditValue = 50m;
+                        Tela.Campo<BarButtonItem>(bonus, "SalvarButtonItem").PerformClick();
+                    }))
+                    {
+                        Tela.DuploClique(Tela.Campo<GridView>(tela, "RegrasPagamentoGridView"));
+                    }
+
+                    Tela.SemErros();
+                    Ui.Esperar(() => Regra(tela, Centro, Novembro).ValorBonus == 50m);
+                    tela.Close();
+
+                    tela = AbrirComMeta(programa);
+                    Assert.Equal(new[] { "VALOR FIXO 50", "VALOR FIXO 50" }, new[] { Novembro, Dezembro }.Select(p => Regra(tela, Centro, p)).Select(r => r.TipoPagamento + " " + r.ValorBonus.ToString("0")));
+                    Assert.Equal("PERCENTUAL 0", Regra(tela, BairroNorte, Dezembro).TipoPagamento + " " + Regra(tela, BairroNorte, Dezembro).ValorBonus.ToString("0"));
+                    Focar(tela, Centro, Dezembro, marcar: false);
+                    var aplicacao = Assert.Single(Agrupamento(tela, "Medicamentos").Detalhamento);
+                    Assert.Equal("Medicamentos", aplicacao.ProdutoGrupoPrincipal);
+                    Assert.Equal(2.5m, Nivel(aplicacao, "Pleno").FaixaObjetivoComissao[Faixa100]);
+                    Assert.Equal(0m, Nivel(aplicacao, "Júnior").FaixaObjetivoComissao[Faixa100]);
                 }
             });
         }
+
+        [Theory]
+        [InlineData("FUNCIONARIO", 1, 2, "Júnior, Pleno, Sênior", true)]
+        [InlineData("GERENTE", 0, 1, "GERENTE", false)]
+        public void DirecionamentoEscolheAsRegrasENiveis(string direcionamento, decimal bonusOutubro, int aplicacoesMedicamentos, string niveis, bool colunaBonus)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var tela = AbrirComMeta(programa);
+                    Focar(tela, Centro, Outubro, marcar: false);
+                    Tela.Campo<ComboBoxEditCustom>(tela, "DirecionamentoComboBoxEdit").EditValue = direcionamento;
+                    Ui.Esperar(() => tela.RegrasPagamento.All(r => r.Registro.Direcionamento == direcionamento));
+
+                    Focar(tela, Centro, Outubro, marcar: false);
+                    Assert.Equal(bonusOutubro, Regra(tela, Centro, Outubro).ValorBonus);
+                    var aplicacoes = Agrupamento(tela, "Medicamentos").Detalhamento;
+                    Assert.Equal(aplicacoesMedicamentos, aplicacoes.Count);
+                    Assert.Equal(niveis, string.Join(", ", aplicacoes[0].Premiacoes.SelectMany(p => p.PremiacaoNiveisFuncionarios).Select(n => n.NivelFuncionario)));
+                    Assert.Equal(colunaBonus, Tela.Campo<GridView>(tela, "RegrasPagamentoGridView").Columns["ValorBonusGridColumn"].Visible);
+                }
+            });
+        }
+
+        [Fact]
+        public void AplicacaoEditadaPorDuploCliqueVoltaAoCancelarESubstituiAoAdicionar()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var tela = AbrirComMeta(programa);
+                    Focar(tela, Centro, Outubro, marcar: true);
+                    EditarRegra(tela, "Medicamentos", editar =>
+                    {
+                        var grade = Tela.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView");
+                        var aplicacoes = editar.AgrupamentoProdutoRegraPagamento.Detalhamento;
+                        Func<DetalhamentoRegraPagamentoViewModel, bool> antibioticos = d => d.ProdutoCategoria == "Antibióticos";
+
+                        grade.FocusedRowHandle = Tela.Linha(grade, antibioticos);
+                        Tela.DuploClique(grade);
+                        Assert.DoesNotContain(aplicacoes, d => antibioticos(d));
+                        Assert.Equal("Antibióticos", Tela.Campo<SearchButtonEditCustom>(editar, "CategoriaSearchButtonEdit").Value);
+                        Assert.Equal(3m, Nivel(editar.PremiacoesNiveisFuncionarioEdicao, "Pleno").FaixaObjetivoComissao[Faixa100]);
+
+                        grade.FocusedRowHandle = 0;
+                        Tela.DuploClique(grade);
+                        Assert.Contains("Finalize a edição da regra para continuar;", programa.Robo.Mensagens.Last());
+                        Assert.Single(aplicacoes);
+
+                        Tela.Campo<SimpleButton>(editar, "CancelarButton").PerformClick();
+                        Assert.Equal(3m, Nivel(aplicacoes.Single(antibioticos), "Pleno").FaixaObjetivoComissao[Faixa100]);
+                        Assert.Equal("", Tela.Campo<SearchButtonEditCustom>(editar, "CategoriaSearchButtonEdit").Value);
+
+                        grade.FocusedRowHandle = Tela.Linha(grade, antibioticos);
+                        Tela.DuploClique(grade);
+                        Comissao(editar, "Pleno", Faixa100, 4m);
+                        Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
+                        Assert.Equal(2, aplicacoes.Count);
+                        Assert.Equal(4m, Nivel(aplicacoes.Single(antibioticos), "Pleno").FaixaObjetivoComissao[Faixa100]);
+                        Assert.Equal(2, grade.RowCount);
+                        editar.Close();
+                    });
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData("GrupoPrincipalSearchButtonEdit", "Perfumaria", 3)]
+        [InlineData("SubgrupoSearchButtonEdit", "Referência", 3)]
+        [InlineData("CategoriaSearchButtonEdit", "Analgésicos", 3)]
+        [InlineData("ProdutoSearchButtonEdit", "Dorflex 36 comprimidos", 3)]
+        [InlineData(null, null, 2)]
+        public void AplicacaoSoEntraComDefinicaoNova(string campo, string escolha, int aplicacoes)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var tela = AbrirComMeta(programa);
+                    Focar(tela, Centro, Outubro, marcar: true);
+                    EditarRegra(tela, "Medicamentos", editar =>
+                    {
+                        if (campo != null)
+                        {
+                            Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(editar, campo), r => ((RegistroGenericoViewModel)r).Descricao == escolha);
+                        }
+
+                        Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
+                        Assert.Equal(aplicacoes, editar.AgrupamentoProdutoRegraPagamento.Detalhamento.Count);
+                        Assert.Equal(aplicacoes, Tela.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView").RowCount);
+                        Assert.Equal(campo == null, programa.Robo.Mensagens.Any(m => m.Contains("Já existe uma regra adicionada com a mesma definição.")));
+                        if (campo != null)
+                        {
+                            var nova = editar.AgrupamentoProdutoRegraPagamento.Detalhamento.Last();
+                            Assert.Contains(escolha, new[] { nova.ProdutoGrupoPrincipal, nova.ProdutoSubgrupo, nova.ProdutoCategoria, nova.Produto });
+                            Assert.Equal("Medicamentos", nova.AgrupamentoProduto);
+                        }
+
+                        editar.Close();
+                    });
+                }
+            });
+        }
+
+        [Theory]
+        [InlineData(DialogResult.Yes, 1)]
+        [InlineData(DialogResult.No, 2)]
+        public void AplicacaoSoSaiSeOUsuarioConfirma(DialogResult resposta, int ficam)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var tela = AbrirComMeta(programa);
+                    Focar(tela, Centro, Outubro, marcar: true);
+                    EditarRegra(tela, "Medicamentos", editar =>
+                    {
+                        var grade = Tela.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView");
+                        grade.FocusedRowHandle = Tela.Linha<DetalhamentoRegraPagamentoViewModel>(grade, d => d.ProdutoCategoria == "Antibióticos");
+                        programa.Robo.Resposta = resposta;
+                        Tela.Tecla(grade, Keys.Delete);
+                        Assert.Contains("Deseja remover a aplicação selecionada?", programa.Robo.Mensagens.Last());
+                        Assert.Equal(ficam, editar.AgrupamentoProdutoRegraPagamento.Detalhamento.Count);
+                        Assert.Equal(ficam, grade.RowCount);
+                        editar.Close();
+                    });
+                }
+            });
+        }
+
+        [Fact]
+        public void SemMetaNadaAconteceESemPeriodoMarcadoAvisa()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var dialogos = new List<string>();
+                    var tela = Tela.Abrir<ConfigurarPagamentoPresenter, RegrasPagamentoView>(programa);
+                    using (Tela.AoAbrir<SelecaoRegistrosGenericosView>(pesquisa => pesquisa.Close()))
+                    {
+                        Tela.Clicar(Tela.Campo<ButtonEditCustom>(tela, "MetaFaturamentoButtonEdit"));
+                    }
+
+                    using (Tela.AoAbrir<BaseEditForm>(f => { dialogos.Add(f.Name); f.Close(); }, sempre: true))
+                    {
+                        Tela.Campo<ComboBoxEditCustom>(tela, "DirecionamentoComboBoxEdit").EditValue = "GERENTE";
+                        Tela.DuploClique(Tela.Campo<GridView>(tela, "RegrasPagamentoGridView"));
+                        Ui.Processar();
+                        Assert.Null(tela.RegrasPagamento);
+                        Assert.Empty(programa.Robo.Mensagens);
+
+                        tela.Close();
+                        tela = AbrirComMeta(programa);
+                        Focar(tela, Centro, Outubro, marcar: false);
+                        Tela.Campo<BarButtonItem>(tela, "ConfigurarRegraBarButtonItem").PerformClick();
+                        Tela.DuploClique(Tela.Campo<GridView>(tela, "RegrasPagamentoGridView"));
+                        Ui.Processar();
+                    }
+
+                    Assert.Equal(2, programa.Robo.Mensagens.Count(m => m.Contains("Selecione ao menos um período para continuar.")));
+                    Assert.Empty(dialogos);
+                }
+            });
+        }
+
+        // The screen opened from the ribbon with the meta chosen in its pesquisa (dados.json has one).
+        private static RegrasPagamentoView AbrirComMeta(Programa programa)
+        {
+            var tela = Tela.Abrir<ConfigurarPagamentoPresenter, RegrasPagamentoView>(programa);
+            Tela.Pesquisar(() => Tela.Clicar(Tela.Campo<ButtonEditCustom>(tela, "MetaFaturamentoButtonEdit")), r => true);
+            Ui.Esperar(() => tela.RegrasPagamento != null && tela.RegrasPagamento.Count == 6);
+            return tela;
+        }
+
+        private static RegraPagamentoViewModel Regra(RegrasPagamentoView tela, int filial, int periodo) =>
+            tela.RegrasPagamento.Single(r => r.Registro.FilialId == filial && r.Registro.PeriodoMensalId == periodo).Registro;
+
+        // Focuses (and ticks) a rule once the focused rule's agrupamentos have come, and waits for its own.
+        private static void Focar(RegrasPagamentoView tela, int filial, int periodo, bool marcar)
+        {
+            var regras = Tela.Campo<GridView>(tela, "RegrasPagamentoGridView");
+            var agrupamentos = Tela.Campo<GridControl>(tela, "AgrupamentosRegraPagamentoGridControl");
+            Func<bool> exibida = () => tela.RegraPagamentoSelecionada != null && ReferenceEquals(agrupamentos.DataSource, tela.RegraPagamentoSelecionada.AgrupamentosProduto);
+            Ui.Esperar(exibida);
+            var linha = Tela.Linha<Selecionavel<RegraPagamentoViewModel>>(regras, r => r.Registro.FilialId == filial && r.Registro.PeriodoMensalId == periodo);
+            regras.FocusedRowHandle = linha;
+            if (marcar)
+            {
+                regras.SelectRow(linha);
+            }
+
+            Ui.Esperar(() => tela.RegraPagamentoSelecionada.PeriodoMensalId == periodo && tela.RegraPagamentoSelecionada.FilialId == filial && exibida());
+        }
+
+        private static AgrupamentoProdutoRegraPagamentoViewModel Agrupamento(RegrasPagamentoView tela, string nome) =>
+            tela.RegraPagamentoSelecionada.AgrupamentosProduto.Single(a => a.AgrupamentoProduto == nome);
+
+        // Focuses the agrupamento and opens its rule's editor (the popup menu's "Configurar regra").
+        private static void EditarRegra(RegrasPagamentoView tela, string agrupamento, Action<EditarRegraPagamentoView> roteiro)
+        {
+            var agrupamentos = Tela.Campo<GridView>(tela, "AgrupamentosRegraPagamentoGridView");
+            agrupamentos.FocusedRowHandle = Tela.Linha<AgrupamentoProdutoRegraPagamentoViewModel>(agrupamentos, a => a.AgrupamentoProduto == agrupamento);
+            using (Tela.AoAbrir(roteiro))
+            {
+                Tela.Campo<BarButtonItem>(tela, "ConfigurarRegraBarButtonItem").PerformClick();
+            }
+
+            Tela.SemErros();
+        }
+
+        // Types a commission in the level grid of the editor (the gamificação's detail).
+        private static void Comissao(EditarRegraPagamentoView editar, string nivel, int faixa, decimal valor)
+        {
+            Tela.Campo<GridView>(editar, "GamificacaoGridView").FocusedRowHandle = 0;
+            var niveis = Tela.Campo<GridView>(editar, "NivelGridView");
+            var linha = Tela.Linha<PremiacaoNivelFuncionarioRegraPagamentoViewModel>(niveis, n => n.NivelFuncionario == nivel);
+            niveis.FocusedRowHandle = linha;
+            niveis.SetRowCellValue(linha, niveis.Columns.First(c => Equals(c.Tag, faixa)), valor);
+        }
+
+        private static PremiacaoNivelFuncionarioRegraPagamentoViewModel Nivel(DetalhamentoRegraPagamentoViewModel aplicacao, string nivel) => Nivel(aplicacao.Premiacoes, nivel);
+
+        private static PremiacaoNivelFuncionarioRegraPagamentoViewModel Nivel(IEnumerable<PremiacaoGamificacaoFuncionarioRegraPagamentoViewModel> premiacoes, string nivel) =>
+            premiacoes.SelectMany(p => p.PremiacaoNiveisFuncionarios).Single(n => n.NivelFuncionario == nivel);
     }
 }

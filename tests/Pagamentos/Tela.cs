@@ -35,14 +35,24 @@ namespace GestaoMetas.Tests.Pagamentos
 
         public static void DuploClique(BaseView grade) => typeof(BaseView).GetMethod("RaiseDoubleClick", Privado).Invoke(grade, new object[] { EventArgs.Empty });
 
+        public static void Tecla(BaseView grade, Keys tecla) => typeof(BaseView).GetMethod("RaiseKeyDown", Privado).Invoke(grade, new object[] { new KeyEventArgs(tecla) });
+
+        /// <summary>Opens a screen as its ribbon button does, in the main window (the MDI parent the screens are shown in).</summary>
+        public static T Abrir<TPresenter, T>(Programa programa) where T : Form
+        {
+            var principal = (Form)programa.Resolver<Views.Principal.IPrincipalView>();
+            principal.Show();
+            return (T)programa.Abrir<TPresenter>();
+        }
+
         public static int Linha<T>(ColumnView grade, Func<T, bool> qual) => Enumerable.Range(0, grade.RowCount).First(h => qual((T)grade.GetRow(h)));
 
         /// <summary>
-        /// Answers the next form of that type that shows (and matches), once, while the returned object lives. Unlike a Robo step,
+        /// Answers the next form of that type that shows (and matches), once (or each time: sempre), while the returned object lives. Unlike a Robo step,
         /// the answer runs with the timer stopped, so the dialogs it opens in turn can be answered too. An error closes the dialog
         /// and is rethrown by SemErros.
         /// </summary>
-        public static IDisposable AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
+        public static IDisposable AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null, bool sempre = false) where T : Form
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -62,6 +72,11 @@ namespace GestaoMetas.Tests.Pagamentos
                 {
                     _erro = _erro ?? erro;
                     form.Close();
+                }
+
+                if (sempre)
+                {
+                    timer.Start();
                 }
             };
             timer.Start();

@@ -32,10 +32,14 @@ namespace GestaoMetas.Tests.Usuarios
             timer.Start();
         }
 
-        /// <summary>Logs in and opens a registros screen inside the main window, as its ribbon button does; waits for its rows.</summary>
-        public static Form Abrir<TPresenter>(Programa programa, string usuario = "admin")
+        /// <summary>Logs in as admin and opens a registros screen inside the main window, as its ribbon button does; waits for its rows.</summary>
+        public static Form Abrir<TPresenter>(Programa programa)
         {
-            Assert(programa.Entrar(usuario, usuario));
+            if (!programa.Entrar("admin", "admin"))
+            {
+                throw new InvalidOperationException("O login de admin não foi aceito.");
+            }
+
             ((Form)programa.Resolver<IPrincipalView>()).Show();
             var tela = programa.Abrir<TPresenter>();
             Ui.Esperar(() => Grade(tela).RowCount > 0);
@@ -79,14 +83,6 @@ namespace GestaoMetas.Tests.Usuarios
         {
             Ui.Esperar(() => tarefa.IsCompleted);
             return tarefa.Result;
-        }
-
-        private static void Assert(bool entrou)
-        {
-            if (!entrou)
-            {
-                throw new InvalidOperationException("O login não foi aceito.");
-            }
         }
     }
 }

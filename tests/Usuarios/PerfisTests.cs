@@ -46,12 +46,10 @@ namespace GestaoMetas.Tests.Usuarios
                     Dialogo.QuandoAbrir<EditarPerfilUsuarioView>(view =>
                     {
                         Marcar(view, "EXIBIR_RELATORIO", "GERENCIAR_USUARIOS");
-                        Foto.Tirar("perfil");
                         Dialogo.Clicar(view, "Salvar");
                     });
                     Dialogo.Clicar(tela, "Editar");
                     Ui.Esperar(() => Dialogo.Linhas<PerfilUsuarioViewModel>(grade).Single(p => p.Nome == "Vendas").Claims.Count == 2);
-                    Foto.Tirar("perfis");
                 }
 
                 using (var vendas = new Programa(_api))
@@ -62,8 +60,6 @@ namespace GestaoMetas.Tests.Usuarios
                     menu.RegistrarImagemCollection(principal.SvgImageCollection);
                     menu.ConstruirPaginas();
                     Assert.True(vendas.Entrar("vendas", "vendas"));
-                    ((System.Windows.Forms.Form)principal).Show();
-                    Foto.Tirar("ribbon");
 
                     var paginas = principal.RibbonControl.Pages.Cast<RibbonPage>().ToList();
                     var botoes = paginas.SelectMany(p => p.Groups.Cast<RibbonPageGroup>())

@@ -76,7 +76,6 @@ namespace GestaoMetas.Tests.Usuarios
                     {
                         Dialogo.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = "Sérgio Bloqueado";
                         Dialogo.Controle<CheckBox>(view, "BloqueadoCheckBox").Checked = true;
-                        Foto.Tirar("bloqueio");
                         Dialogo.Clicar(view, "Salvar");
                     });
                     Dialogo.Clicar(tela, "Editar");
@@ -137,7 +136,6 @@ namespace GestaoMetas.Tests.Usuarios
                         Dialogo.Clicar(view, "Salvar");
                         avisos.AddRange(programa.Robo.Mensagens);
                         avisos.AddRange(Ui.Controles<Label>(view).Where(l => l.Visible).Select(l => l.Text));
-                        if (confirmacao == "abce") Foto.Tirar("diferentes");
                         Dialogo.Clicar(view, "Cancelar");
                     });
                     Dialogo.Clicar(tela, "Novo");
