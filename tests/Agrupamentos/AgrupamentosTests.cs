@@ -35,10 +35,8 @@ namespace GestaoMetas.Tests.Agrupamentos
                 using (var programa = new Programa(_api))
                 using (var dialogos = new Dialogos())
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var lista = Abrir<AgrupamentoProdutoFaturamentoPresenter>(programa);
+                    var lista = AbrirLista(programa, campanha: false);
                     var grid = Grade(lista);
-                    Ui.Esperar(() => grid.RowCount > 0);
                     var quantidade = grid.RowCount;
 
                     Editor(dialogos, editor =>
@@ -76,10 +74,8 @@ namespace GestaoMetas.Tests.Agrupamentos
                 using (var programa = new Programa(_api))
                 using (var dialogos = new Dialogos())
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var lista = Abrir<AgrupamentoProdutoCampanhaPresenter>(programa);
+                    var lista = AbrirLista(programa, campanha: true);
                     var grid = Grade(lista);
-                    Ui.Esperar(() => grid.RowCount > 0);
                     var quantidade = grid.RowCount;
 
                     Editor(dialogos, editor =>
@@ -110,13 +106,16 @@ namespace GestaoMetas.Tests.Agrupamentos
             });
         }
 
-        /// <summary>The editor searches the classification table of the agrupamento's type, and the items keep that table's ids.</summary>
+        /// <summary>
+        /// The editor searches the classification table of the agrupamento's type, and the items keep that table's ids
+        /// (Protetor solar is in an agrupamento de campanha, which does not keep it from one de faturamento).
+        /// </summary>
         [Theory]
         [InlineData(false, TipoAgrupamentoProduto.GrupoPrincipal, "Conveniência", 3, "GP-03")]
         [InlineData(false, TipoAgrupamentoProduto.ProdutoSubgrupo, "Bebidas", 5, "SG-05")]
         [InlineData(false, TipoAgrupamentoProduto.ProdutoCategoria, "Protetor solar", 3, "CT-03")]
         [InlineData(false, TipoAgrupamentoProduto.ProdutoLaboratorio, "Fonte Clara", 6, "LB-06")]
-        [InlineData(true, TipoAgrupamentoProduto.ProdutoSubgrupo, "Bebidas", 5, "")]
+        [InlineData(true, TipoAgrupamentoProduto.ProdutoSubgrupo, "Bebidas", 5, null)]
         public void ItensPeloTipoDoAgrupamento(bool campanha, TipoAgrupamentoProduto tipo, string descricao, int referencia, string integracao)
         {
             Ui.Executar(() =>
@@ -124,9 +123,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                 using (var programa = new Programa(_api))
                 using (var dialogos = new Dialogos())
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var lista = campanha ? Abrir<AgrupamentoProdutoCampanhaPresenter>(programa) : Abrir<AgrupamentoProdutoFaturamentoPresenter>(programa);
-                    Ui.Esperar(() => Grade(lista).RowCount > 0);
+                    var lista = AbrirLista(programa, campanha);
                     List<string> listados = null;
                     ItemAgrupamentoProdutoViewModel item = null;
 
@@ -151,8 +148,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                     Assert.Equal(descricao, item.Descricao);
                     Assert.Equal(referencia, item.ReferenciaId);
                     Assert.Equal(0, item.Id);
-                    if (!campanha)
-                        Assert.Equal(integracao, item.ReferenciaIntegracaoId);
+                    Assert.Equal(integracao, item.ReferenciaIntegracaoId);
                 }
             });
         }
@@ -168,9 +164,7 @@ namespace GestaoMetas.Tests.Agrupamentos
                 using (var programa = new Programa(_api))
                 using (var dialogos = new Dialogos())
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var lista = campanha ? Abrir<AgrupamentoProdutoCampanhaPresenter>(programa) : Abrir<AgrupamentoProdutoFaturamentoPresenter>(programa);
-                    Ui.Esperar(() => Grade(lista).RowCount > 0);
+                    var lista = AbrirLista(programa, campanha);
                     List<string> listados = null;
 
                     Editor(dialogos, editor =>
@@ -199,10 +193,8 @@ namespace GestaoMetas.Tests.Agrupamentos
                 using (var programa = new Programa(_api))
                 using (var dialogos = new Dialogos())
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var lista = campanha ? Abrir<AgrupamentoProdutoCampanhaPresenter>(programa) : Abrir<AgrupamentoProdutoFaturamentoPresenter>(programa);
+                    var lista = AbrirLista(programa, campanha);
                     var grid = Grade(lista);
-                    Ui.Esperar(() => grid.RowCount > 0);
                     var original = campanha ? "Protetores solares" : "Genéricos";
                     var aberto = false;
 
@@ -239,10 +231,8 @@ namespace GestaoMetas.Tests.Agrupamentos
                 using (var programa = new Programa(_api))
                 using (var dialogos = new Dialogos())
                 {
-                    Assert.True(programa.Entrar("admin", "admin"));
-                    var lista = campanha ? Abrir<AgrupamentoProdutoCampanhaPresenter>(programa) : Abrir<AgrupamentoProdutoFaturamentoPresenter>(programa);
+                    var lista = AbrirLista(programa, campanha);
                     var grid = Grade(lista);
-                    Ui.Esperar(() => grid.RowCount > 0);
                     var quantidade = grid.RowCount;
                     var aberto = false;
 
@@ -268,11 +258,17 @@ namespace GestaoMetas.Tests.Agrupamentos
             });
         }
 
-        /// <summary>Opens the screen inside the main window, as its ribbon button does (a screen is an MDI child of the main window).</summary>
-        private static Form Abrir<TPresenter>(Programa programa)
+        /// <summary>
+        /// Logs in and opens the list of agrupamentos (de campanha or de faturamento) inside the main window, as its ribbon button
+        /// does (a screen is an MDI child of the main window, so that window shows first); waits for the list.
+        /// </summary>
+        private static Form AbrirLista(Programa programa, bool campanha)
         {
+            Assert.True(programa.Entrar("admin", "admin"));
             ((Form)programa.Resolver<IPrincipalView>()).Show();
-            return programa.Abrir<TPresenter>();
+            var lista = campanha ? programa.Abrir<AgrupamentoProdutoCampanhaPresenter>() : programa.Abrir<AgrupamentoProdutoFaturamentoPresenter>();
+            Ui.Esperar(() => Grade(lista).RowCount > 0);
+            return lista;
         }
 
         /// <summary>What the user does the next time the editor shows.</summary>

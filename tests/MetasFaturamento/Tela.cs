@@ -50,7 +50,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
         {
             var grade = Tela.Grade(dialogo, "RegistrosGridControl");
             Ui.Esperar(() => Enumerable.Range(0, grade.RowCount).Any(i => Descricao(grade.GetRow(i)) == descricao));
-            grade.SelectRow(Enumerable.Range(0, grade.RowCount).First(i => Descricao(grade.GetRow(i)) == descricao));
+            var linha = Enumerable.Range(0, grade.RowCount).First(i => Descricao(grade.GetRow(i)) == descricao);
+            grade.FocusedRowHandle = linha;
+            grade.SelectRow(linha);
             Ui.Controles<Button>(dialogo).First(b => b.Name == "AplicarSimpleButton").PerformClick();
         }
 

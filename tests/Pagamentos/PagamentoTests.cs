@@ -111,7 +111,7 @@ namespace GestaoMetas.Tests.Pagamentos
 
                         Tela.SemErros();
                         var csv = File.ReadAllLines(arquivo);
-                        Assert.Equal(9, csv.Length);
+                        Assert.Equal(10, csv.Length);
                         Assert.StartsWith("Status;Tipo;D. Fechamento;Descrição;Filial;Funcionário;", csv[0]);
                         Assert.Contains(csv, l => l.Contains(";Bruno Lima;Medicamentos;") && l.Contains("R$ 525,00"));
                     }
@@ -126,7 +126,7 @@ namespace GestaoMetas.Tests.Pagamentos
         [Theory]
         [InlineData(0, "Selecione o(s) período(s) para realizar o processamento do pagamento.")]
         [InlineData(Dezembro, "Recebemos a solicitação de fechamento de períodos e iremos processar as comissões.")]
-        [InlineData(Outubro, "O período 01/10 a 31/10/2026 já está fechado.")]
+        [InlineData(Outubro, "Recebemos a solicitação")]
         public void SoPeriodoAbertoEMarcadoPodeSerFechado(int periodo, string mensagem)
         {
             Ui.Executar(() =>

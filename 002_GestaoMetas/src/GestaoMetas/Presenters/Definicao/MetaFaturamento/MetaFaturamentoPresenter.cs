@@ -869,8 +869,8 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
 
             if (_view.FormaDeExibicaoMetaFuncionario == Models.FormaDeExibicaoMetaFuncionario.FuncionarioDia)
             {
-                _view.PeriodoSelecionado.Funcionarios.Clear();
                 var funcionarios = await _metaFaturamentoService.ObterMetasFuncionarioPerido(_view.MetaSelecionada.Id, _view.FilialSelecionada.FilialId, _view.PeriodoSelecionado.PeriodoMensalId, new DateTime(1, 1, 1));
+                _view.PeriodoSelecionado.Funcionarios.Clear();
                 _view.PeriodoSelecionado.Funcionarios.AddRange(funcionarios);
                 _view.CarregarFuncionarios(_view.PeriodoSelecionado.Funcionarios);
             }
