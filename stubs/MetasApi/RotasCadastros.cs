@@ -302,7 +302,7 @@ public static class RotasCadastros
             .Se(string.IsNullOrWhiteSpace(i.Descricao), "descricao", "Informe a descrição do objetivo.")
             .Se(faixas.Count == 0, "faixas", "Informe ao menos uma faixa.")
             .Se(faixas.Any(f => f.Inicio < 0 || f.Termino <= f.Inicio), "faixas", "Cada faixa deve ter início positivo e término maior que o início.")
-            .Se(faixas.Zip(faixas.Skip(1)).Any(p => p.Second.Inicio <= p.First.Termino), "faixas", "As faixas não podem se sobrepor.").Resultado;
+            .Se(faixas.Zip(faixas.Skip(1)).Any(p => p.Second.Inicio < p.First.Termino), "faixas", "As faixas não podem se sobrepor.").Resultado;
         if (erro != null) return erro;
         var proximo = Db.NovoId(Db.D.Objetivos.SelectMany(x => x.Faixas), x => x.Id);
         o.Descricao = i.Descricao.Trim();

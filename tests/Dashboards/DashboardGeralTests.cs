@@ -88,7 +88,6 @@ namespace GestaoMetas.Tests.Dashboards
                         Iguais(escolhidas.Where(l => l.Dia.ToString("dd/MM/yyyy") == dia.Descricao), dia.ValorMeta, dia.ValorVenda);
                     }
 
-FotoTemp.Tirar("geral_" + filial.Replace(" ", "")); // FOTO
                     var vendedores = (List<FuncionarioMetaFaturamento>)Tela.Campo<GridControl>(view, "VendedoresGridControl").DataSource;
                     Assert.NotEmpty(vendedores);
                     Assert.Equal(escolhidas.Sum(l => l.ValorMeta), vendedores.Sum(v => v.ValorMeta));

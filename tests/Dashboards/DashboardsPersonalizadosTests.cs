@@ -55,7 +55,6 @@ namespace GestaoMetas.Tests.Dashboards
                     {
                         var grade = Tela.Campo<GridView>(dialogo, "DashboardsGridView");
                         Ui.Esperar(() => grade.RowCount > 0);
-Ui.Processar(1000); FotoTemp.Tirar("selecao"); // FOTO
                         var ativos = Linhas(grade);
                         Tela.Campo<CheckBox>(dialogo, "ExibirInativosCheckBox").Checked = true;
                         var todos = Linhas(grade);
@@ -76,7 +75,6 @@ Ui.Processar(1000); FotoTemp.Tirar("selecao"); // FOTO
                     var dados = Tela.Aguardar(programa.Resolver<IDashboardService>().ObterDadosPorMetaFaturamentoId(1)).Count();
                     Ui.Esperar(() => Linhas(view) == dados);
 
-FotoTemp.Tirar("personalizado"); // FOTO
                     Assert.Equal("Acompanhamento: Meta 4º trimestre 2026", view.Text);
                     Assert.Equal(escolhido, Tela.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer").Dashboard.Title.Text);
                     Assert.True(Tela.Campo<BarItem>(view, "PersonalizarBarButtonItem").Enabled);
@@ -144,7 +142,6 @@ FotoTemp.Tirar("personalizado"); // FOTO
                         Assert.Equal("Salvar", ribbon.Items.OfType<FileSaveBarItem>().Single().Caption);
                         Assert.Contains(Ui.Controles<Label>(designer), l => l.Text == "Título:");
                         Assert.Equal(dados, Ui.Controles<DataGridView>(designer).First().Rows.Count);
-FotoTemp.Tirar("editor"); // FOTO
                         Salvar(programa, editor, "Painel novo");
                     });
                     Tela.Clicar(view, "NovoDashboardBarButtonItem");

@@ -40,8 +40,6 @@ namespace GestaoMetas.Tests.Dashboards
                     Ui.Esperar(() => grafico.DataSource != null && ((IEnumerable<EvolucaoFilialViewModel>)grafico.DataSource).All(p => p.FilialId == 2));
                     var filial = ((IEnumerable<EvolucaoFilialViewModel>)grafico.DataSource).ToList();
 
-((Form)programa.Resolver<GestaoMetas.Views.Principal.IPrincipalView>()).Bounds = new System.Drawing.Rectangle(0, 0, 1900, 1060); // FOTO
-FotoTemp.Tirar("evolucao"); // FOTO
                     var meses = new[] { "01/10 a 31/10/2026", "01/11 a 30/11/2026", "01/12 a 31/12/2026" };
                     Assert.Equal(meses, todas.Select(p => p.Periodo));
                     Assert.Equal(meses, filial.Select(p => p.Periodo));

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using GestaoMetas.Models;
 using GestaoMetas.Models.Gamificacao;
 using GestaoMetas.Models.NivelFuncionario;
 using GestaoMetas.Presenters.Gamificacao.Niveis;
@@ -50,6 +49,11 @@ namespace GestaoMetas.Tests.Gamificacao
             Tela.Grade(tela, grade).FocusedRowHandle = linha;
         }
 
+        private static void Selecionar(Form tela, string gamificacao)
+        {
+            Focar(tela, "GamificacoesGridControl", Tela.Linhas<GamificacaoViewModel>(Tela.Grade(tela, "GamificacoesGridControl")).FindIndex(g => g.GamificacaoDescricao == gamificacao));
+        }
+
         [Fact]
         public void NovaGamificacaoComNiveisEEdicaoDeUmNivel()
         {
@@ -67,13 +71,10 @@ namespace GestaoMetas.Tests.Gamificacao
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = "Gerentes";
                         Nivel(dialogo, "Bronze", 3, 0, 1, true);
                         Nivel(dialogo, "Ouro", 3, 2, 2, false);
-                        Tela.Foto("gam_dialogo");
                         Tela.Salvar(dialogo, programa.Robo);
                     });
                     Ui.Esperar(() => gamificacoes.RowCount == 2);
-                    var linha = Tela.Linhas<GamificacaoViewModel>(gamificacoes).FindIndex(g => g.GamificacaoDescricao == "Gerentes");
-                    Focar(tela, "GamificacoesGridControl", linha);
-                    Tela.Foto("gam_lista");
+                    Selecionar(tela, "Gerentes");
                     var criados = Tela.Linhas<NivelFuncionarioViewModel>(niveis);
                     Assert.Equal(new[] { "Bronze", "Ouro" }, criados.Select(n => n.NivelDescricao));
 
@@ -107,6 +108,7 @@ namespace GestaoMetas.Tests.Gamificacao
                 using (var programa = new Programa(_api))
                 {
                     var tela = Abrir(programa);
+                    Selecionar(tela, "Níveis de vendedores");
                     var quantidade = -1;
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
@@ -158,6 +160,7 @@ namespace GestaoMetas.Tests.Gamificacao
                 using (var programa = new Programa(_api))
                 {
                     var tela = Abrir(programa);
+                    Selecionar(tela, "Níveis de vendedores");
                     var niveis = new List<string>();
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {

@@ -254,7 +254,11 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Foto("desempenho");
                         Tela.Clicar(dialogo, "SalvarButtonItem");
                     }));
+                    Application.ThreadException += (s, e) => Tela.Log("thread ex " + e.Exception);
+                    System.Threading.Tasks.TaskScheduler.UnobservedTaskException += (s, e) => Tela.Log("task ex " + e.Exception);
+                    Tela.Log("desempenho antes " + Detalhe(periodo, Medicamentos));
                     Tela.Clicar(view, "AlterarValorBaseDesempenhoAnteriorMenuItem");
+                    Tela.Log("desempenho depois do clique " + metaMedicamentos);
                     Tela.Verificar();
                     Ui.Esperar(() => Detalhe(periodo, Medicamentos) == metaMedicamentos && !view.EmCarregamento, 10, false);
                     Tela.Log($"desempenho meta {metaMedicamentos} detalhe {Detalhe(periodo, Medicamentos)} perf {Detalhe(periodo, Perfumaria)} {perfumaria} em {view.EmCarregamento} msgs {string.Join("|", programa.Robo.Mensagens)}");

@@ -21,7 +21,7 @@ namespace GestaoMetas.Tests.Objetivos
             _api = api;
         }
 
-        // The screen as the ribbon's "Faixa de Objetivo" opens it, keeping the presenter: its Remover is what the view's Remover raises.
+        // The screen as the ribbon's "Faixa de Objetivo" opens it (NavegacaoService), keeping the presenter.
         private static ObjetivosPresenter Abrir(Programa programa, out Form lista)
         {
             Assert.True(programa.Entrar("admin", "admin"));
@@ -58,12 +58,10 @@ namespace GestaoMetas.Tests.Objetivos
                         Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = "Campanha de verão";
                         AdicionarFaixa(dialogo, "0,00", "100,00");
                         AdicionarFaixa(dialogo, "100,00", "250,50");
-                        Tela.Foto("obj_dialogo");
                         Tela.Salvar(dialogo, programa.Robo);
                     });
                     Ui.Esperar(() => grade.RowCount == 3);
                     var novo = Tela.Linhas<ObjetivoViewModel>(grade).Single(o => o.Descricao == "Campanha de verão");
-                    Tela.Foto("obj_lista");
                     Assert.Equal(new[] { 0m, 100m, 100m, 250.5m }, novo.Faixas.SelectMany(f => new[] { f.Inicio, f.Termino }));
 
                     grade.FocusedRowHandle = Tela.Linhas<ObjetivoViewModel>(grade).IndexOf(novo);
@@ -74,6 +72,7 @@ namespace GestaoMetas.Tests.Objetivos
                     });
                     Ui.Esperar(() => Tela.Linhas<ObjetivoViewModel>(grade).Any(o => o.Id == novo.Id && o.QuantidadeFaixas == 3));
 
+                    // The presenter turns the Remover button off; Remover is what the view raises for it.
                     presenter.Remover(novo);
                     Ui.Esperar(() => grade.RowCount == 2);
                     Assert.Equal(new[] { "Deseja remover o objetivo selecionado?" }, programa.Robo.Mensagens);

@@ -52,8 +52,6 @@ namespace GestaoMetas.Tests.Objetivos
             }
         }
 
-        public static void Foto(string nome) { Ui.Processar(500); System.Diagnostics.Process.Start("import", "-window root /tmp/o11_" + nome + ".png").WaitForExit(); } // TEMP
-
         public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
 
         public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;

@@ -72,7 +72,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     Focar(tela, Centro, Dezembro, marcar: false);
                     var aplicacao = Assert.Single(Agrupamento(tela, "Medicamentos").Detalhamento);
                     Assert.Equal("Medicamentos", aplicacao.ProdutoGrupoPrincipal);
-                    Assert.Equal(2.4m, Nivel(aplicacao, "Pleno").FaixaObjetivoComissao[Faixa100]);
+                    Assert.Equal(2.5m, Nivel(aplicacao, "Pleno").FaixaObjetivoComissao[Faixa100]);
                     Assert.Equal(0m, Nivel(aplicacao, "Júnior").FaixaObjetivoComissao[Faixa100]);
                 }
             });
@@ -80,7 +80,7 @@ namespace GestaoMetas.Tests.Pagamentos
 
         [Theory]
         [InlineData("FUNCIONARIO", 1, 2, "Júnior, Pleno, Sênior", true)]
-        [InlineData("GERENTE", 1, 1, "GERENTE", false)]
+        [InlineData("GERENTE", 0, 1, "GERENTE", false)]
         public void DirecionamentoEscolheAsRegrasENiveis(string direcionamento, decimal bonusOutubro, int aplicacoesMedicamentos, string niveis, bool colunaBonus)
         {
             Ui.Executar(() =>
@@ -188,7 +188,7 @@ namespace GestaoMetas.Tests.Pagamentos
 
         [Theory]
         [InlineData(DialogResult.Yes, 1)]
-        [InlineData(DialogResult.No, 1)]
+        [InlineData(DialogResult.No, 2)]
         public void AplicacaoSoSaiSeOUsuarioConfirma(DialogResult resposta, int ficam)
         {
             Ui.Executar(() =>

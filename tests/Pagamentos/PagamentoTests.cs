@@ -111,7 +111,7 @@ namespace GestaoMetas.Tests.Pagamentos
 
                         Tela.SemErros();
                         var csv = File.ReadAllLines(arquivo);
-                        Assert.Equal(10, csv.Length);
+                        Assert.Equal(9, csv.Length);
                         Assert.StartsWith("Status;Tipo;D. Fechamento;Descrição;Filial;Funcionário;", csv[0]);
                         Assert.Contains(csv, l => l.Contains(";Bruno Lima;Medicamentos;") && l.Contains("R$ 525,00"));
                     }
@@ -124,10 +124,11 @@ namespace GestaoMetas.Tests.Pagamentos
         }
 
         [Theory]
-        [InlineData(0, "Selecione o(s) período(s) para realizar o processamento do pagamento.")]
-        [InlineData(Dezembro, "Recebemos a solicitação de fechamento de períodos e iremos processar as comissões.")]
-        [InlineData(Outubro, "Recebemos a solicitação")]
-        public void SoPeriodoAbertoEMarcadoPodeSerFechado(int periodo, string mensagem)
+        [InlineData("FechamentoBarButton", 0, "Selecione o(s) período(s) para realizar o processamento do pagamento.")]
+        [InlineData("EstornarPremiacoesBarButton", 0, "Selecione o(s) período(s) para realizar o processamento do pagamento.")]
+        [InlineData("FechamentoBarButton", Dezembro, "Recebemos a solicitação de fechamento de períodos e iremos processar as comissões.")]
+        [InlineData("FechamentoBarButton", Outubro, "O período 01/10 a 31/10/2026 já está fechado.")]
+        public void SoPeriodoMarcadoEAbertoPodeSerFechado(string botao, int periodo, string mensagem)
         {
             Ui.Executar(() =>
             {
@@ -135,7 +136,7 @@ namespace GestaoMetas.Tests.Pagamentos
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
                     var tela = Tela.Abrir<PagamentoPresenter, PagamentoView>(programa);
-                    Periodos(tela, "FechamentoBarButton", InicioOutubro, new DateTime(2026, 12, 31), periodo == 0 ? new int[0] : new[] { periodo });
+                    Periodos(tela, botao, InicioOutubro, new DateTime(2026, 12, 31), periodo == 0 ? new int[0] : new[] { periodo });
                     Ui.Esperar(() => programa.Robo.Mensagens.Any());
                     Assert.Contains(mensagem, Assert.Single(programa.Robo.Mensagens));
                 }

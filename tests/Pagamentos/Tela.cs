@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -114,11 +113,5 @@ namespace GestaoMetas.Tests.Pagamentos
 
         public static void Pesquisar(SearchButtonEditCustom campo, Func<object, bool> linha) =>
             Pesquisar(() => Clicar(Campo<ButtonEditCustom>(campo, "_buttonEdit"), ButtonPredefines.Search), linha);
-
-        public static void Foto(string nome)
-        {
-            Ui.Processar(500);
-            Process.Start("import", "-window root /tmp/" + nome + ".png").WaitForExit();
-        }
     }
 }

@@ -59,7 +59,6 @@ namespace GestaoMetas.Tests.Relatorios
                     grade.FocusedRowHandle = grade.RowCount - 1;
                     Assert.Equal(JToken.Parse(view.EventosCarregados.Last().DadosSerializados).ToString(Formatting.Indented),
                                  Tela.Campo<TextBox>(view, "DadosTextBox").Text);
-FotoTemp.Tirar("eventos" + inicio); // FOTO
                     Assert.Empty(programa.Robo.Mensagens);
                 }
             });

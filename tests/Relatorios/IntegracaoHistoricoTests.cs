@@ -53,7 +53,6 @@ namespace GestaoMetas.Tests.Relatorios
                         Ui.Esperar(() => grade.DataSource != antes);
                     }
 
-FotoTemp.Tirar("integracao" + chave + recurso); // FOTO
                     var historico = (List<IntegracaoHistoricoViewModel>)grade.DataSource;
                     Assert.Equal(esperados, string.Join("; ", historico.Select(h => h.Recurso).OrderBy(r => r)));
                     Assert.Equal(historico.Count + " itens", Tela.Campo<LabelControl>(view, "QuantidadeRegistrosLabelControl").Text);

@@ -50,14 +50,12 @@ namespace GestaoMetas.Tests.Relatorios
                         Escolher(filtro, "FuncionarioSearchButtonEditCustom", funcionario);
                         Ui.Esperar(() => funcionario == null || filtro.Funcionario == funcionario);
                         Escolher(filtro, "AgrupamentoProdutoSearchButtonEditCustom", agrupamento);
-FotoTemp.Tirar("filtro" + (filial ?? "") + (funcionario ?? "").Replace(" ", "")); // FOTO
                         Tela.Campo<SimpleButton>(filtro, "FiltrarSimpleButton").PerformClick();
                     });
                     Tela.Clicar(vazio, "FiltrosBarButtonItem");
                     Ui.Esperar(() => Ui.Controles<RelatorioView>(view).Single() != vazio);
 
                     var linhas = Linhas(Ui.Controles<RelatorioView>(view).Single());
-FotoTemp.Tirar("relatorio" + (filial ?? "") + (funcionario ?? "").Replace(" ", "")); // FOTO
                     Assert.NotEmpty(linhas);
                     Assert.All(linhas, l => Assert.True((filial == null || l[0] == filial) && (funcionario == null || l[1] == funcionario)
                                                         && (agrupamento == null || l[2] == agrupamento), string.Join(" | ", l)));

@@ -897,11 +897,10 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
 
             if (!_view.EmCarregamento && _view.FormaDeExibicaoMetaFuncionario == Models.FormaDeExibicaoMetaFuncionario.FuncionarioDia)
             {
-                _view.FuncionarioSelecionado.Dias.Clear();
-
                 _view.DiaGridViewShowLoading();
 
                 var metasDiarias = await _metaFaturamentoService.ObterMetasDiarias(_view.MetaSelecionada.Id, _view.FilialSelecionada.FilialId, _view.PeriodoSelecionado.PeriodoMensalId, _view.FuncionarioSelecionado.FuncionarioId, MetaDiariaQuery.TipoAgrupamento.Dia);
+                _view.FuncionarioSelecionado.Dias.Clear();
                 _view.FuncionarioSelecionado.Dias.AddRange(ConverterMetasDiariasParaProjecao(metasDiarias));
                 _view.CarregarDia(_view.FuncionarioSelecionado.Dias);
 
