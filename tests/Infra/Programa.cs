@@ -67,9 +67,15 @@ namespace GestaoMetas.Tests.Infra
             }
         }
 
-        /// <summary>Opens a screen through the program's NavegacaoService, as a ribbon button does.</summary>
+        /// <summary>Opens a screen through the program's NavegacaoService, as a ribbon button does: a tab of the main window.</summary>
         public Form Abrir<TPresenter>()
         {
+            var principal = (Form)Resolver<GestaoMetas.Views.Principal.IPrincipalView>();
+            if (!principal.Visible)
+            {
+                principal.Show();
+            }
+
             Resolver<INavegacaoService>().CarregarJanela(typeof(TPresenter));
             return Application.OpenForms.Cast<Form>().Last();
         }
