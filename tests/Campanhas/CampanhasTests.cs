@@ -44,20 +44,23 @@ namespace GestaoMetas.Tests.Campanhas
                         Controle<DateEditCustom>(view, "PeriodoInicioDateEditCustom").EditValue = new DateTime(2026, 12, 1);
                         Controle<DateEditCustom>(view, "PeriodoTerminoDateEditCustom").EditValue = new DateTime(2026, 12, 31);
 
-                        var filial = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, "Centro"));
+                        var filial = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, "Drogaria Centro Ltda"));
                         Pesquisar(Controle<SearchButtonEditCustom>(view, "FilialSearchButtonEditCustom"));
                         filial.Aguardar();
                         Ui.Esperar(() => view.FilialSelecionada != null);
 
+                        Aba(view, "Agrupamento");
                         Controle<LookUpEditCustom>(view, "TipoAgrupamentoLookUpEditCustom").EditValue = agrupamento;
                         var itens = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, registro));
                         Controle<SimpleButton>(view, "AdicionarProdutosSimpleButton").PerformClick();
                         itens.Aguardar();
 
+                        Aba(view, "Funcionários");
                         var funcionarios = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, "Ana Souza", "Bruno Lima"));
                         Controle<SimpleButton>(view, "AdicionarFuncionariosSimpleButton").PerformClick();
                         funcionarios.Aguardar();
 
+                        Aba(view, "Configuração");
                         Faixa(view, 100, 2);
                         Faixa(view, 200, 3);
 

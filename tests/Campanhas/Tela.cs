@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
 using GestaoMetas.Presenters.Definicao.MetaCampanha;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
@@ -55,6 +56,14 @@ namespace GestaoMetas.Tests.Campanhas
                     }
                 }
             }
+        }
+
+        /// <summary>A click on the header of the editor's tab whose caption starts with this text.</summary>
+        public static void Aba(Form editor, string texto)
+        {
+            var abas = (TabbedControlGroup)editor.GetType().GetField("GeralTabbedControlGroup", Privado).GetValue(editor);
+            abas.SelectedTabPage = abas.TabPages.OfType<LayoutControlGroup>().First(p => p.Text.StartsWith(texto));
+            Ui.Processar(100);
         }
 
         /// <summary>A click on the search (magnifier) button of a SearchButtonEditCustom.</summary>
@@ -124,7 +133,7 @@ namespace GestaoMetas.Tests.Campanhas
     /// <summary>
     /// Answers the next showing of a dialog of one type (the screens reuse their dialogs, which the harness's Robo answers once):
     /// the steps run from the dialog's own message loop once the timer's tick has returned, so the dialogs they open get answered too.
-    /// A dialog the steps leave open (no DialogResult) is closed; a failure is thrown again by Aguardar.
+    /// The steps close the dialog; when they fail, it is cancelled and the failure is thrown again by Aguardar.
     /// </summary>
     internal sealed class Dialogo<T> : IDisposable where T : Form
     {
@@ -152,14 +161,15 @@ namespace GestaoMetas.Tests.Campanhas
                     catch (Exception erro)
                     {
                         _erro = erro;
+                        if (form.Visible)
+                        {
+                            form.DialogResult = DialogResult.Cancel;
+                            form.Close();
+                        }
                     }
                     finally
                     {
                         _fim = true;
-                        if (form.Visible && form.DialogResult == DialogResult.None)
-                        {
-                            form.Close();
-                        }
                     }
                 }));
             };

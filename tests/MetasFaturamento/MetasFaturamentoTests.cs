@@ -81,7 +81,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(12, Tela.Grade(view, "MesesGridControl").RowCount);
 
                     IrPara(view, 0, Outubro);
-                    Tela.Log("outubro funcs " + string.Join(",", view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario + "=" + f.Valor)));
                     Assert.Equal(46000m, view.PeriodoSelecionado.Valor);
                     Assert.Equal(new[] { "Daniela Rocha", "Eduardo Alves" }, view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario).OrderBy(n => n));
                     Assert.Equal(46000m, view.PeriodoSelecionado.Funcionarios.Sum(f => f.Valor));
@@ -254,14 +253,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Foto("desempenho");
                         Tela.Clicar(dialogo, "SalvarButtonItem");
                     }));
-                    Application.ThreadException += (s, e) => Tela.Log("thread ex " + e.Exception);
-                    System.Threading.Tasks.TaskScheduler.UnobservedTaskException += (s, e) => Tela.Log("task ex " + e.Exception);
-                    Tela.Log("desempenho antes " + Detalhe(periodo, Medicamentos));
                     Tela.Clicar(view, "AlterarValorBaseDesempenhoAnteriorMenuItem");
-                    Tela.Log("desempenho depois do clique " + metaMedicamentos);
                     Tela.Verificar();
-                    Ui.Esperar(() => Detalhe(periodo, Medicamentos) == metaMedicamentos && !view.EmCarregamento, 10, false);
-                    Tela.Log($"desempenho meta {metaMedicamentos} detalhe {Detalhe(periodo, Medicamentos)} perf {Detalhe(periodo, Perfumaria)} {perfumaria} em {view.EmCarregamento} msgs {string.Join("|", programa.Robo.Mensagens)}");
+                    Ui.Esperar(() => Detalhe(periodo, Medicamentos) == metaMedicamentos && !view.EmCarregamento);
 
                     Assert.Empty(programa.Robo.Mensagens);
                     Assert.Equal(perfumaria, Detalhe(periodo, Perfumaria));
@@ -287,7 +281,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     programa.Robo.QuandoAbrir<AlterarPorPeriodoVendasView>(Tela.Passo<AlterarPorPeriodoVendasView>(dialogo =>
                     {
                         var inicio = Campo<DateEditCustom>(dialogo, "InicioDateEdit");
-                        Tela.Log($"{opcao} datas {dialogo.DataInicial:o} {dialogo.DataTermino:o} destino {view.DestinoAlteracao} periodo {view.PeriodoSelecionado.DataInicial:o}");
                         if (anoAnterior)
                         {
                             // the same period a year before, not to be changed
@@ -302,8 +295,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
                         Botao(dialogo, "ObterVendasSimpleButton");
                         var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
-                        Ui.Esperar(() => agrupamentos.RowCount == 2, 10, false);
-                        Tela.Log($"{opcao} apos obter {dialogo.DataInicial:o} {dialogo.DataTermino:o} linhas {agrupamentos.RowCount} msgs {string.Join("|", programa.Robo.Mensagens)}");
+                        Ui.Esperar(() => agrupamentos.RowCount == 2);
                         var linha = dialogo.Projecoes.FindIndex(p => p.Registro.AgrupamentoProdutoId == Medicamentos);
                         agrupamentos.SelectRow(linha);
                         Tela.Digitar(dialogo, "AgrupamentosGridControl", linha, "Registro.CrescimentoPercentual", "10");
@@ -387,8 +379,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     IrPara(view, 1, Dezembro);
                     var periodo = view.PeriodoSelecionado;
                     var total = periodo.Valor;
-                    Tela.Log("redefinir funcs " + string.Join(",", periodo.Funcionarios.Select(f => f.Funcionario + "=" + f.Valor)) + " grid " + Tela.Grade(view, "FuncionariosGridControl").RowCount);
-                    var ana = periodo.Funcionarios.First(f => f.Funcionario == "Ana Souza").Valor;
+                    var ana = periodo.Funcionarios.Single(f => f.Funcionario == "Ana Souza").Valor;
 
                     Tela.Clicar(view, "RedefinirMetaMenuItem");
                     Tela.Verificar();
@@ -449,8 +440,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
                     Tela.Verificar();
-                    Ui.Esperar(() => programa.Robo.Mensagens.Any() && !view.EmCarregamento, 10, false);
-                    Tela.Log($"percentual msgs {string.Join("|", programa.Robo.Mensagens)} em {view.EmCarregamento} valor {periodo.Valor} {antes}");
+                    Ui.Esperar(() => programa.Robo.Mensagens.Any() && !view.EmCarregamento);
 
                     Assert.Contains("O percentual deve ser maior que -100%.", Assert.Single(programa.Robo.Mensagens));
                     Assert.Equal(antes, periodo.Valor);

@@ -85,8 +85,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
         private static Exception Falha;
 
-        public static void Log(string texto) => System.IO.File.AppendAllText("/tmp/m13-debug.txt", texto + "\n");
-
         public static void Verificar()
         {
             var falha = Falha;

@@ -405,7 +405,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 case SummaryItemType.Min: return handles.Select(value).OrderBy(v => v, Comparer<object>.Create(GridData.Compare)).FirstOrDefault();
                 case SummaryItemType.Max: return handles.Select(value).OrderByDescending(v => v, Comparer<object>.Create(GridData.Compare)).FirstOrDefault();
                 case SummaryItemType.Custom:
-                    if (CustomSummaryCalculate == null) return null;
+                    // a grid with no data source bound computes no custom summary
+                    if (CustomSummaryCalculate == null || GridControl?.DataSource == null) return null;
                     var e = new CustomSummaryEventArgs(CustomSummaryProcess.Start, true, GridControl.InvalidRowHandle, null, null, null, item);
                     CustomSummaryCalculate(this, e);
                     foreach (var h in handles)
