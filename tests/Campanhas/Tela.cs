@@ -27,7 +27,7 @@ namespace GestaoMetas.Tests.Campanhas
             Assert(programa.Entrar("admin", "admin"), "login");
             ((Form)programa.Resolver<IPrincipalView>()).Show();
             var view = programa.Abrir<MetaCampanhaPresenter>();
-            Ui.Esperar(() => Grade(view, "MetasCampanhaGridControl").RowCount > 0 && BotaoBarra(view, "Editar").Enabled);
+            Ui.Esperar(() => Grade(view, "MetasCampanhaGridControl").RowCount > 0 && BotaoHabilitado(view, "Editar"));
             return view;
         }
 
@@ -39,6 +39,8 @@ namespace GestaoMetas.Tests.Campanhas
 
         /// <summary>A click on a tool bar button, or on an item of one of its drop-down menus.</summary>
         public static void Clicar(Form form, string botao) => BotaoBarra(form, botao).PerformClick();
+
+        public static bool BotaoHabilitado(Form form, string botao) => BotaoBarra(form, botao).Enabled;
 
         private static ToolStripItem BotaoBarra(Form form, string botao) =>
             Ui.Controles<ToolStrip>(form).SelectMany(s => Itens(s.Items)).First(i => i.Text == botao);
@@ -96,24 +98,27 @@ namespace GestaoMetas.Tests.Campanhas
 
         private static DataGridView Interna(GridView grade) => (DataGridView)typeof(GridView).GetField("grid", Privado).GetValue(grade);
 
-        /// <summary>In a selection dialog: waits for its rows, ticks the ones with these descriptions, and applies.</summary>
+        /// <summary>In a selection dialog: waits for the rows with these descriptions (the dialog's search answers late), ticks them, and applies.</summary>
         public static void Marcar(SelecaoRegistrosGenericosView dialogo, params string[] descricoes)
         {
             var grade = (GridView)Ui.Controles<GridControl>(dialogo).First().MainView;
-            Ui.Esperar(() => grade.RowCount > 0);
-            foreach (var h in Enumerable.Range(0, grade.RowCount))
+            Ui.Esperar(() => descricoes.All(d => Descricoes(grade).Contains(d)));
+            var linhas = Descricoes(grade);
+            foreach (var h in Enumerable.Range(0, linhas.Count).Where(h => descricoes.Contains(linhas[h])))
             {
-                var linha = grade.GetRow(h);
-                var registro = linha.GetType().GetProperty("Registro")?.GetValue(linha) ?? linha;
-                if (descricoes.Contains((string)registro.GetType().GetProperty("Descricao").GetValue(registro)))
-                {
-                    grade.FocusedRowHandle = h;
-                    grade.SelectRow(h);
-                }
+                grade.FocusedRowHandle = h;
+                grade.SelectRow(h);
             }
 
             Ui.Controles<SimpleButton>(dialogo).First(b => b.Text == "(F2) Selecionar").PerformClick();
         }
+
+        private static List<string> Descricoes(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h =>
+        {
+            var linha = grade.GetRow(h);
+            var registro = linha.GetType().GetProperty("Registro")?.GetValue(linha) ?? linha;
+            return (string)registro.GetType().GetProperty("Descricao").GetValue(registro);
+        }).ToList();
 
         public static void Foto(string nome)
         {

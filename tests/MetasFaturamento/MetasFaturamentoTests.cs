@@ -81,6 +81,12 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(12, Tela.Grade(view, "MesesGridControl").RowCount);
 
                     IrPara(view, 0, Outubro);
+                    var painel = Ui.Controles<Panel>(view).First(p => p.Name == "MetasPanel");
+                    Foto("esq");
+                    painel.AutoScrollPosition = new System.Drawing.Point(1200, 0);
+                    Foto("meio");
+                    painel.AutoScrollPosition = new System.Drawing.Point(5000, 0);
+                    Foto("dir");
                     Assert.Equal(46000m, view.PeriodoSelecionado.Valor);
                     Assert.Equal(new[] { "Daniela Rocha", "Eduardo Alves" }, view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario).OrderBy(n => n));
                     Assert.Equal(46000m, view.PeriodoSelecionado.Funcionarios.Sum(f => f.Valor));
@@ -109,7 +115,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
         private static void Botao(Control form, string nome) => Campo<Button>(form, nome).PerformClick();
 
         [Fact]
-        public void NovaMetaComPeriodosReplicadosESalvaECarrega()
+        public void NovaMetaComPeriodosSalvaECarrega()
         {
             Ui.Executar(() =>
             {
@@ -126,7 +132,31 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         filiais.SelectRow(Enumerable.Range(0, filiais.RowCount).First(i => nova.Filiais[i].Registro.Id == 3));
                         agrupamentos.SelectRow(Enumerable.Range(0, agrupamentos.RowCount).First(i => nova.AgrupamentosProdutos[i].Registro.Id == 3));
 
-                        // January is focused: the suggested period is the whole month, replicated over the year
+                        // Dividir mês: two periods in each month
+                        // (its input box is a plain XtraForm, which the Robo would answer as a message box: with no answer set it leaves it open)
+                        programa.Robo.Resposta = DialogResult.None;
+                        using (Vigia.Quando<XtraForm>(f => f.Text == "Dividir mês em períodos", caixa =>
+                        {
+                            System.IO.File.AppendAllText("/tmp/m13-debug.txt", "caixa " + string.Join(",", Ui.Controles<Control>(caixa).Select(c => c.GetType().Name + ":" + c.Text)) + "\n");
+                            Ui.Controles<TextEdit>(caixa).First().EditValue = 2;
+                            System.IO.File.AppendAllText("/tmp/m13-debug.txt", "valor " + Ui.Controles<TextEdit>(caixa).First().EditValue + "\n");
+                            Ui.Controles<Button>(caixa).First(b => b.DialogResult == DialogResult.OK).PerformClick();
+                        }))
+                        {
+                            Botao(nova, "DividirMesButton");
+                        }
+
+                        programa.Robo.Resposta = DialogResult.Yes;
+                        System.IO.File.AppendAllText("/tmp/m13-debug.txt", "msgs " + string.Join("|", programa.Robo.Mensagens) + "\n");
+
+                        Assert.All(nova.MesesPeriodos, m => Assert.Equal(2, m.Periodos.Count));
+                        Assert.Equal(new[] { (1, 15), (16, 31), (1, 14), (15, 28) }, nova.MesesPeriodos.Take(2).SelectMany(m => m.Periodos).Select(p => (p.Inicio.Day, p.Termino.Day)));
+
+                        // Limpar períodos (confirmed)
+                        Botao(nova, "LimparPeriodoButton");
+                        Assert.All(nova.MesesPeriodos, m => Assert.Empty(m.Periodos));
+
+                        // Adicionar período, January focused: the whole month is suggested, and replicated over the year
                         using (Vigia.Quando<NovoPeridoViewModel>(p => true, periodo =>
                         {
                             Assert.Equal(new DateTime(2027, 1, 1), periodo.Inicio);
@@ -147,7 +177,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Tela.Verificar();
                     Ui.Esperar(() => view.MetaSelecionada?.Ano == 2027 && !view.EmCarregamento);
 
-                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.Equal("Deseja limpar os periodos da meta?", programa.Robo.Mensagens.Last());
                     Assert.Equal("Meta: 2 - Meta 2027", view.Text);
                     var filial = Assert.Single(view.MetaSelecionada.Filiais);
                     Assert.Equal("Shopping Sul", filial.Filial);

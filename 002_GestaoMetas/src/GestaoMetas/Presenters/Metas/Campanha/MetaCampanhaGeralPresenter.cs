@@ -432,8 +432,8 @@ namespace GestaoMetas.Presenters.Metas.Campanha
                 return;
             }
 
-            _editarMetaCampanhaView.DialogResult = DialogResult.OK;
             _editarMetaCampanhaView.ConfirmChanges();
+            _editarMetaCampanhaView.DialogResult = DialogResult.OK;
             _editarMetaCampanhaView.Close();
         }
 

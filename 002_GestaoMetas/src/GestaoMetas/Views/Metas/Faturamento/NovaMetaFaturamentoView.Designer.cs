@@ -600,7 +600,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
             // FantasiaGridColumn
             // 
             this.FantasiaGridColumn.Caption = "Fantasia";
-            this.FantasiaGridColumn.FieldName = "Registro.Fantasia";
+            this.FantasiaGridColumn.FieldName = "Registro.NomeFantasia";
             this.FantasiaGridColumn.Name = "FantasiaGridColumn";
             this.FantasiaGridColumn.OptionsColumn.AllowEdit = false;
             this.FantasiaGridColumn.Visible = true;
