@@ -227,17 +227,178 @@ namespace GestaoMetas.Tests.Campanhas
                     editor.Aguardar();
 
                     Assert.Equal(mensagens.Split('|'), avisos.Single().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()));
-                    var velho = Linhas<MetaCampanhaViewModel>(grade).Single();
-                    var bi = (DevExpress.XtraBars.BarItem)lista.GetType().GetField("AtualizarBarButtonItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(lista);
-                    ((IMetaCampanhaView)lista).AtualizarClickEvent += (s1, e1) => Console.Error.WriteLine("DBG atualizar event " + BotaoHabilitado(lista, "Editar") + " " + bi.Enabled);
-                    Console.Error.WriteLine("DBG baritem enabled " + bi.Enabled);
                     Clicar(lista, "Atualizar");
-                    Console.Error.WriteLine("DBG hab " + BotaoHabilitado(lista, "Editar"));
-                    foreach (var ts in Ui.Controles<ToolStrip>(lista)) foreach (ToolStripItem it in ts.Items) Console.Error.WriteLine("DBG item " + ts.Name + " " + ts.Visible + " [" + it.Text + "] " + it.Enabled + " " + it.Visible + " " + it.GetType().Name);
                     Ui.Esperar(() => BotaoHabilitado(lista, "Editar"));
-                    Console.Error.WriteLine("DBG mesmo " + ReferenceEquals(velho, Linhas<MetaCampanhaViewModel>(grade).Single()));
                     var seed = Linhas<MetaCampanhaViewModel>(grade).Single();
                     Assert.Equal(new[] { 2, 2, 150 }, new[] { seed.Faixas.Count, seed.Funcionarios.Count, (int)seed.ValorMeta });
+                }
+            });
+        }
+
+        // PermiteAdicionarFaixaNaMeta: a faixa is added only when its values are consistent; otherwise the code says why.
+        [Theory]
+        [InlineData(0, 100, "Percentual", 2, 0, null)]
+        [InlineData(0, 0, "Percentual", 2, 0, "O valor da faixa final da meta não pode ser menor ou igual 0 (zero)")]
+        [InlineData(50, 40, "Percentual", 2, 0, "O valor da faixa final da meta não pode ser menor que a faixa inicial")]
+        [InlineData(-1, 40, "Percentual", 2, 0, "O valor da faixa inicial da meta não pode ser menor que 0 (zero)")]
+        [InlineData(0, 100, "Percentual", -1, 0, "O valor da pagamento da meta não pode ser menor que 0 (zero)")]
+        [InlineData(0, 100, "", 2, 0, "O campo de tipo de pagamento não pode ser vazio")]
+        [InlineData(0, 100, "Valor", 0, 5, "O valor de pagamento deve ser maior que 0 para inserir um valor para o bônus de pagamento")]
+        public void FaixaSoEntraComValoresCoerentes(int inicial, int final, string tipoPagamento, int pagamento, int bonus, string mensagem)
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var lista = Abrir(programa);
+                    var editor = new Dialogo<EditarMetaCampanhaGeralView>(view =>
+                    {
+                        Controle<TextEditCustom>(view, "MetaInicialTextEditCustom").EditValue = (decimal)inicial;
+                        Controle<ComboBoxEditCustom>(view, "TipoPagamentoComboBoxEditCustom").EditValue = tipoPagamento;
+                        Controle<TextEditCustom>(view, "ValorPagamentoBonusTextEditCustom").EditValue = (decimal)bonus;
+                        Faixa(view, final, pagamento);
+                        Ui.Processar(300);
+
+                        var faixas = Linhas<MetaCampanhaFaixaViewModel>(Grade(view, "MetasGridControl"));
+                        if (mensagem == null)
+                        {
+                            Assert.Equal($"{inicial}-{final}:{tipoPagamento} {pagamento}+{bonus}", faixas.Select(f => $"{f.Inicio:0}-{f.Termino:0}:{f.TipoPagamento} {f.ValorPagamento:0}+{f.BonusValorPagamento:0}").Single());
+                            Assert.Equal(0m, Convert.ToDecimal(Controle<TextEditCustom>(view, "MetaFinalTextEditCustom").EditValue));
+                        }
+                        else
+                        {
+                            Assert.Empty(faixas);
+                        }
+
+                        Clicar(view, "(F10) Cancelar");
+                    });
+                    Clicar(lista, "Ticket Médio");
+                    editor.Aguardar();
+
+                    var avisos = programa.Robo.Mensagens.Where(m => !m.Contains("não foi salva")).Select(m => m.Trim());
+                    Assert.Equal(mensagem == null ? new string[0] : new[] { mensagem }, avisos);
+                }
+            });
+        }
+
+        // PreencherFaixaInicial: the next faixa starts where the last one ends (and can't be typed), also after a faixa is removed with Delete.
+        [Fact]
+        public void FaixaInicialSegueAUltimaFaixa()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var lista = Abrir(programa);
+                    var editor = new Dialogo<EditarMetaCampanhaGeralView>(view =>
+                    {
+                        var inicial = Controle<TextEditCustom>(view, "MetaInicialTextEditCustom");
+                        var faixas = Grade(view, "MetasGridControl");
+                        string Estado() => $"{Convert.ToDecimal(inicial.EditValue):0} {(inicial.Enabled ? "livre" : "fixo")} {faixas.RowCount}";
+
+                        Assert.Equal("0 livre 0", Estado());
+                        Faixa(view, 100, 2);
+                        Faixa(view, 250, 3);
+                        Assert.Equal("250 fixo 2", Estado());
+
+                        programa.Robo.Resposta = DialogResult.No;
+                        Tecla(faixas, 1, Keys.Delete);
+                        Ui.Processar(300);
+                        Assert.Equal("250 fixo 2", Estado());
+
+                        programa.Robo.Resposta = DialogResult.Yes;
+                        Tecla(faixas, 1, Keys.Delete);
+                        Assert.Equal("100 fixo 1", Estado());
+                        Tecla(faixas, 0, Keys.Delete);
+                        Assert.Equal("0 livre 0", Estado());
+                        Clicar(view, "(F10) Cancelar");
+                    });
+                    Clicar(lista, "Unidades vendidas");
+                    editor.Aguardar();
+                }
+            });
+        }
+
+        // Clonar: a new campaign with the selected one's description, dates, kind, items and faixas, for another filial and its employees.
+        [Fact]
+        public void CampanhaClonadaParaOutraFilial()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var lista = Abrir(programa);
+                    var grade = Grade(lista, "MetasCampanhaGridControl");
+                    var editor = new Dialogo<EditarMetaCampanhaGeralView>(view =>
+                    {
+                        Assert.Equal("Replicar Meta de Campanha", view.Text);
+                        Assert.Equal(0, view.MetaCampanha.Id);
+                        Assert.Equal("", Controle<SearchButtonEditCustom>(view, "FilialSearchButtonEditCustom").Value);
+                        Assert.Empty(view.MetaCampanha.Funcionarios);
+                        Assert.Equal(1000m, Convert.ToDecimal(Controle<TextEditCustom>(view, "MetaInicialTextEditCustom").EditValue));
+
+                        var filial = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, "Drogaria Norte Comércio de Medicamentos Ltda"));
+                        Pesquisar(Controle<SearchButtonEditCustom>(view, "FilialSearchButtonEditCustom"));
+                        filial.Aguardar();
+                        Ui.Esperar(() => view.FilialSelecionada != null);
+
+                        Aba(view, "Funcionários");
+                        var funcionarios = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, "Daniela Rocha"));
+                        Controle<SimpleButton>(view, "AdicionarFuncionariosSimpleButton").PerformClick();
+                        funcionarios.Aguardar();
+
+                        Clicar(view, "(F12) Salvar");
+                        Ui.Esperar(() => !view.Visible);
+                    });
+                    Clicar(lista, "Clonar");
+                    editor.Aguardar();
+
+                    Ui.Esperar(() => grade.RowCount == 2);
+                    var metas = Linhas<MetaCampanhaViewModel>(grade).OrderBy(m => m.Id).ToList();
+                    string Resumo(MetaCampanhaViewModel m) => $"{m.Descricao} {m.DataInicio:d}-{m.DataTermino:d} {m.Tipo} {m.TipoAgrupamento} " +
+                        $"{string.Join(",", m.Itens.Select(i => i.Descricao))} {string.Join(",", m.Faixas.Select(f => $"{f.Inicio:0.##}-{f.Termino:0.##}"))}";
+                    Assert.Equal(Resumo(metas[0]), Resumo(metas[1]));
+                    Assert.Equal(new[] { "Centro: Ana Souza,Bruno Lima", "Bairro Norte: Daniela Rocha" },
+                        metas.Select(m => $"{m.Filial}: {string.Join(",", m.Funcionarios.Select(f => f.Funcionario))}"));
+                    Assert.Empty(programa.Robo.Mensagens);
+                }
+            });
+        }
+
+        // Filtros: the list shows the campaigns of the filial chosen in the filter dialog; cancelled, the filter stays as it was.
+        [Fact]
+        public void CampanhasFiltradasPorFilial()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var lista = Abrir(programa);
+                    var grade = Grade(lista, "MetasCampanhaGridControl");
+
+                    void Filtrar(string filial, bool confirmar)
+                    {
+                        var filtro = new Dialogo<FiltroCampanhasView>(view =>
+                        {
+                            var busca = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, filial));
+                            Foto("dbg_filtro");
+                            Pesquisar(Controle<SearchButtonEditCustom>(view, "FilialSearchButtonEditCustom"));
+                            busca.Aguardar();
+                            Controle<SimpleButton>(view, confirmar ? "FiltrarSimpleButton" : "CancelarSimpleButton").PerformClick();
+                        });
+                        Clicar(lista, "Filtros");
+                        filtro.Aguardar();
+                        Ui.Esperar(() => BotaoHabilitado(lista, "Editar"));
+                    }
+
+                    Filtrar("Drogaria Norte Comércio de Medicamentos Ltda", true);
+                    Assert.Equal(0, grade.RowCount);
+                    Filtrar("Drogaria Centro Ltda", false);
+                    Clicar(lista, "Atualizar");
+                    Ui.Esperar(() => BotaoHabilitado(lista, "Editar"));
+                    Assert.Equal(0, grade.RowCount);
+                    Filtrar("Drogaria Centro Ltda", true);
+                    Assert.Equal("Centro", Linhas<MetaCampanhaViewModel>(grade).Single().Filial);
                 }
             });
         }

@@ -1,3 +1,4 @@
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -40,7 +41,9 @@ namespace GestaoMetas.Tests.Campanhas
         /// <summary>A click on a tool bar button, or on an item of one of its drop-down menus.</summary>
         public static void Clicar(Form form, string botao) => BotaoBarra(form, botao).PerformClick();
 
-        public static bool BotaoHabilitado(Form form, string botao) => BotaoBarra(form, botao).Enabled;
+        /// <summary>Whether the form's bar item with this caption is enabled (the screens disable their tool bar while they load).</summary>
+        public static bool BotaoHabilitado(Form form, string botao) =>
+            form.GetType().GetFields(Privado).Select(f => f.GetValue(form)).OfType<BarItem>().First(i => i.Caption == botao).Enabled;
 
         private static ToolStripItem BotaoBarra(Form form, string botao) =>
             Ui.Controles<ToolStrip>(form).SelectMany(s => Itens(s.Items)).First(i => i.Text == botao);

@@ -24,7 +24,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
         {
             Assert.True(programa.Entrar("admin", "admin"));
             var principal = (Form)programa.Resolver<IPrincipalView>();
-            principal.WindowState = FormWindowState.Maximized;
             principal.Show();
             var view = (MetaFaturamentoView)programa.Abrir<MetaFaturamentoPresenter>();
             programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(Tela.Passo<SelecaoRegistrosGenericosView>(pesquisa => Tela.Selecionar(pesquisa, "Meta 4º trimestre 2026")));
@@ -60,9 +59,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(0m, periodo.Valor);
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
-                        Assert.False(Ui.Controles<TextEditCustom>(dialogo).First(c => c.Name == "PercentualTextEditCustom").Enabled);
-                        Ui.Controles<MoedaEditCustom>(dialogo).First(c => c.Name == "ValorNovoMoedaEditCustom").EditValue = 30000m;
-                        Ui.Controles<Button>(dialogo).First(b => b.Name == "SalvarSimpleButton").PerformClick();
+                        Assert.False(Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
+                        Tela.Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 30000m;
+                        Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
                     Tela.Verificar();

@@ -7,7 +7,6 @@ using GestaoMetas.Views.Login;
 using GestaoMetas.Views.Metas.Faturamento;
 using GestaoMetas.Views.Principal;
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Winforms.CustomControls;
@@ -27,18 +26,11 @@ namespace GestaoMetas.Tests.MetasFaturamento
             _api = api;
         }
 
-        private static void Foto(string nome)
-        {
-            Ui.Processar(300);
-            Process.Start("import", "-window root /tmp/m13-" + nome + ".png").WaitForExit();
-        }
-
         /// <summary>Logs in and opens Metas → Metas de Faturamento → Faturamento in the main window.</summary>
         private static MetaFaturamentoView Abrir(Programa programa, string usuario = "admin")
         {
             Assert.True(programa.Entrar(usuario, usuario));
             var principal = (Form)programa.Resolver<IPrincipalView>();
-            principal.WindowState = FormWindowState.Maximized;
             principal.Show();
             return (MetaFaturamentoView)programa.Abrir<MetaFaturamentoPresenter>();
         }
@@ -81,12 +73,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(12, Tela.Grade(view, "MesesGridControl").RowCount);
 
                     IrPara(view, 0, Outubro);
-                    var painel = Ui.Controles<Panel>(view).First(p => p.Name == "MetasPanel");
-                    Foto("esq");
-                    painel.AutoScrollPosition = new System.Drawing.Point(1200, 0);
-                    Foto("meio");
-                    painel.AutoScrollPosition = new System.Drawing.Point(5000, 0);
-                    Foto("dir");
                     Assert.Equal(46000m, view.PeriodoSelecionado.Valor);
                     Assert.Equal(new[] { "Daniela Rocha", "Eduardo Alves" }, view.PeriodoSelecionado.Funcionarios.Select(f => f.Funcionario).OrderBy(n => n));
                     Assert.Equal(46000m, view.PeriodoSelecionado.Funcionarios.Sum(f => f.Valor));
@@ -103,16 +89,11 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var vendas = Ui.Controles<AcompanhamentoVendaUserControl>(view).First();
                     var total = Ui.Controles<MoedaEditCustom>(vendas).First(c => c.Name == "ValorMoedaEdit");
                     Ui.Esperar(() => Convert.ToDecimal(total.EditValue) > 0);
-                    Foto("carregada");
                     Assert.Equal(23000m, Convert.ToDecimal(total.EditValue));
                     Assert.Equal(2, Tela.Grade(vendas, "AgrupamentosGridControl").RowCount);
                 }
             });
         }
-
-        private static T Campo<T>(Control form, string nome) where T : Control => Ui.Controles<T>(form).First(c => c.Name == nome);
-
-        private static void Botao(Control form, string nome) => Campo<Button>(form, nome).PerformClick();
 
         [Fact]
         public void NovaMetaComPeriodosSalvaECarrega()
@@ -127,33 +108,26 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         var filiais = Tela.Grade(nova, "FiliaisGridControl");
                         var agrupamentos = Tela.Grade(nova, "AgrupamentosGridControl");
                         Ui.Esperar(() => filiais.RowCount == 3 && agrupamentos.RowCount > 0);
-                        Campo<NumericTextEditCustom>(nova, "AnoNumericTextEdit").Text = "2027";
-                        Campo<TextEditCustom>(nova, "DescricaoTextEditCustom").Text = "Meta 2027";
+                        Tela.Campo<NumericTextEditCustom>(nova, "AnoNumericTextEdit").Text = "2027";
+                        Tela.Campo<TextEditCustom>(nova, "DescricaoTextEditCustom").Text = "Meta 2027";
                         filiais.SelectRow(Enumerable.Range(0, filiais.RowCount).First(i => nova.Filiais[i].Registro.Id == 3));
                         agrupamentos.SelectRow(Enumerable.Range(0, agrupamentos.RowCount).First(i => nova.AgrupamentosProdutos[i].Registro.Id == 3));
 
                         // Dividir mês: two periods in each month
-                        // (its input box is a plain XtraForm, which the Robo would answer as a message box: with no answer set it leaves it open)
-                        programa.Robo.Resposta = DialogResult.None;
-                        using (Vigia.Quando<XtraForm>(f => f.Text == "Dividir mês em períodos", caixa =>
+                        using (Vigia.Quando<XtraInputBoxForm>(f => true, caixa =>
                         {
-                            System.IO.File.AppendAllText("/tmp/m13-debug.txt", "caixa " + string.Join(",", Ui.Controles<Control>(caixa).Select(c => c.GetType().Name + ":" + c.Text)) + "\n");
                             Ui.Controles<TextEdit>(caixa).First().EditValue = 2;
-                            System.IO.File.AppendAllText("/tmp/m13-debug.txt", "valor " + Ui.Controles<TextEdit>(caixa).First().EditValue + "\n");
                             Ui.Controles<Button>(caixa).First(b => b.DialogResult == DialogResult.OK).PerformClick();
                         }))
                         {
-                            Botao(nova, "DividirMesButton");
+                            Tela.Botao(nova, "DividirMesButton");
                         }
-
-                        programa.Robo.Resposta = DialogResult.Yes;
-                        System.IO.File.AppendAllText("/tmp/m13-debug.txt", "msgs " + string.Join("|", programa.Robo.Mensagens) + "\n");
 
                         Assert.All(nova.MesesPeriodos, m => Assert.Equal(2, m.Periodos.Count));
                         Assert.Equal(new[] { (1, 15), (16, 31), (1, 14), (15, 28) }, nova.MesesPeriodos.Take(2).SelectMany(m => m.Periodos).Select(p => (p.Inicio.Day, p.Termino.Day)));
 
                         // Limpar períodos (confirmed)
-                        Botao(nova, "LimparPeriodoButton");
+                        Tela.Botao(nova, "LimparPeriodoButton");
                         Assert.All(nova.MesesPeriodos, m => Assert.Empty(m.Periodos));
 
                         // Adicionar período, January focused: the whole month is suggested, and replicated over the year
@@ -161,16 +135,15 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         {
                             Assert.Equal(new DateTime(2027, 1, 1), periodo.Inicio);
                             Assert.Equal(new DateTime(2027, 1, 31), periodo.Termino);
-                            Campo<CheckBox>(periodo, "ReplicarIntervaloCheckBox").Checked = true;
-                            Botao(periodo, "ConfirmarSimpleButton");
+                            Tela.Campo<CheckBox>(periodo, "ReplicarIntervaloCheckBox").Checked = true;
+                            Tela.Botao(periodo, "ConfirmarSimpleButton");
                         }))
                         {
-                            Botao(nova, "AdicionarPeriodoButton");
+                            Tela.Botao(nova, "AdicionarPeriodoButton");
                         }
 
                         Assert.Equal(Enumerable.Range(1, 12), nova.MesesPeriodos.Select(m => m.Periodos.Single().Termino.Month));
                         Assert.Equal(new DateTime(2027, 2, 28), nova.MesesPeriodos[1].Periodos[0].Termino);
-                        Foto("nova-meta");
                         Tela.Clicar(nova, "SalvarBarButton");
                     }));
                     Tela.Clicar(view, "NovaMetaButton");
@@ -204,9 +177,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         Assert.Equal(antes, dialogo.ValorAtual);
-                        Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 100000m;
-                        Foto("manual");
-                        Botao(dialogo, "SalvarSimpleButton");
+                        Tela.Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 100000m;
+                        Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
                     Tela.Verificar();
@@ -236,9 +208,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         // without a current value there is nothing to take a percentage of
-                        Assert.Equal(atual > 0, Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
+                        Assert.Equal(atual > 0, Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
                         Ui.Controles<TextEdit>(dialogo).First(c => c.Name == campo).EditValue = (decimal)digitado;
-                        Botao(dialogo, "SalvarSimpleButton");
+                        Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
 
                     var resultado = presenter.AlteraValor(atual);
@@ -264,9 +236,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var metaMedicamentos = -1m;
                     programa.Robo.QuandoAbrir<AlterarPorDesempenhoFuncionarioVendasView>(Tela.Passo<AlterarPorDesempenhoFuncionarioVendasView>(dialogo =>
                     {
-                        Campo<DateEditCustom>(dialogo, "InicioDateEdit").EditValue = new DateTime(2026, 10, 1);
-                        Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
-                        Botao(dialogo, "ObterVendasSimpleButton");
+                        Tela.Campo<DateEditCustom>(dialogo, "InicioDateEdit").EditValue = new DateTime(2026, 10, 1);
+                        Tela.Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
+                        Tela.Botao(dialogo, "ObterVendasSimpleButton");
                         var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
                         Ui.Esperar(() => agrupamentos.RowCount == 2);
                         agrupamentos.SelectRow(0);
@@ -280,7 +252,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Assert.Equal(2, dialogo.Funcionarios.Count);
                         Assert.All(dialogo.Funcionarios, f => Assert.Equal(Math.Round(medicamentos.ValorMeta / 100 * f.Registro.PercentualVenda, 2), f.Registro.MetaFuncionario));
                         metaMedicamentos = dialogo.Funcionarios.Sum(f => f.Registro.MetaFuncionario);
-                        Foto("desempenho");
                         Tela.Clicar(dialogo, "SalvarButtonItem");
                     }));
                     Tela.Clicar(view, "AlterarValorBaseDesempenhoAnteriorMenuItem");
@@ -310,7 +281,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var meta = -1m;
                     programa.Robo.QuandoAbrir<AlterarPorPeriodoVendasView>(Tela.Passo<AlterarPorPeriodoVendasView>(dialogo =>
                     {
-                        var inicio = Campo<DateEditCustom>(dialogo, "InicioDateEdit");
+                        var inicio = Tela.Campo<DateEditCustom>(dialogo, "InicioDateEdit");
                         if (anoAnterior)
                         {
                             // the same period a year before, not to be changed
@@ -320,10 +291,10 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         else
                         {
                             inicio.EditValue = new DateTime(2026, 10, 1);
-                            Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
+                            Tela.Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
                         }
 
-                        Botao(dialogo, "ObterVendasSimpleButton");
+                        Tela.Botao(dialogo, "ObterVendasSimpleButton");
                         var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
                         Ui.Esperar(() => agrupamentos.RowCount == 2);
                         var linha = dialogo.Projecoes.FindIndex(p => p.Registro.AgrupamentoProdutoId == Medicamentos);
@@ -334,7 +305,6 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Assert.Equal(anoAnterior ? 19000m : Math.Round(38000m / 31, 2) * 30, medicamentos.ValorVenda);
                         Assert.Equal(medicamentos.ValorVenda * 1.1m, medicamentos.ValorMeta);
                         meta = medicamentos.ValorMeta;
-                        Foto(anoAnterior ? "ano-anterior" : "periodo");
                         Tela.Clicar(dialogo, "SalvarButtonItem");
                     }));
                     Tela.Clicar(view, opcao);
@@ -363,8 +333,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var antes = periodo.Valor;
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
-                        Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = 10m;
-                        Botao(dialogo, "SalvarSimpleButton");
+                        Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = 10m;
+                        Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     var autorizou = false;
                     using (Vigia.Quando<LoginView>(l => Ui.Controles<Button>(l).Any(b => b.Visible && b.Text == "Autorizar"), login =>
@@ -372,7 +342,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         var campos = Ui.Controles<TextEditCustom>(login).ToList();
                         campos.First(c => !(c is SenhaEditCustom)).Text = autorizador;
                         campos.OfType<SenhaEditCustom>().First().Text = autorizador;
-                        Botao(login, "EntrarSimpleButton");
+                        Tela.Botao(login, "EntrarSimpleButton");
                         autorizou = true;
                     }))
                     {
@@ -464,9 +434,9 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var antes = periodo.Valor;
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
-                        Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = -100m;
+                        Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = -100m;
                         Assert.Equal(0m, dialogo.ValorNovo);
-                        Botao(dialogo, "SalvarSimpleButton");
+                        Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
                     Tela.Verificar();
@@ -491,11 +461,11 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Ui.Esperar(() => Tela.Grade(nova, "FiliaisGridControl").RowCount > 0);
                         using (Vigia.Quando<NovoPeridoViewModel>(p => true, periodo =>
                         {
-                            Campo<DateEditCustom>(periodo, "TerminoDateEdit").EditValue = null;
-                            Botao(periodo, "ConfirmarSimpleButton");
+                            Tela.Campo<DateEditCustom>(periodo, "TerminoDateEdit").EditValue = null;
+                            Tela.Botao(periodo, "ConfirmarSimpleButton");
                         }))
                         {
-                            Botao(nova, "AdicionarPeriodoButton");
+                            Tela.Botao(nova, "AdicionarPeriodoButton");
                         }
 
                         Assert.All(nova.MesesPeriodos, m => Assert.Empty(m.Periodos));

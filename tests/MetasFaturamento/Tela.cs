@@ -16,6 +16,10 @@ namespace GestaoMetas.Tests.MetasFaturamento
     {
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
+        public static T Campo<T>(Control form, string nome) where T : Control => Ui.Controles<T>(form).First(c => c.Name == nome);
+
+        public static void Botao(Control form, string nome) => Campo<Button>(form, nome).PerformClick();
+
         public static GridView Grade(Control form, string nome) => (GridView)Ui.Controles<GridControl>(form).First(g => g.Name == nome).MainView;
 
         private static DataGridView Interna(Control form, string grade) => Ui.Controles<DataGridView>(Ui.Controles<GridControl>(form).First(g => g.Name == grade)).First();
@@ -48,15 +52,15 @@ namespace GestaoMetas.Tests.MetasFaturamento
         /// <summary>Ticks the row with that description (once the dialog has listed its records) and applies.</summary>
         public static void Selecionar(Form dialogo, string descricao)
         {
-            var grade = Tela.Grade(dialogo, "RegistrosGridControl");
+            var grade = Grade(dialogo, "RegistrosGridControl");
             Ui.Esperar(() => Enumerable.Range(0, grade.RowCount).Any(i => Descricao(grade.GetRow(i)) == descricao));
             var linha = Enumerable.Range(0, grade.RowCount).First(i => Descricao(grade.GetRow(i)) == descricao);
             grade.FocusedRowHandle = linha;
             grade.SelectRow(linha);
-            Ui.Controles<Button>(dialogo).First(b => b.Name == "AplicarSimpleButton").PerformClick();
+            Botao(dialogo, "AplicarSimpleButton");
         }
 
-        public static string Descricao(object linha)
+        private static string Descricao(object linha)
         {
             var registro = linha.GetType().GetProperty("Registro")?.GetValue(linha) ?? linha;
             return (string)registro.GetType().GetProperty("Descricao").GetValue(registro);

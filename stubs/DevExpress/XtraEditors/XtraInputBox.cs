@@ -8,7 +8,7 @@ namespace DevExpress.XtraEditors
     {
         public static object Show(XtraInputBoxArgs args)
         {
-            using (XtraForm form = new XtraForm())
+            using (XtraForm form = new XtraInputBoxForm())
             {
                 form.Text = args.Caption;
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
