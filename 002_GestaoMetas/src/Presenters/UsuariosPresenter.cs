@@ -115,13 +115,13 @@ namespace GestaoMetas.Presenters.Usuarios
         }
         private async void CarregarUsuariosDaApi()
         {
-            _view.AguardandoResposta(true);
+            _view.AguardandoResposta(espera: true);
             IEnumerable<UsuarioViewModel> usuarios = await _usuarioService.PesquisarUsuarios(new UsuariosQuery
             {
                 Pagina = 1,
                 Tamanho = 100
             });
-            _view.AguardandoResposta(false);
+            _view.AguardandoResposta(espera: false);
             if (usuarios == null)
             {
                 _notificacaoService.ShowError("Não foi possível obter a lista de usuários do sistema!", "Gestão de Metas");

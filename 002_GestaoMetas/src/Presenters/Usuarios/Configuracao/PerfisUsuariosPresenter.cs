@@ -65,9 +65,9 @@ namespace GestaoMetas.Presenters.Usuarios.Configuracao
         }
         private async void CarregarPermissoesDaApi()
         {
-            _view.AguardandoResposta(true);
+            _view.AguardandoResposta(espera: true);
             _permissoesDoSistema = await _autenticacaoService.ObterPermissoesDoSistema();
-            _view.AguardandoResposta(false);
+            _view.AguardandoResposta(espera: false);
             if (_permissoesDoSistema == null)
             {
                 _notificacaoService.ShowError("N\u00E3o foi poss\u00EDvel obter a lista de permiss\u00F5es do sistema!", "Gest\u00E3o de Metas");
@@ -79,9 +79,9 @@ namespace GestaoMetas.Presenters.Usuarios.Configuracao
         }
         private async void CarregarPerfisDeUsuariosDaApi()
         {
-            _view.AguardandoResposta(true);
+            _view.AguardandoResposta(espera: true);
             SearchResultsViewModel<PerfilUsuarioViewModel> perfisUsuario = await _usuarioService.PesquisarPerfisDeUsuarios(1, 30, "");
-            _view.AguardandoResposta(false);
+            _view.AguardandoResposta(espera: false);
             if (perfisUsuario != null)
             {
                 _view.PopularGrid(perfisUsuario.Data);
