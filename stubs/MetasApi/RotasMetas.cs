@@ -298,14 +298,17 @@ public static class RotasMetas
     {
         cp.Id, cp.Descricao, cp.DataInicio, cp.DataTermino, cp.Tipo, cp.TipoAgrupamento, cp.Situacao, cp.TipoCalculoLucroBruto, cp.FilialId, filial = Db.NomeFilial(cp.FilialId), cp.ValorMeta,
         faixas = cp.Faixas.OrderBy(f => f.Inicio).ToList(), cp.Itens,
-        funcionarios = cp.Funcionarios.Select(e => new { funcionarioId = e, funcionario = Db.NomeFuncionario(e) }).ToList(),
+        // the program's list shows each campaign's employees (Funcionarios) with their results
+        funcionarios = ResultadosFuncionarios(cp),
         resultadoMeta = Resultados(cp).Sum(r => r.atingido),
-        resultadoCampanhas = Resultados(cp).Select(r => cp.Faixas.OrderBy(f => f.Inicio).LastOrDefault(f => r.percentual >= f.Inicio) is var faixa ? new
-        {
-            r.funcionarioId, funcionario = Db.NomeFuncionario(r.funcionarioId), faixaInicial = faixa?.Inicio ?? 0, faixaFinal = faixa?.Termino ?? 0,
-            r.faturamento, resultadoAtingido = r.atingido, percentualAtingido = r.percentual
-        } : null).ToList()
+        resultadoCampanhas = ResultadosFuncionarios(cp)
     };
+
+    static List<object> ResultadosFuncionarios(Campanha cp) => Resultados(cp).Select(r => cp.Faixas.OrderBy(f => f.Inicio).LastOrDefault(f => r.percentual >= f.Inicio) is var faixa ? (object)new
+    {
+        r.funcionarioId, funcionario = Db.NomeFuncionario(r.funcionarioId), faixaInicial = faixa?.Inicio ?? 0, faixaFinal = faixa?.Termino ?? 0,
+        r.faturamento, resultadoAtingido = r.atingido, percentualAtingido = r.percentual
+    } : null).ToList();
 
     static readonly string[] CalculosLucro = { "", "CustoFinal", "CustoLiquido", "CustoMedio" };
 

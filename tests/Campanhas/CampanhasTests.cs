@@ -85,7 +85,6 @@ namespace GestaoMetas.Tests.Campanhas
                         DuploClique(faixas, 0);
                         pagamento.Aguardar();
 
-                        Foto("editor_" + (int)tipo);
                         Clicar(view, "(F12) Salvar");
                         Ui.Esperar(() => !view.Visible);
                     });
@@ -93,7 +92,6 @@ namespace GestaoMetas.Tests.Campanhas
                     editor.Aguardar();
 
                     Ui.Esperar(() => grade.RowCount == antes + 1);
-                    Foto("lista_nova");
                     var nova = Linhas<MetaCampanhaViewModel>(grade).Single(m => m.Descricao == descricao);
                     Assert.Equal(tipo, nova.Tipo);
                     Assert.Equal(agrupamento, nova.TipoAgrupamento);
@@ -110,73 +108,6 @@ namespace GestaoMetas.Tests.Campanhas
                     }
 
                     Assert.Empty(programa.Robo.Mensagens);
-                }
-            });
-        }
-
-        // Editar: cancelled, the code asks and undoes the change; edited from a double click on the row and saved, the list shows it.
-        [Fact]
-        public void CampanhaEditada()
-        {
-            Ui.Executar(() =>
-            {
-                using (var programa = new Programa(_api))
-                {
-                    var lista = Abrir(programa);
-                    var grade = Grade(lista, "MetasCampanhaGridControl");
-
-                    var cancelada = new Dialogo<EditarMetaCampanhaGeralView>(view =>
-                    {
-                        Controle<TextEditCustom>(view, "DescricaoTextEditCustom").Text = "Descartada";
-                        Clicar(view, "(F10) Cancelar");
-                    });
-                    Clicar(lista, "Editar");
-                    cancelada.Aguardar();
-                    Assert.Equal("Campanha protetor solar verão", Linhas<MetaCampanhaViewModel>(grade).Single().Descricao);
-
-                    var editor = new Dialogo<EditarMetaCampanhaGeralView>(view =>
-                    {
-                        Assert.Equal("Editar Meta de Campanha", view.Text);
-                        Assert.Equal("Centro", view.FilialSelecionada.NomeFantasia);
-                        Assert.False(Controle<SearchButtonEditCustom>(view, "FilialSearchButtonEditCustom").Enabled);
-                        Controle<TextEditCustom>(view, "DescricaoTextEditCustom").Text = "Campanha protetor solar 2027";
-
-                        Aba(view, "Funcionários");
-                        var funcionarios = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, "Carlos Mendes"));
-                        Controle<SimpleButton>(view, "AdicionarFuncionariosSimpleButton").PerformClick();
-                        funcionarios.Aguardar();
-                        var gradeFuncionarios = Grade(view, "FuncionariosGridControl");
-                        Tecla(gradeFuncionarios, Linhas<FuncionarioCampanhaViewModel>(gradeFuncionarios).FindIndex(f => f.Funcionario == "Bruno Lima"), Keys.Delete);
-
-                        Aba(view, "Configuração");
-                        var inicial = Controle<TextEditCustom>(view, "MetaInicialTextEditCustom");
-                        Assert.Equal(1000m, Convert.ToDecimal(inicial.EditValue));
-                        Assert.False(inicial.Enabled);
-                        Faixa(view, 2000, 10);
-
-                        var pagamento = new Dialogo<EditarPagamentoFaixaCampanhaView>(d =>
-                        {
-                            Assert.Equal("Valor", Controle<ComboBoxEditCustom>(d, "TipoPagamentoComboBoxEditCustom").EditValue);
-                            Controle<TextEditCustom>(d, "ValorPagamentoTextEditCustom").EditValue = 200m;
-                            Controle<SimpleButton>(d, "SalvarSimpleButton").PerformClick();
-                        });
-                        DuploClique(Grade(view, "MetasGridControl"), 1);
-                        pagamento.Aguardar();
-
-                        Clicar(view, "(F12) Salvar");
-                        Ui.Esperar(() => !view.Visible);
-                    });
-                    DuploClique(grade, 0);
-                    editor.Aguardar();
-
-                    Ui.Esperar(() => Linhas<MetaCampanhaViewModel>(grade).Single().Descricao == "Campanha protetor solar 2027");
-                    var meta = Linhas<MetaCampanhaViewModel>(grade).Single();
-                    Assert.Equal(new[] { "Ana Souza", "Carlos Mendes" }, meta.Funcionarios.Select(f => f.Funcionario).OrderBy(f => f));
-                    Assert.Equal(new[] { "0-79,99:Percentual 1+0", "80-1000:Valor 200+50", "1000-2000:Percentual 10+0" },
-                        meta.Faixas.Select(f => $"{f.Inicio:0.##}-{f.Termino:0.##}:{f.TipoPagamento} {f.ValorPagamento:0}+{f.BonusValorPagamento:0}"));
-                    Assert.Collection(programa.Robo.Mensagens,
-                        m => Assert.Contains("A campanha não foi salva!", m),
-                        m => Assert.Contains("Deseja remover o item selecionado?", m));
                 }
             });
         }
@@ -223,13 +154,14 @@ namespace GestaoMetas.Tests.Campanhas
                         Assert.True(view.Visible);
                         Clicar(view, "(F10) Cancelar");
                     });
+                    grade.FocusedRowHandle = Semente(grade);
                     Clicar(lista, erro == "nova vazia" ? "Lucro Bruto" : "Editar");
                     editor.Aguardar();
 
                     Assert.Equal(mensagens.Split('|'), avisos.Single().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()));
                     Clicar(lista, "Atualizar");
                     Ui.Esperar(() => BotaoHabilitado(lista, "Editar"));
-                    var seed = Linhas<MetaCampanhaViewModel>(grade).Single();
+                    var seed = Linhas<MetaCampanhaViewModel>(grade)[Semente(grade)];
                     Assert.Equal(new[] { 2, 2, 150 }, new[] { seed.Faixas.Count, seed.Funcionarios.Count, (int)seed.ValorMeta });
                 }
             });
@@ -329,6 +261,8 @@ namespace GestaoMetas.Tests.Campanhas
                 {
                     var lista = Abrir(programa);
                     var grade = Grade(lista, "MetasCampanhaGridControl");
+                    var antes = grade.RowCount;
+                    grade.FocusedRowHandle = Semente(grade);
                     var editor = new Dialogo<EditarMetaCampanhaGeralView>(view =>
                     {
                         Assert.Equal("Replicar Meta de Campanha", view.Text);
@@ -353,8 +287,9 @@ namespace GestaoMetas.Tests.Campanhas
                     Clicar(lista, "Clonar");
                     editor.Aguardar();
 
-                    Ui.Esperar(() => grade.RowCount == 2);
-                    var metas = Linhas<MetaCampanhaViewModel>(grade).OrderBy(m => m.Id).ToList();
+                    Ui.Esperar(() => grade.RowCount == antes + 1);
+                    var metas = Linhas<MetaCampanhaViewModel>(grade);
+                    metas = new List<MetaCampanhaViewModel> { metas[Semente(grade)], metas.OrderBy(m => m.Id).Last() };
                     string Resumo(MetaCampanhaViewModel m) => $"{m.Descricao} {m.DataInicio:d}-{m.DataTermino:d} {m.Tipo} {m.TipoAgrupamento} " +
                         $"{string.Join(",", m.Itens.Select(i => i.Descricao))} {string.Join(",", m.Faixas.Select(f => $"{f.Inicio:0.##}-{f.Termino:0.##}"))}";
                     Assert.Equal(Resumo(metas[0]), Resumo(metas[1]));
@@ -381,7 +316,6 @@ namespace GestaoMetas.Tests.Campanhas
                         var filtro = new Dialogo<FiltroCampanhasView>(view =>
                         {
                             var busca = new Dialogo<SelecaoRegistrosGenericosView>(d => Marcar(d, filial));
-                            Foto("dbg_filtro");
                             Pesquisar(Controle<SearchButtonEditCustom>(view, "FilialSearchButtonEditCustom"));
                             busca.Aguardar();
                             Controle<SimpleButton>(view, confirmar ? "FiltrarSimpleButton" : "CancelarSimpleButton").PerformClick();
@@ -391,24 +325,23 @@ namespace GestaoMetas.Tests.Campanhas
                         Ui.Esperar(() => BotaoHabilitado(lista, "Editar"));
                     }
 
-                    Filtrar("Drogaria Norte Comércio de Medicamentos Ltda", true);
+                    Filtrar("Drogaria Shopping Sul Ltda", true);
                     Assert.Equal(0, grade.RowCount);
                     Filtrar("Drogaria Centro Ltda", false);
                     Clicar(lista, "Atualizar");
                     Ui.Esperar(() => BotaoHabilitado(lista, "Editar"));
                     Assert.Equal(0, grade.RowCount);
                     Filtrar("Drogaria Centro Ltda", true);
-                    Assert.Equal("Centro", Linhas<MetaCampanhaViewModel>(grade).Single().Filial);
+                    Assert.All(Linhas<MetaCampanhaViewModel>(grade), m => Assert.Equal("Centro", m.Filial));
+                    // the detail rows of a campaign are its employees with their results, which add up to the campaign's
+                    var semente = Linhas<MetaCampanhaViewModel>(grade)[Semente(grade)];
+                    Assert.True(semente.ResultadoMeta > 0);
+                    Assert.Equal(semente.ResultadoMeta, semente.Funcionarios.Sum(f => f.ResultadoAtingido));
                 }
             });
         }
 
-        /// <summary>Fills the faixa's final value and payment and clicks Adicionar.</summary>
-        private static void Faixa(Form editor, decimal final, decimal pagamento)
-        {
-            Controle<TextEditCustom>(editor, "MetaFinalTextEditCustom").EditValue = final;
-            Controle<TextEditCustom>(editor, "ValorPagamentoTextEditCustom").EditValue = pagamento;
-            Controle<SimpleButton>(editor, "AdicionarFaixaSimpleButton").PerformClick();
-        }
+        /// <summary>The row of the campaign that dados.json brings (the other tests of the class add campaigns).</summary>
+        private static int Semente(GridView grade) => Linhas<MetaCampanhaViewModel>(grade).FindIndex(m => m.Id == 1);
     }
 }

@@ -1,5 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
@@ -9,11 +10,10 @@ using GestaoMetas.Views.Genericos;
 using GestaoMetas.Views.Principal;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Winforms.CustomControls;
 
 namespace GestaoMetas.Tests.Campanhas
 {
@@ -25,7 +25,7 @@ namespace GestaoMetas.Tests.Campanhas
         /// <summary>Opens Metas de campanha inside the main window, as the ribbon button does, and waits for the list.</summary>
         public static Form Abrir(Programa programa)
         {
-            Assert(programa.Entrar("admin", "admin"), "login");
+            Xunit.Assert.True(programa.Entrar("admin", "admin"));
             ((Form)programa.Resolver<IPrincipalView>()).Show();
             var view = programa.Abrir<MetaCampanhaPresenter>();
             Ui.Esperar(() => Grade(view, "MetasCampanhaGridControl").RowCount > 0 && BotaoHabilitado(view, "Editar"));
@@ -63,6 +63,14 @@ namespace GestaoMetas.Tests.Campanhas
             }
         }
 
+        /// <summary>Fills the faixa's final value and payment and clicks Adicionar.</summary>
+        public static void Faixa(Form editor, decimal final, decimal pagamento)
+        {
+            Controle<TextEditCustom>(editor, "MetaFinalTextEditCustom").EditValue = final;
+            Controle<TextEditCustom>(editor, "ValorPagamentoTextEditCustom").EditValue = pagamento;
+            Controle<SimpleButton>(editor, "AdicionarFaixaSimpleButton").PerformClick();
+        }
+
         /// <summary>A click on the header of the editor's tab whose caption starts with this text.</summary>
         public static void Aba(Form editor, string texto)
         {
@@ -75,7 +83,9 @@ namespace GestaoMetas.Tests.Campanhas
         public static void Pesquisar(Control busca)
         {
             var editor = Ui.Controles<ButtonEdit>(busca).First();
-            var args = new MouseEventArgs(MouseButtons.Left, 1, editor.Width - 6, editor.Height - 8, 0);
+            var botoes = editor.Properties.Buttons.Cast<EditorButton>().ToList();
+            var aDireita = botoes.Skip(botoes.FindIndex(b => b.Kind == ButtonPredefines.Search) + 1).Count(b => b.Visible);
+            var args = new MouseEventArgs(MouseButtons.Left, 1, editor.Width - 6 - 20 * aDireita, editor.Height - 8, 0);
             foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
             {
                 typeof(Control).GetMethod(evento, Privado).Invoke(editor, new object[] { args });
@@ -122,79 +132,5 @@ namespace GestaoMetas.Tests.Campanhas
             var registro = linha.GetType().GetProperty("Registro")?.GetValue(linha) ?? linha;
             return (string)registro.GetType().GetProperty("Descricao").GetValue(registro);
         }).ToList();
-
-        public static void Foto(string nome)
-        {
-            Ui.Processar(500);
-            Process.Start("import", "-window root /tmp/c15_" + nome + ".png").WaitForExit();
-        }
-
-        private static void Assert(bool condicao, string o)
-        {
-            if (!condicao)
-            {
-                throw new InvalidOperationException("Falhou: " + o);
-            }
-        }
-    }
-
-    /// <summary>
-    /// Answers the next showing of a dialog of one type (the screens reuse their dialogs, which the harness's Robo answers once):
-    /// the steps run from the dialog's own message loop once the timer's tick has returned, so the dialogs they open get answered too.
-    /// The steps close the dialog; when they fail, it is cancelled and the failure is thrown again by Aguardar.
-    /// </summary>
-    internal sealed class Dialogo<T> : IDisposable where T : Form
-    {
-        private readonly Timer _timer = new Timer { Interval = 50 };
-        private Exception _erro;
-        private bool _fim;
-
-        public Dialogo(Action<T> passos)
-        {
-            _timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
-                if (form == null)
-                {
-                    return;
-                }
-
-                _timer.Stop();
-                form.BeginInvoke(new Action(() =>
-                {
-                    try
-                    {
-                        passos(form);
-                    }
-                    catch (Exception erro)
-                    {
-                        _erro = erro;
-                        if (form.Visible)
-                        {
-                            form.DialogResult = DialogResult.Cancel;
-                            form.Close();
-                        }
-                    }
-                    finally
-                    {
-                        _fim = true;
-                    }
-                }));
-            };
-            _timer.Start();
-        }
-
-        /// <summary>Waits until the dialog has been answered; its steps' failure, if any, is thrown here.</summary>
-        public void Aguardar(int segundos = 60)
-        {
-            Ui.Esperar(() => _fim, segundos);
-            Dispose();
-            if (_erro != null)
-            {
-                ExceptionDispatchInfo.Capture(_erro).Throw();
-            }
-        }
-
-        public void Dispose() => _timer.Dispose();
     }
 }
