@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Winforms.CustomControls;
 using Xunit;
 using static GestaoMetas.Tests.Campanhas.Tela;
+using static GestaoMetas.Tests.Infra.Ui;
 
 namespace GestaoMetas.Tests.Campanhas
 {

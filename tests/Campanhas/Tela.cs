@@ -14,6 +14,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Winforms.CustomControls;
+using static GestaoMetas.Tests.Infra.Ui;
 
 namespace GestaoMetas.Tests.Campanhas
 {
@@ -31,12 +32,6 @@ namespace GestaoMetas.Tests.Campanhas
             Ui.Esperar(() => Grade(view, "MetasCampanhaGridControl").RowCount > 0 && BotaoHabilitado(view, "Editar"));
             return view;
         }
-
-        public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
-
-        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
-
-        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
 
         /// <summary>A click on a tool bar button, or on an item of one of its drop-down menus.</summary>
         public static void Clicar(Form form, string botao) => BotaoBarra(form, botao).PerformClick();

@@ -35,14 +35,14 @@ namespace GestaoMetas.Tests.Filiais
                     Tela.NaFilial<AusenciasFuncionarioView>(programa, 1, "Ausências", view =>
                     {
                         var dias = Periodo(view);
-                        var funcionarios = Tela.Grade(view, "FuncionariosGridControl");
+                        var funcionarios = Ui.Grade(view, "FuncionariosGridControl");
                         funcionarios.FocusedRowHandle = 2;
                         funcionarios.SelectRow(2);
-                        var emLote = Tela.Controle<ComboBoxEdit>(view, "DefinirEmLoteComboBoxEdit");
+                        var emLote = Ui.Controle<ComboBoxEdit>(view, "DefinirEmLoteComboBoxEdit");
                         emLote.EditValue = "AUSENTE";
-                        lote = emLote.EditValue + ": " + string.Join(" ", Tela.Linhas<AusenciaPeriodoViewModel>(dias).Select(d => d.Status));
+                        lote = emLote.EditValue + ": " + string.Join(" ", Ui.Linhas<AusenciaPeriodoViewModel>(dias).Select(d => d.Status));
                         dias.SetRowCellValue(2, dias.Columns["Status"], "TRABALHANDO");
-                        Tela.Controle<SimpleButton>(view, "DefinirAusenciasSimpleButton").PerformClick();
+                        Ui.Controle<SimpleButton>(view, "DefinirAusenciasSimpleButton").PerformClick();
                         registradas = Registradas(view);
                     });
 
@@ -53,7 +53,7 @@ namespace GestaoMetas.Tests.Filiais
                     Tela.NaFilial<AusenciasFuncionarioView>(programa, 1, "Ausências", view =>
                     {
                         Periodo(view);
-                        Tela.Grade(view, "FuncionariosGridControl").FocusedRowHandle = 2;
+                        Ui.Grade(view, "FuncionariosGridControl").FocusedRowHandle = 2;
                         registradas = Registradas(view);
                     });
                     Assert.Equal(new[] { true, true, false, true, true }, registradas);
@@ -77,7 +77,7 @@ namespace GestaoMetas.Tests.Filiais
                         var dias = Periodo(view);
                         if (marcarFuncionario)
                         {
-                            Tela.Grade(view, "FuncionariosGridControl").SelectRow(0);
+                            Ui.Grade(view, "FuncionariosGridControl").SelectRow(0);
                         }
 
                         if (marcarDia)
@@ -85,7 +85,7 @@ namespace GestaoMetas.Tests.Filiais
                             dias.SetRowCellValue(0, dias.Columns["Status"], "AUSENTE");
                         }
 
-                        Tela.Controle<SimpleButton>(view, "DefinirAusenciasSimpleButton").PerformClick();
+                        Ui.Controle<SimpleButton>(view, "DefinirAusenciasSimpleButton").PerformClick();
                         Ui.Esperar(() => programa.Robo.Mensagens.Any());
                     });
 
@@ -97,20 +97,20 @@ namespace GestaoMetas.Tests.Filiais
         // The screen opens on the current month; the user picks 14 to 18/12/2026, whose days are listed to be defined.
         private static GridView Periodo(Form view)
         {
-            var dias = Tela.Grade(view, "AusenciasPeriodoGridControl");
+            var dias = Ui.Grade(view, "AusenciasPeriodoGridControl");
             Ui.Esperar(() => dias.RowCount > 0);
-            Tela.Controle<DateEdit>(view, "DataInicialDateEdit").EditValue = new DateTime(2026, 12, 14);
-            Tela.Controle<DateEdit>(view, "DataFinalDateEdit").EditValue = new DateTime(2026, 12, 18);
-            Assert.Equal(Enumerable.Range(14, 5), Tela.Linhas<AusenciaPeriodoViewModel>(dias).Select(d => d.Dia.Day));
+            Ui.Controle<DateEdit>(view, "DataInicialDateEdit").EditValue = new DateTime(2026, 12, 14);
+            Ui.Controle<DateEdit>(view, "DataFinalDateEdit").EditValue = new DateTime(2026, 12, 18);
+            Assert.Equal(Enumerable.Range(14, 5), Ui.Linhas<AusenciaPeriodoViewModel>(dias).Select(d => d.Dia.Day));
             return dias;
         }
 
         // The absences registered for the focused employee in the period, once they have come back.
         private static List<bool> Registradas(Form view)
         {
-            var grade = Tela.Grade(view, "AusenciasFuncionarioGridControl");
+            var grade = Ui.Grade(view, "AusenciasFuncionarioGridControl");
             Ui.Esperar(() => grade.RowCount == 5);
-            return Tela.Linhas<AusenciaFuncionarioViewModel>(grade).Select(a => a.Ausente).ToList();
+            return Ui.Linhas<AusenciaFuncionarioViewModel>(grade).Select(a => a.Ausente).ToList();
         }
     }
 }

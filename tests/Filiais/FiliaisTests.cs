@@ -29,29 +29,29 @@ namespace GestaoMetas.Tests.Filiais
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
                     var lista = Tela.AbrirFiliais(programa);
-                    var filiais = Tela.Linhas<FilialViewModel>(Tela.Grade(lista, "FiliaisGridControl"));
+                    var filiais = Ui.Linhas<FilialViewModel>(Ui.Grade(lista, "FiliaisGridControl"));
                     lista.Close();
                     Assert.Equal(new[] { "Bairro Norte", "Centro", "Shopping Sul" }, filiais.Select(f => f.NomeFantasia));
                     Assert.Equal("Carlos Mendes", filiais.Single(f => f.Id == 1).Gerente.Nome);
 
                     programa.Robo.QuandoAbrir<BuscarFuncionariosView>(busca =>
                     {
-                        Tela.Controle<TextEditCustom>(busca, "NomeTextEdit").Text = "gustavo";
-                        var encontrados = Tela.Grade(busca, "FuncionariosGridControl");
+                        Ui.Controle<TextEditCustom>(busca, "NomeTextEdit").Text = "gustavo";
+                        var encontrados = Ui.Grade(busca, "FuncionariosGridControl");
                         Ui.Esperar(() => encontrados.RowCount == 1);
                         encontrados.SelectRow(0);
-                        Tela.Controle<SimpleButton>(busca, "AplicarSelecaoSimpleButton").PerformClick();
+                        Ui.Controle<SimpleButton>(busca, "AplicarSelecaoSimpleButton").PerformClick();
                     });
                     Tela.NaFilial<FilialFuncionariosView>(programa, 3, "Funcionários", view =>
                     {
-                        var funcionarios = Tela.Grade(view, "RegistrosGridControl");
-                        Tela.Controle<SimpleButton>(view, "AdicionarFuncionarioButton").PerformClick();
+                        var funcionarios = Ui.Grade(view, "RegistrosGridControl");
+                        Ui.Controle<SimpleButton>(view, "AdicionarFuncionarioButton").PerformClick();
                         Ui.Esperar(() => funcionarios.RowCount == 2);
                     });
 
                     var depois = new List<FuncionarioFilialViewModel>();
                     Tela.NaFilial<FilialFuncionariosView>(programa, 3, "Funcionários", view =>
-                        depois = Tela.Linhas<FuncionarioFilialViewModel>(Tela.Grade(view, "RegistrosGridControl")));
+                        depois = Ui.Linhas<FuncionarioFilialViewModel>(Ui.Grade(view, "RegistrosGridControl")));
                     Assert.Equal(new[] { "Fernanda Dias", "Gustavo Reis" }, depois.Select(f => f.Nome).OrderBy(n => n));
                     Assert.Empty(programa.Robo.Mensagens);
                 }

@@ -36,15 +36,15 @@ namespace GestaoMetas.Tests.Filiais
                     var nomes = new List<string>();
                     programa.Robo.QuandoAbrir<BuscarFuncionariosView>(busca =>
                     {
-                        var grade = Tela.Grade(busca, "FuncionariosGridControl");
+                        var grade = Ui.Grade(busca, "FuncionariosGridControl");
                         Ui.Esperar(() => grade.RowCount == 4);
-                        Tela.Controle<NumericTextEditCustom>(busca, "IdNumericTextEdit").Text = id;
+                        Ui.Controle<NumericTextEditCustom>(busca, "IdNumericTextEdit").Text = id;
                         Ui.Esperar(() => grade.RowCount != 4);
-                        nomes = Tela.Linhas<Selecionavel<FuncionarioViewModel>>(grade).Select(f => f.Registro.Nome).ToList();
-                        Tela.Controle<SimpleButton>(busca, "CancelarSimpleButton").PerformClick();
+                        nomes = Ui.Linhas<Selecionavel<FuncionarioViewModel>>(grade).Select(f => f.Registro.Nome).ToList();
+                        Ui.Controle<SimpleButton>(busca, "CancelarSimpleButton").PerformClick();
                     });
                     Tela.NaFilial<FilialFuncionariosView>(programa, 1, "Funcionários", view =>
-                        Tela.Controle<SimpleButton>(view, "AdicionarFuncionarioButton").PerformClick());
+                        Ui.Controle<SimpleButton>(view, "AdicionarFuncionarioButton").PerformClick());
 
                     Assert.Equal(encontrados, nomes);
                 }
@@ -65,20 +65,20 @@ namespace GestaoMetas.Tests.Filiais
                     var antes = new List<string>();
                     Tela.NaFilial<FilialFuncionariosView>(programa, 2, "Funcionários", view =>
                     {
-                        var grade = Tela.Grade(view, "RegistrosGridControl");
-                        antes = Tela.Linhas<FuncionarioFilialViewModel>(grade).Select(f => f.Nome).ToList();
+                        var grade = Ui.Grade(view, "RegistrosGridControl");
+                        antes = Ui.Linhas<FuncionarioFilialViewModel>(grade).Select(f => f.Nome).ToList();
                         if (marcarDaniela)
                         {
                             grade.SelectRow(antes.IndexOf("Daniela Rocha"));
                         }
 
-                        Tela.Controle<SimpleButton>(view, "RemoverSimpleButton").PerformClick();
+                        Ui.Controle<SimpleButton>(view, "RemoverSimpleButton").PerformClick();
                         Ui.Esperar(() => programa.Robo.Mensagens.Any(m => m.Contains(mensagem)));
                     });
 
                     var depois = new List<string>();
                     Tela.NaFilial<FilialFuncionariosView>(programa, 2, "Funcionários", view =>
-                        depois = Tela.Linhas<FuncionarioFilialViewModel>(Tela.Grade(view, "RegistrosGridControl")).Select(f => f.Nome).ToList());
+                        depois = Ui.Linhas<FuncionarioFilialViewModel>(Ui.Grade(view, "RegistrosGridControl")).Select(f => f.Nome).ToList());
                     Assert.Equal(antes.Where(n => !marcarDaniela || n != "Daniela Rocha"), depois);
                 }
             });
@@ -95,12 +95,12 @@ namespace GestaoMetas.Tests.Filiais
                     Assert.True(programa.Entrar("admin", "admin"));
                     programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(pesquisa =>
                     {
-                        var grade = Tela.Grade(pesquisa, "RegistrosGridControl");
+                        var grade = Ui.Grade(pesquisa, "RegistrosGridControl");
                         Ui.Esperar(() => grade.RowCount > 0);
-                        var linha = Tela.Linhas<Selecionavel<FuncionarioViewModel>>(grade).FindIndex(f => f.Registro.Nome == "Fernanda Dias");
+                        var linha = Ui.Linhas<Selecionavel<FuncionarioViewModel>>(grade).FindIndex(f => f.Registro.Nome == "Fernanda Dias");
                         grade.FocusedRowHandle = linha;
                         grade.SelectRow(linha);
-                        Tela.Controle<SimpleButton>(pesquisa, "AplicarSimpleButton").PerformClick();
+                        Ui.Controle<SimpleButton>(pesquisa, "AplicarSimpleButton").PerformClick();
                     });
                     var naLista = Tela.NaFilial<FilialFuncionariosView>(programa, 3, "Funcionários", view =>
                     {
@@ -143,13 +143,13 @@ namespace GestaoMetas.Tests.Filiais
             });
         }
 
-        private static SearchButtonEditCustom Gerente(Form view) => Tela.Controle<SearchButtonEditCustom>(view, "GerenteSearchButtonEditCustom");
+        private static SearchButtonEditCustom Gerente(Form view) => Ui.Controle<SearchButtonEditCustom>(view, "GerenteSearchButtonEditCustom");
 
         // The manager as the Filiais list shows it, and as the Funcionários dialog shows it, on opening them again.
         private static string NomeDoGerente(Programa programa, int filialId)
         {
             var lista = Tela.AbrirFiliais(programa);
-            var naLista = Tela.Linhas<FilialViewModel>(Tela.Grade(lista, "FiliaisGridControl")).Single(f => f.Id == filialId).Gerente.Nome;
+            var naLista = Ui.Linhas<FilialViewModel>(Ui.Grade(lista, "FiliaisGridControl")).Single(f => f.Id == filialId).Gerente.Nome;
             lista.Close();
             var noDialogo = "";
             Tela.NaFilial<FilialFuncionariosView>(programa, filialId, "Funcionários", view => noDialogo = Gerente(view).Value);

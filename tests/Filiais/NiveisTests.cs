@@ -37,7 +37,7 @@ namespace GestaoMetas.Tests.Filiais
                     Tela.NaFilial<DefinirNiveisFuncionariosView>(programa, 2, "Níveis de funcionários", view =>
                     {
                         var niveis = Agrupamento(view, Perfumaria);
-                        listados = Tela.Linhas<Selecionavel<NivelAgrupamentoFuncionarioViewModel>>(niveis).Select(n => n.Registro).ToList();
+                        listados = Ui.Linhas<Selecionavel<NivelAgrupamentoFuncionarioViewModel>>(niveis).Select(n => n.Registro).ToList();
                         niveis.FocusedRowHandle = listados.FindIndex(n => n.Funcionario == "Eduardo Alves");
                         Escolher(view, Senior);
                         Ui.Esperar(() => listados.Single(n => n.FuncionarioId == 5).NivelFuncionarioId == Senior);
@@ -67,7 +67,7 @@ namespace GestaoMetas.Tests.Filiais
                     Tela.NaFilial<DefinirNiveisFuncionariosView>(programa, 1, "Níveis de funcionários", view =>
                     {
                         var niveis = Agrupamento(view, Perfumaria);
-                        var linhas = Tela.Linhas<Selecionavel<NivelAgrupamentoFuncionarioViewModel>>(niveis);
+                        var linhas = Ui.Linhas<Selecionavel<NivelAgrupamentoFuncionarioViewModel>>(niveis);
                         niveis.SelectRow(linhas.FindIndex(n => n.Registro.FuncionarioId == 1));
                         niveis.SelectRow(linhas.FindIndex(n => n.Registro.FuncionarioId == 2));
                         niveis.FocusedRowHandle = linhas.FindIndex(n => n.Registro.FuncionarioId == 3);
@@ -83,17 +83,17 @@ namespace GestaoMetas.Tests.Filiais
         // Waits for the screen to fill, then focuses the agrupamento: its employees are listed with their levels.
         private static GridView Agrupamento(Form view, int agrupamentoId)
         {
-            var agrupamentos = Tela.Grade(view, "AgrupamentosGridControl");
-            var niveis = Tela.Grade(view, "NiveisFuncionariosGridControl");
-            Ui.Esperar(() => agrupamentos.RowCount > 0 && niveis.RowCount > 0 && Tela.Controle<ComboBoxEdit>(view, "NivelComboBoxEdit").Properties.Items.Count > 0);
-            agrupamentos.FocusedRowHandle = Tela.Linhas<AgrupamentoProdutoViewModel>(agrupamentos).FindIndex(a => a.Id == agrupamentoId);
+            var agrupamentos = Ui.Grade(view, "AgrupamentosGridControl");
+            var niveis = Ui.Grade(view, "NiveisFuncionariosGridControl");
+            Ui.Esperar(() => agrupamentos.RowCount > 0 && niveis.RowCount > 0 && Ui.Controle<ComboBoxEdit>(view, "NivelComboBoxEdit").Properties.Items.Count > 0);
+            agrupamentos.FocusedRowHandle = Ui.Linhas<AgrupamentoProdutoViewModel>(agrupamentos).FindIndex(a => a.Id == agrupamentoId);
             Ui.Esperar(() => ((Selecionavel<NivelAgrupamentoFuncionarioViewModel>)niveis.GetRow(0)).Registro.AgrupamentoProdutoId == agrupamentoId);
             return niveis;
         }
 
         private static void Escolher(Form view, int nivelId)
         {
-            var combo = Tela.Controle<ComboBoxEdit>(view, "NivelComboBoxEdit");
+            var combo = Ui.Controle<ComboBoxEdit>(view, "NivelComboBoxEdit");
             combo.EditValue = combo.Properties.Items.Cast<NivelGamificacaoViewModel>().Single(n => n.NivelId == nivelId);
         }
 
@@ -102,7 +102,7 @@ namespace GestaoMetas.Tests.Filiais
         {
             var niveis = new Dictionary<int, int>();
             Tela.NaFilial<DefinirNiveisFuncionariosView>(programa, filialId, "Níveis de funcionários", view =>
-                niveis = Tela.Linhas<Selecionavel<NivelAgrupamentoFuncionarioViewModel>>(Agrupamento(view, agrupamentoId))
+                niveis = Ui.Linhas<Selecionavel<NivelAgrupamentoFuncionarioViewModel>>(Agrupamento(view, agrupamentoId))
                              .ToDictionary(n => n.Registro.FuncionarioId, n => n.Registro.NivelFuncionarioId));
             return niveis;
         }

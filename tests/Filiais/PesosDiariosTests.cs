@@ -37,9 +37,9 @@ namespace GestaoMetas.Tests.Filiais
                     Tela.NaFilial<PesosDiariosView>(programa, filialId, "Pesos diários", view =>
                     {
                         var grade = Periodo(view);
-                        mostrados = Tela.Linhas<PesoDiarioViewModel>(grade).Select(p => p.Peso).ToList();
+                        mostrados = Ui.Linhas<PesoDiarioViewModel>(grade).Select(p => p.Peso).ToList();
                         grade.SetRowCellValue(dia - Inicio.Day, grade.Columns["Peso"], (decimal)peso);
-                        Tela.Controle<SimpleButton>(view, "SalvarSimpleButton").PerformClick();
+                        Ui.Controle<SimpleButton>(view, "SalvarSimpleButton").PerformClick();
                         Ui.Esperar(() => programa.Robo.Mensagens.Any());
                     });
 
@@ -48,7 +48,7 @@ namespace GestaoMetas.Tests.Filiais
 
                     var aoReabrir = 0m;
                     Tela.NaFilial<PesosDiariosView>(programa, filialId, "Pesos diários", view =>
-                        aoReabrir = Tela.Linhas<PesoDiarioViewModel>(Periodo(view)).Single(p => p.Dia.Day == dia).Peso);
+                        aoReabrir = Ui.Linhas<PesoDiarioViewModel>(Periodo(view)).Single(p => p.Dia.Day == dia).Peso);
                     Assert.Equal(pesoAoReabrir, aoReabrir);
                 }
             });
@@ -57,11 +57,11 @@ namespace GestaoMetas.Tests.Filiais
         // The screen opens on today; the user picks the period 25 to 30/11/2026 and the weights of its days are loaded.
         private static GridView Periodo(Form view)
         {
-            var grade = Tela.Grade(view, "PesosDiariosGridControl");
+            var grade = Ui.Grade(view, "PesosDiariosGridControl");
             Ui.Esperar(() => grade.RowCount == 1 && ((PesoDiarioViewModel)grade.GetRow(0)).Dia == DateTime.Today);
-            Tela.Controle<DateEdit>(view, "DataFinalDateEdit").EditValue = Fim;
+            Ui.Controle<DateEdit>(view, "DataFinalDateEdit").EditValue = Fim;
             Ui.Esperar(() => grade.RowCount == 1 && ((PesoDiarioViewModel)grade.GetRow(0)).Dia == Fim);
-            Tela.Controle<DateEdit>(view, "DataInicialDateEdit").EditValue = Inicio;
+            Ui.Controle<DateEdit>(view, "DataInicialDateEdit").EditValue = Inicio;
             Ui.Esperar(() => grade.RowCount == 6);
             return grade;
         }

@@ -10,18 +10,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using static GestaoMetas.Tests.Infra.Ui;
 
 namespace GestaoMetas.Tests.Filiais
 {
     /// <summary>What the Filiais tests need beyond the shared harness: controls by name, the tool bar's buttons, a click on an editor's button.</summary>
     internal static class Tela
     {
-        public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
-
-        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
-
-        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
-
         /// <summary>Opens Configurar Filiais as the ribbon button does and waits for the list of filiais.</summary>
         public static Form AbrirFiliais(Programa programa)
         {

@@ -30,28 +30,28 @@ namespace GestaoMetas.Tests.Gamificacao
             Assert.True(programa.Entrar("admin", "admin"));
             ((Form)programa.Resolver<IPrincipalView>()).Show();
             var tela = programa.Abrir<GamificacaoPresenter>();
-            Ui.Esperar(() => Tela.Grade(tela, "GamificacoesGridControl").RowCount > 0);
+            Ui.Esperar(() => Ui.Grade(tela, "GamificacoesGridControl").RowCount > 0);
             return tela;
         }
 
         private static void Nivel(EditarNiveisView dialogo, string descricao, int ultimasMetas, int metasAlcancadas, int peso, bool padrao)
         {
-            Tela.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text = descricao;
-            Tela.Controle<NumericTextEditCustom>(dialogo, "UltimasMetasNumericTextEdit").EditValue = (decimal)ultimasMetas;
-            Tela.Controle<NumericTextEditCustom>(dialogo, "MetasAlcancadasNumericTextEdit").EditValue = (decimal)metasAlcancadas;
-            Tela.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = (decimal)peso;
-            Tela.Controle<CheckBox>(dialogo, "NivelPadraoCheckBox").Checked = padrao;
-            Tela.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
+            Ui.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text = descricao;
+            Ui.Controle<NumericTextEditCustom>(dialogo, "UltimasMetasNumericTextEdit").EditValue = (decimal)ultimasMetas;
+            Ui.Controle<NumericTextEditCustom>(dialogo, "MetasAlcancadasNumericTextEdit").EditValue = (decimal)metasAlcancadas;
+            Ui.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = (decimal)peso;
+            Ui.Controle<CheckBox>(dialogo, "NivelPadraoCheckBox").Checked = padrao;
+            Ui.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
         }
 
         private static void Focar(Form tela, string grade, int linha)
         {
-            Tela.Grade(tela, grade).FocusedRowHandle = linha;
+            Ui.Grade(tela, grade).FocusedRowHandle = linha;
         }
 
         private static void Selecionar(Form tela, string gamificacao)
         {
-            Focar(tela, "GamificacoesGridControl", Tela.Linhas<GamificacaoViewModel>(Tela.Grade(tela, "GamificacoesGridControl")).FindIndex(g => g.GamificacaoDescricao == gamificacao));
+            Focar(tela, "GamificacoesGridControl", Ui.Linhas<GamificacaoViewModel>(Ui.Grade(tela, "GamificacoesGridControl")).FindIndex(g => g.GamificacaoDescricao == gamificacao));
         }
 
         [Fact]
@@ -62,35 +62,35 @@ namespace GestaoMetas.Tests.Gamificacao
                 using (var programa = new Programa(_api))
                 {
                     var tela = Abrir(programa);
-                    var gamificacoes = Tela.Grade(tela, "GamificacoesGridControl");
-                    var niveis = Tela.Grade(tela, "NiveisGridControl");
-                    Assert.Equal(new[] { "Júnior", "Pleno", "Sênior" }, Tela.Linhas<NivelFuncionarioViewModel>(niveis).Select(n => n.NivelDescricao));
+                    var gamificacoes = Ui.Grade(tela, "GamificacoesGridControl");
+                    var niveis = Ui.Grade(tela, "NiveisGridControl");
+                    Assert.Equal(new[] { "Júnior", "Pleno", "Sênior" }, Ui.Linhas<NivelFuncionarioViewModel>(niveis).Select(n => n.NivelDescricao));
 
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Nova gamificação"), dialogo =>
                     {
-                        Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = "Gerentes";
+                        Ui.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = "Gerentes";
                         Nivel(dialogo, "Bronze", 3, 0, 1, true);
                         Nivel(dialogo, "Ouro", 3, 2, 2, false);
                         Tela.Salvar(dialogo, programa.Robo);
                     });
                     Ui.Esperar(() => gamificacoes.RowCount == 2);
                     Selecionar(tela, "Gerentes");
-                    var criados = Tela.Linhas<NivelFuncionarioViewModel>(niveis);
+                    var criados = Ui.Linhas<NivelFuncionarioViewModel>(niveis);
                     Assert.Equal(new[] { "Bronze", "Ouro" }, criados.Select(n => n.NivelDescricao));
 
                     // Double click on Ouro takes it to the fields; the button confirms it back with the new weight.
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
                         Focar(dialogo, "NiveisGridControl", 1);
-                        Tela.ClicarDuasVezes(Tela.Grade(dialogo, "NiveisGridControl"));
-                        Assert.Equal("Ouro", Tela.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text);
-                        Tela.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = 4m;
-                        Tela.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
+                        Tela.ClicarDuasVezes(Ui.Grade(dialogo, "NiveisGridControl"));
+                        Assert.Equal("Ouro", Ui.Controle<TextEditCustom>(dialogo, "NivelDescricaoTextEdit").Text);
+                        Ui.Controle<NumericTextEditCustom>(dialogo, "PesoNumericTextEdit").EditValue = 4m;
+                        Ui.Controle<SimpleButton>(dialogo, "AdicionarNivelSimpleButton").PerformClick();
                         Tela.Salvar(dialogo, programa.Robo);
                     });
-                    Ui.Esperar(() => Tela.Linhas<GamificacaoViewModel>(gamificacoes).Any(g => g.NiveisFuncionarios.Any(n => n.NivelDescricao == "Ouro" && n.Peso == 4)));
+                    Ui.Esperar(() => Ui.Linhas<GamificacaoViewModel>(gamificacoes).Any(g => g.NiveisFuncionarios.Any(n => n.NivelDescricao == "Ouro" && n.Peso == 4)));
 
-                    var gerentes = Tela.Linhas<GamificacaoViewModel>(gamificacoes).Single(g => g.GamificacaoDescricao == "Gerentes");
+                    var gerentes = Ui.Linhas<GamificacaoViewModel>(gamificacoes).Single(g => g.GamificacaoDescricao == "Gerentes");
                     Assert.Equal(criados.Select(n => n.NivelId).OrderBy(i => i), gerentes.NiveisFuncionarios.Select(n => n.NivelId).OrderBy(i => i));
                     Assert.Empty(programa.Robo.Mensagens);
                 }
@@ -113,7 +113,7 @@ namespace GestaoMetas.Tests.Gamificacao
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
                         Nivel(dialogo, descricao, 3, 1, peso, false);
-                        quantidade = Tela.Grade(dialogo, "NiveisGridControl").RowCount;
+                        quantidade = Ui.Grade(dialogo, "NiveisGridControl").RowCount;
                         dialogo.Close();
                     });
 
@@ -137,7 +137,7 @@ namespace GestaoMetas.Tests.Gamificacao
                     var aberto = false;
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Nova gamificação"), dialogo =>
                     {
-                        Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = descricao;
+                        Ui.Controle<TextEditCustom>(dialogo, "DescricaoTextEdit").Text = descricao;
                         Nivel(dialogo, "A", 2, 1, 1, padroes > 0);
                         Nivel(dialogo, "B", 2, 2, 2, padroes > 1);
                         Tela.Clicar(dialogo, "Salvar");
@@ -164,12 +164,12 @@ namespace GestaoMetas.Tests.Gamificacao
                     var niveis = new List<string>();
                     Tela.Dialogo<EditarNiveisView>(() => Tela.Clicar(tela, "Editar níveis"), dialogo =>
                     {
-                        var grade = Tela.Grade(dialogo, "NiveisGridControl");
+                        var grade = Ui.Grade(dialogo, "NiveisGridControl");
                         Focar(dialogo, "NiveisGridControl", 0);
                         Tela.ClicarDuasVezes(grade);
                         Focar(dialogo, "NiveisGridControl", 0);
                         Tela.ClicarDuasVezes(grade);
-                        niveis = Tela.Linhas<NivelFuncionarioViewModel>(grade).Select(n => n.NivelDescricao).ToList();
+                        niveis = Ui.Linhas<NivelFuncionarioViewModel>(grade).Select(n => n.NivelDescricao).ToList();
                         dialogo.Close();
                     });
 

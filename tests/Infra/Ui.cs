@@ -1,3 +1,5 @@
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -109,6 +111,12 @@ namespace GestaoMetas.Tests.Infra
             Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.SystemIdle, new Action(() => frame.Continue = false));
             Dispatcher.PushFrame(frame);
         }
+
+        public static T Controle<T>(Control raiz, string nome) where T : Control => Controles<T>(raiz).First(c => c.Name == nome);
+
+        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
+
+        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
 
         public static IEnumerable<T> Controles<T>(Control raiz) where T : Control
         {

@@ -29,16 +29,16 @@ namespace GestaoMetas.Tests.Objetivos
             var presenter = programa.Resolver<ObjetivosPresenter>();
             programa.Resolver<INavegacaoService>().CarregarJanela(presenter);
             lista = (Form)presenter.View;
-            var grade = Tela.Grade(lista, "RegistrosGridControl");
+            var grade = Ui.Grade(lista, "RegistrosGridControl");
             Ui.Esperar(() => grade.RowCount > 0);
             return presenter;
         }
 
         private static void AdicionarFaixa(EditarObjetivoView dialogo, string inicio, string termino)
         {
-            Tela.Controle<TextEditCustom>(dialogo, "FaixaInicialTextEditCustom").Text = inicio;
-            Tela.Controle<TextEditCustom>(dialogo, "FaixaTerminoTextEditCustom").Text = termino;
-            Tela.Controle<SimpleButton>(dialogo, "AdicionarFaixaSimpleButton").PerformClick();
+            Ui.Controle<TextEditCustom>(dialogo, "FaixaInicialTextEditCustom").Text = inicio;
+            Ui.Controle<TextEditCustom>(dialogo, "FaixaTerminoTextEditCustom").Text = termino;
+            Ui.Controle<SimpleButton>(dialogo, "AdicionarFaixaSimpleButton").PerformClick();
         }
 
         [Fact]
@@ -49,34 +49,34 @@ namespace GestaoMetas.Tests.Objetivos
                 using (var programa = new Programa(_api))
                 {
                     var presenter = Abrir(programa, out var lista);
-                    var grade = Tela.Grade(lista, "RegistrosGridControl");
-                    Assert.Equal(new[] { "Agressivo - 2 faixas", "Padrão - 3 faixas" }, Tela.Linhas<ObjetivoViewModel>(grade).Select(o => o.Descricao));
+                    var grade = Ui.Grade(lista, "RegistrosGridControl");
+                    Assert.Equal(new[] { "Agressivo - 2 faixas", "Padrão - 3 faixas" }, Ui.Linhas<ObjetivoViewModel>(grade).Select(o => o.Descricao));
 
                     // Each faixa begins where the last ended, as the dialog fills início after Adicionar.
-                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Ui.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
                     {
-                        Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = "Campanha de verão";
+                        Ui.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = "Campanha de verão";
                         AdicionarFaixa(dialogo, "0,00", "100,00");
                         AdicionarFaixa(dialogo, "100,00", "250,50");
                         Tela.Salvar(dialogo, programa.Robo);
                     });
                     Ui.Esperar(() => grade.RowCount == 3);
-                    var novo = Tela.Linhas<ObjetivoViewModel>(grade).Single(o => o.Descricao == "Campanha de verão");
+                    var novo = Ui.Linhas<ObjetivoViewModel>(grade).Single(o => o.Descricao == "Campanha de verão");
                     Assert.Equal(new[] { 0m, 100m, 100m, 250.5m }, novo.Faixas.SelectMany(f => new[] { f.Inicio, f.Termino }));
 
-                    grade.FocusedRowHandle = Tela.Linhas<ObjetivoViewModel>(grade).IndexOf(novo);
-                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "EditarSimpleButton").PerformClick(), dialogo =>
+                    grade.FocusedRowHandle = Ui.Linhas<ObjetivoViewModel>(grade).IndexOf(novo);
+                    Tela.Dialogo<EditarObjetivoView>(() => Ui.Controle<SimpleButton>(lista, "EditarSimpleButton").PerformClick(), dialogo =>
                     {
                         AdicionarFaixa(dialogo, "250,50", "1000,00");
                         Tela.Salvar(dialogo, programa.Robo);
                     });
-                    Ui.Esperar(() => Tela.Linhas<ObjetivoViewModel>(grade).Any(o => o.Id == novo.Id && o.QuantidadeFaixas == 3));
+                    Ui.Esperar(() => Ui.Linhas<ObjetivoViewModel>(grade).Any(o => o.Id == novo.Id && o.QuantidadeFaixas == 3));
 
                     // The presenter turns the Remover button off; Remover is what the view raises for it.
                     presenter.Remover(novo);
                     Ui.Esperar(() => grade.RowCount == 2);
                     Assert.Equal(new[] { "Deseja remover o objetivo selecionado?" }, programa.Robo.Mensagens);
-                    Assert.DoesNotContain(Tela.Linhas<ObjetivoViewModel>(grade), o => o.Id == novo.Id);
+                    Assert.DoesNotContain(Ui.Linhas<ObjetivoViewModel>(grade), o => o.Id == novo.Id);
                 }
             });
         }
@@ -96,7 +96,7 @@ namespace GestaoMetas.Tests.Objetivos
                     Abrir(programa, out var lista);
                     var faixas = -1;
                     var avisos = new string[0];
-                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Ui.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
                     {
                         AdicionarFaixa(dialogo, "0,00", "100,00");
                         AdicionarFaixa(dialogo, inicio, termino);
@@ -122,11 +122,11 @@ namespace GestaoMetas.Tests.Objetivos
                 using (var programa = new Programa(_api))
                 {
                     Abrir(programa, out var lista);
-                    var grade = Tela.Grade(lista, "RegistrosGridControl");
+                    var grade = Ui.Grade(lista, "RegistrosGridControl");
                     var aberto = false;
-                    Tela.Dialogo<EditarObjetivoView>(() => Tela.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
+                    Tela.Dialogo<EditarObjetivoView>(() => Ui.Controle<SimpleButton>(lista, "NovoSimpleButton").PerformClick(), dialogo =>
                     {
-                        Tela.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = descricao;
+                        Ui.Controle<TextEditCustom>(dialogo, "DescricaoTextoControle").Text = descricao;
                         if (comFaixa)
                         {
                             AdicionarFaixa(dialogo, "0,00", "100,00");
@@ -157,15 +157,15 @@ namespace GestaoMetas.Tests.Objetivos
                 using (var programa = new Programa(_api))
                 {
                     var presenter = Abrir(programa, out var lista);
-                    var grade = Tela.Grade(lista, "RegistrosGridControl");
+                    var grade = Ui.Grade(lista, "RegistrosGridControl");
                     programa.Robo.Resposta = resposta;
 
-                    presenter.Remover(Tela.Linhas<ObjetivoViewModel>(grade).Single(o => o.Id == id));
+                    presenter.Remover(Ui.Linhas<ObjetivoViewModel>(grade).Single(o => o.Id == id));
                     Ui.Esperar(() => programa.Robo.Mensagens.Count == (mensagem == null ? 1 : 3));
                     Ui.Processar(500);
 
                     Assert.Equal(2, grade.RowCount);
-                    Assert.Contains(Tela.Linhas<ObjetivoViewModel>(grade), o => o.Id == id);
+                    Assert.Contains(Ui.Linhas<ObjetivoViewModel>(grade), o => o.Id == id);
                     if (mensagem != null)
                     {
                         Assert.Contains(mensagem, programa.Robo.Mensagens[1]);

@@ -52,12 +52,6 @@ namespace GestaoMetas.Tests.Objetivos
             }
         }
 
-        public static T Controle<T>(Control raiz, string nome) where T : Control => Ui.Controles<T>(raiz).First(c => c.Name == nome);
-
-        public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
-
-        public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(i => (T)grade.GetRow(i)).ToList();
-
         /// <summary>Clicks the item of the form's tool bar whose text contains the caption.</summary>
         public static void Clicar(Form form, string legenda)
         {

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using static GestaoMetas.Tests.Infra.Ui;
 
 namespace GestaoMetas.Tests.Usuarios
 {
@@ -72,11 +73,6 @@ namespace GestaoMetas.Tests.Usuarios
             }
 
             Ui.Controles<ToolStrip>(form).SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text.Contains(legenda)).PerformClick();
-        }
-
-        public static T Controle<T>(Control raiz, string nome) where T : Control
-        {
-            return Ui.Controles<T>(raiz).First(c => c.Name == nome);
         }
 
         public static T Resultado<T>(Task<T> tarefa)

@@ -88,7 +88,7 @@ namespace GestaoMetas.Tests.Usuarios
                         Dialogo.Clicar(view, "Salvar");
                         Ui.Esperar(() => programa.Robo.Mensagens.Count == 2);
                         mensagens.AddRange(programa.Robo.Mensagens);
-                        Dialogo.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = "Consulta";
+                        Ui.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = "Consulta";
                         Dialogo.Clicar(view, "Salvar");
                     });
                     Dialogo.Clicar(tela, "Novo");

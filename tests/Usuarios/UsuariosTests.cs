@@ -23,13 +23,13 @@ namespace GestaoMetas.Tests.Usuarios
 
         private static void Preencher(EditarUsuariosView view, string nome, string login, string senha, string confirmacao, int perfilId)
         {
-            Dialogo.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = nome;
-            Dialogo.Controle<TextEditCustom>(view, "NomeUsuarioTextEditCustom").Text = login;
-            Dialogo.Controle<TextEditCustom>(view, "EmailTextEditCustom").Text = login + "@exemplo.com.br";
-            Dialogo.Controle<CelularEditCustom>(view, "TelefoneCelularEditCustom").Text = "11988887777";
-            Dialogo.Controle<SenhaEditCustom>(view, "SenhaEditCustom").Text = senha;
-            Dialogo.Controle<SenhaEditCustom>(view, "ConfirmacaoSenhaEditCustom").Text = confirmacao;
-            Dialogo.Controle<LookUpEditCustom>(view, "PerfilLookUpEditCustom").EditValue = perfilId > 0 ? (object)perfilId : null;
+            Ui.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = nome;
+            Ui.Controle<TextEditCustom>(view, "NomeUsuarioTextEditCustom").Text = login;
+            Ui.Controle<TextEditCustom>(view, "EmailTextEditCustom").Text = login + "@exemplo.com.br";
+            Ui.Controle<CelularEditCustom>(view, "TelefoneCelularEditCustom").Text = "11988887777";
+            Ui.Controle<SenhaEditCustom>(view, "SenhaEditCustom").Text = senha;
+            Ui.Controle<SenhaEditCustom>(view, "ConfirmacaoSenhaEditCustom").Text = confirmacao;
+            Ui.Controle<LookUpEditCustom>(view, "PerfilLookUpEditCustom").EditValue = perfilId > 0 ? (object)perfilId : null;
         }
 
         [Fact]
@@ -74,8 +74,8 @@ namespace GestaoMetas.Tests.Usuarios
                     Dialogo.Focar<UsuarioViewModel>(grade, u => u.NomeUsuario == "supervisor");
                     Dialogo.QuandoAbrir<EditarUsuariosView>(view =>
                     {
-                        Dialogo.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = "Sérgio Bloqueado";
-                        Dialogo.Controle<CheckBox>(view, "BloqueadoCheckBox").Checked = true;
+                        Ui.Controle<TextEditCustom>(view, "NomeTextEditCustom").Text = "Sérgio Bloqueado";
+                        Ui.Controle<CheckBox>(view, "BloqueadoCheckBox").Checked = true;
                         Dialogo.Clicar(view, "Salvar");
                     });
                     Dialogo.Clicar(tela, "Editar");
