@@ -1,10 +1,12 @@
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -117,6 +119,17 @@ namespace GestaoMetas.Tests.Infra
         public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;
 
         public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
+
+        /// <summary>Types a text into a cell of a row, as the cell's editor commits it.</summary>
+        public static void Digitar(GridView grade, int linha, GridColumn coluna, string texto)
+        {
+            grade.FocusedRowHandle = linha;
+            var interna = (DataGridView)typeof(GridView).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grade);
+            interna.CurrentCell = interna[interna.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == coluna).Index, linha];
+            interna.BeginEdit(true);
+            interna.EditingControl.Text = texto;
+            interna.EndEdit();
+        }
 
         public static IEnumerable<T> Controles<T>(Control raiz) where T : Control
         {

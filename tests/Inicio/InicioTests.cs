@@ -1,5 +1,7 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Tile;
 using GestaoMetas.Presenters.Configuracao;
 using GestaoMetas.Services.Comuns;
 using GestaoMetas.Tests.Infra;
@@ -7,6 +9,7 @@ using GestaoMetas.Views.Configuracao;
 using GestaoMetas.Views.Principal;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Winforms.CustomControls;
 using Xunit;
@@ -61,6 +64,46 @@ namespace GestaoMetas.Tests.Inicio
                 }
             });
         }
+
+        [Fact]
+        public void NotificacoesAbremNaListaSemMudarAJanelaPrincipal()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    // the main window bound to the user's notifications as PrincipalPresenter binds it; they are asked for every 50 s after login
+                    var principal = (PrincipalView)programa.Resolver<IPrincipalView>();
+                    var notificacoes = programa.Resolver<INotificacaoService>().Notificacoes;
+                    principal.DefinirDataSourceNotificacoesUsuario(notificacoes);
+                    principal.Show();
+                    var tamanho = principal.Size;
+                    ((AutenticacaoService)programa.Resolver<IAutenticacaoService>())._notificacoesTimer.Interval = 100;
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    Ui.Esperar(() => notificacoes.Count == 1);
+                    Assert.Equal(tamanho, principal.Size);
+
+                    Itens(Ui.Controles<ToolStrip>(principal).SelectMany(t => t.Items.Cast<ToolStripItem>())).First(i => i.Text == "Notificações do Sistema (1)").PerformClick();
+                    var container = (PopupControlContainer)typeof(PrincipalView).GetField("NotificacoesPopupControlContainer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(principal);
+                    var lista = container.FindForm();
+                    Assert.NotSame(principal, lista);
+                    Assert.True(lista.Visible);
+                    var grade = Ui.Controles<GridControl>(container).Single();
+                    Assert.Equal(lista.ClientRectangle, lista.RectangleToClient(grade.RectangleToScreen(grade.ClientRectangle)));
+                    Assert.Equal(1, ((TileView)grade.MainView).RowCount);
+
+                    // a double click on the tile gives the program that notification
+                    object lida = null;
+                    principal.NotificacaoDoubleClickEvent += (s, e) => lida = ((TileView)s).GetRow(((TileViewItemClickEventArgs)e).Item.RowHandle);
+                    var tiles = Ui.Controles<Control>(grade).Last();
+                    typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tiles, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 20, 20, 0) });
+                    Assert.Same(notificacoes[0], lida);
+                }
+            });
+        }
+
+        private static IEnumerable<ToolStripItem> Itens(IEnumerable<ToolStripItem> itens) =>
+            itens.SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem menu ? Itens(menu.DropDownItems.Cast<ToolStripItem>()) : Enumerable.Empty<ToolStripItem>()));
 
         [Fact]
         public void RibbonMostraSoOQueAsPermissoesPermitem()

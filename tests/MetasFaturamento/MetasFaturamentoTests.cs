@@ -96,6 +96,34 @@ namespace GestaoMetas.Tests.MetasFaturamento
         }
 
         [Fact]
+        public void CarregarUmaSegundaVezListaAsMetasDeNovo()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    var primeira = view.MetaSelecionada;
+                    var listou = false;
+                    using (Vigia.Quando<SelecaoRegistrosGenericosView>(f => true, pesquisa =>
+                    {
+                        listou = true;
+                        Tela.Selecionar(pesquisa, "Meta 4º trimestre 2026");
+                    }))
+                    {
+                        Tela.Clicar(view, "CarregarBarButton");
+                    }
+
+                    Tela.Verificar();
+                    Assert.True(listou);
+                    Ui.Esperar(() => view.MetaSelecionada != primeira && !view.EmCarregamento);
+                    Assert.Equal("Meta: 1 - Meta 4º trimestre 2026", view.Text);
+                }
+            });
+        }
+
+        [Fact]
         public void NovaMetaComPeriodosSalvaECarrega()
         {
             Ui.Executar(() =>

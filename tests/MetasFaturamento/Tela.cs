@@ -38,16 +38,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
         }
 
         /// <summary>Types a value into a cell of a row, as the cell's editor commits it.</summary>
-        public static void Digitar(Control form, string grade, int linha, string campo, string texto)
-        {
-            Grade(form, grade).FocusedRowHandle = linha;
-            var interna = Interna(form, grade);
-            var coluna = interna.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.FieldName == campo);
-            interna.CurrentCell = interna[coluna.Index, linha];
-            interna.BeginEdit(true);
-            interna.EditingControl.Text = texto;
-            interna.EndEdit();
-        }
+        public static void Digitar(Control form, string grade, int linha, string campo, string texto) =>
+            Ui.Digitar(Grade(form, grade), linha, Grade(form, grade).Columns.First(c => c.FieldName == campo), texto);
 
         /// <summary>Ticks the row with that description (once the dialog has listed its records) and applies.</summary>
         public static void Selecionar(Form dialogo, string descricao)

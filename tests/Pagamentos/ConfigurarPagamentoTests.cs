@@ -45,7 +45,9 @@ namespace GestaoMetas.Tests.Pagamentos
                     EditarRegra(tela, "Medicamentos", editar =>
                     {
                         Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(editar, "GrupoPrincipalSearchButtonEdit"), r => ((RegistroGenericoViewModel)r).Descricao == "Medicamentos");
-                        Comissao(editar, "Pleno", Faixa100, 2.5m);
+                        // a new application's levels have no commission yet: each is typed, with and without decimals
+                        Comissao(editar, "Pleno", Faixa100, "1,5");
+                        Comissao(editar, "Júnior", Faixa100, "3");
                         Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
                         Tela.Campo<BarButtonItem>(editar, "SalvarButtonItem").PerformClick();
                         Ui.Esperar(() => !editar.Visible);
@@ -72,8 +74,8 @@ namespace GestaoMetas.Tests.Pagamentos
                     Focar(tela, Centro, Dezembro, marcar: false);
                     var aplicacao = Assert.Single(Agrupamento(tela, "Medicamentos").Detalhamento);
                     Assert.Equal("Medicamentos", aplicacao.ProdutoGrupoPrincipal);
-                    Assert.Equal(2.5m, Nivel(aplicacao, "Pleno").FaixaObjetivoComissao[Faixa100]);
-                    Assert.Equal(0m, Nivel(aplicacao, "Júnior").FaixaObjetivoComissao[Faixa100]);
+                    Assert.Equal(1.5m, Nivel(aplicacao, "Pleno").FaixaObjetivoComissao[Faixa100]);
+                    Assert.Equal(3m, Nivel(aplicacao, "Júnior").FaixaObjetivoComissao[Faixa100]);
                 }
             });
         }
@@ -136,7 +138,7 @@ namespace GestaoMetas.Tests.Pagamentos
 
                         grade.FocusedRowHandle = Tela.Linha(grade, antibioticos);
                         Tela.DuploClique(grade);
-                        Comissao(editar, "Pleno", Faixa100, 4m);
+                        Comissao(editar, "Pleno", Faixa100, "4");
                         Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
                         Assert.Equal(2, aplicacoes.Count);
                         Assert.Equal(4m, Nivel(aplicacoes.Single(antibioticos), "Pleno").FaixaObjetivoComissao[Faixa100]);
@@ -296,13 +298,12 @@ namespace GestaoMetas.Tests.Pagamentos
         }
 
         // Types a commission in the level grid of the editor (the gamificação's detail).
-        private static void Comissao(EditarRegraPagamentoView editar, string nivel, int faixa, decimal valor)
+        private static void Comissao(EditarRegraPagamentoView editar, string nivel, int faixa, string valor)
         {
             Tela.Campo<GridView>(editar, "GamificacaoGridView").FocusedRowHandle = 0;
             var niveis = Tela.Campo<GridView>(editar, "NivelGridView");
             var linha = Tela.Linha<PremiacaoNivelFuncionarioRegraPagamentoViewModel>(niveis, n => n.NivelFuncionario == nivel);
-            niveis.FocusedRowHandle = linha;
-            niveis.SetRowCellValue(linha, niveis.Columns.First(c => Equals(c.Tag, faixa)), valor);
+            Ui.Digitar(niveis, linha, niveis.Columns.First(c => Equals(c.Tag, faixa)), valor);
         }
 
         private static PremiacaoNivelFuncionarioRegraPagamentoViewModel Nivel(DetalhamentoRegraPagamentoViewModel aplicacao, string nivel) => Nivel(aplicacao.Premiacoes, nivel);

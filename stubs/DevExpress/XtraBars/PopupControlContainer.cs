@@ -1,4 +1,5 @@
 // Part of the DevExpress stand-in: a panel shown as a drop-down under the button it belongs to.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,10 +10,15 @@ namespace DevExpress.XtraBars
 {
     public class PopupControlContainer : Panel, ISupportInitialize
     {
-        ToolStripDropDown dropDown;
-        ToolStripControlHost host;
+        // As in DevExpress, the container lives in a popup window of its own, which it fills: the form it was designed on never holds it.
+        readonly Form popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
 
-        public PopupControlContainer() { }
+        public PopupControlContainer()
+        {
+            popup.Deactivate += (s, e) => popup.Hide();
+            popup.Controls.Add(this);
+        }
+
         public PopupControlContainer(IContainer container) : this() { }
 
         public new BorderStyles BorderStyle { get; set; }
@@ -22,27 +28,34 @@ namespace DevExpress.XtraBars
         public Size FormMinimumSize { get; set; }
         public RibbonControl Ribbon { get; set; }
 
-        /// <summary>Shows the container in a drop-down at a screen point.</summary>
-        public void ShowPopup(Point point)
+        /// <summary>A designer that adds the container to its form gives it back to the popup window.</summary>
+        protected override void OnParentChanged(EventArgs e)
         {
-            if (dropDown == null)
-            {
-                host = new ToolStripControlHost(this) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
-                dropDown = new ToolStripDropDown { Padding = Padding.Empty };
-                dropDown.Items.Add(host);
-            }
-            Visible = true;
-            host.Size = Size;
-            dropDown.Show(point);
+            base.OnParentChanged(e);
+            if (Parent != null && Parent != popup) popup.Controls.Add(this);
+            Dock = DockStyle.Fill;
         }
 
+        /// <summary>Shows the popup window at a screen point.</summary>
+        public void ShowPopup(Point point)
+        {
+            Visible = true;
+            popup.Location = point;
+            if (popup.Owner == null && Ribbon != null) popup.Owner = Ribbon.FindForm();
+            popup.Show();
+            popup.Activate();
+        }
 
         public void BeginInit() { }
         public void EndInit() { }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) dropDown?.Dispose();
+            if (disposing && !popup.Disposing && !popup.IsDisposed)
+            {
+                popup.Controls.Remove(this);
+                popup.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

@@ -51,17 +51,17 @@ namespace DevExpress.XtraGrid
             return cur;
         }
 
-        public static Type GetValueType(object row, string path)
+        /// <summary>Type of a field path ("Registro.Nome") from the list's item properties, as a column's type; null when the list has no such field.</summary>
+        public static Type FieldType(object source, string path)
         {
-            if (row == null || string.IsNullOrEmpty(path)) return null;
-            object cur = row; Type type = null;
+            if (source == null || string.IsNullOrEmpty(path)) return null;
+            var props = ItemProperties(source); Type type = null;
             foreach (var part in path.Split('.'))
             {
-                if (cur == null) return type;
-                var pd = Find(cur, part);
+                var pd = props.Find(part, true);
                 if (pd == null) return null;
                 type = pd.PropertyType;
-                cur = pd.GetValue(cur);
+                props = TypeDescriptor.GetProperties(type);
             }
             return type;
         }

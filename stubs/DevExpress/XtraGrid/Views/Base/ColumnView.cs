@@ -15,6 +15,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list = new object[0];
         IBindingList bindingList;
         List<int> order = new List<int>();
+        int readCount;
         int focused = GridControl.InvalidRowHandle;
         bool resetFocus;
         readonly HashSet<int> selected = new HashSet<int>();
@@ -42,7 +43,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsLastVisibleRow { get { return order.Count > 0 && focused == order.Count - 1; } }
         public virtual GridColumn FocusedColumn { get; set; }
 
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < order.Count; }
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < order.Count && order[rowHandle] < list.Count; }
 
         public int ViewRowHandleToDataSourceIndex(int rowHandle)
         {
@@ -81,6 +82,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A value typed in a cell's editor: CellValueChanging, then the row is written (CellValueChanged).</summary>
         internal void SetValueFromEditor(int rowHandle, GridColumn column, object value)
         {
+            value = GridData.ChangeType(value, ValueType(column));
             if (Equals(value, GetRowCellValue(rowHandle, column))) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             SetRowCellValue(rowHandle, column, value);
@@ -92,7 +94,28 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column.UnboundType == UnboundColumnType.Bound) return GridData.GetValue(row, column.FieldName);
             var e = new CustomColumnDataEventArgs(column, row, null, true);
             CustomUnboundColumnData?.Invoke(this, e);
-            return e.Value;
+            return e.Value == null ? null : GridData.ChangeType(e.Value, ValueType(column));
+        }
+
+        /// <summary>A column's type: its UnboundType, or the type of its field in the list's item properties.</summary>
+        internal Type ValueType(GridColumn c)
+        {
+            switch (c.UnboundType)
+            {
+                case UnboundColumnType.Bound: return GridData.FieldType(dataSource, c.FieldName);
+                case UnboundColumnType.Boolean: return typeof(bool);
+                case UnboundColumnType.Decimal: return typeof(decimal);
+                case UnboundColumnType.Integer: return typeof(int);
+                case UnboundColumnType.DateTime: return typeof(DateTime);
+                case UnboundColumnType.String: return typeof(string);
+                default: return null;
+            }
+        }
+
+        /// <summary>Reads the rows again when a list with no change notice was changed in place: the row count is the list's, as it is now.</summary>
+        internal void FollowList()
+        {
+            if (bindingList == null && GridData.ToList(dataSource).Count != readCount) RefreshData();
         }
 
         /// <summary>The text a cell shows: the column's editor's items, or its DisplayFormat.</summary>
@@ -167,6 +190,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int oldCount = order.Count, oldFocus = focused;
             list = GridData.ToList(dataSource);
+            readCount = list.Count;
             order = Enumerable.Range(0, list.Count).ToList();
             var find = FindText;
             if (!string.IsNullOrEmpty(find))

@@ -210,24 +210,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
         }
 
-        Type ValueType(GridColumn c)
-        {
-            switch (c.UnboundType)
-            {
-                case UnboundColumnType.Bound: return RowCount > 0 ? GridData.GetValueType(GetRow(0), c.FieldName) : null;
-                case UnboundColumnType.Boolean: return typeof(bool);
-                case UnboundColumnType.Decimal: return typeof(decimal);
-                case UnboundColumnType.Integer: return typeof(int);
-                case UnboundColumnType.DateTime: return typeof(DateTime);
-                case UnboundColumnType.String: return typeof(string);
-                default: return null;
-            }
-        }
-
         /// <summary>Builds the DataGridView's columns from the view's visible columns.</summary>
         internal override void LayoutChanged()
         {
             if (grid == null || IsInitializing) return;
+            FollowList();
             syncing = true;
             try
             {
