@@ -1,3 +1,4 @@
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using GestaoMetas.Models.Definicao.Projecao;
 using GestaoMetas.Presenters.Definicao.MetaFaturamento;
@@ -8,6 +9,7 @@ using GestaoMetas.Views.Metas.Faturamento;
 using GestaoMetas.Views.Principal;
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Winforms.CustomControls;
 using Xunit;
@@ -91,6 +93,14 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Ui.Esperar(() => Convert.ToDecimal(total.EditValue) > 0);
                     Assert.Equal(23000m, Convert.ToDecimal(total.EditValue));
                     Assert.Equal(2, Tela.Grade(vendas, "AgrupamentosGridControl").RowCount);
+
+                    // Vendas dia: Daniela's sales on 12/10/2025 (18000 of Medicamentos)
+                    Tela.ClicarLinha(view, "FuncionariosGridControl", Ui.Linhas<FuncionarioProjecaoViewModel>(Tela.Grade(view, "FuncionariosGridControl")).FindIndex(f => f.Funcionario == "Daniela Rocha"));
+                    Ui.Esperar(() => view.FuncionarioSelecionado.Funcionario == "Daniela Rocha" && view.FuncionarioSelecionado.Dias.Any());
+                    Tela.ClicarLinha(view, "DiasGridControl", 11);
+                    Tela.ClicarElemento(view, "ExibirVendasDiaAccordionControlElement");
+                    Ui.Esperar(() => Convert.ToDecimal(total.EditValue) == 18000m);
+                    Assert.Equal(1, Tela.Grade(vendas, "AgrupamentosGridControl").RowCount);
                 }
             });
         }
@@ -218,6 +228,10 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(periodo.Valor, periodo.Detalhamentos.Sum(d => d.Valor));
                     Assert.Equal(centro, view.MetaSelecionada.Filiais[1].Valor);
                     Assert.Equal(view.MetaSelecionada.Filiais.Sum(f => f.Valor), view.MetaSelecionada.Valor);
+
+                    // the filial's and the year's details follow, without reloading
+                    Assert.Equal(view.FilialSelecionada.Valor, Ui.Linhas<DetalhamentoProjecaoViewModel>(Tela.Grade(view, "FilialDetalhesGridControl")).Sum(d => d.Valor));
+                    Assert.Equal(view.MetaSelecionada.Valor, Ui.Linhas<DetalhamentoProjecaoViewModel>(Tela.Grade(view, "AnoDetalhesGridControl")).Sum(d => d.Valor));
                 }
             });
         }
@@ -416,6 +430,48 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Empty(programa.Robo.Mensagens);
                     Assert.Equal(total, periodo.Valor);
                     Assert.Equal(total, periodo.Funcionarios.Sum(f => f.Valor));
+                }
+            });
+        }
+
+        [Fact]
+        public void RedefinirDiaSoComOsDiasAcimaDosFuncionarios()
+        {
+            Ui.Executar(() =>
+            {
+                // a Metas API of its own: the other tests redefine this period
+                using (var api = new ApiMetas())
+                using (var programa = new Programa(api))
+                {
+                    var view = Abrir(programa);
+                    Carregar(programa, view);
+                    // Centro, December: Ana Souza has a hand-set goal of 4000 on 24/12; with the employees above the days, a day is not redefined
+                    IrPara(view, 1, Dezembro);
+                    Tela.ClicarLinha(view, "DiasGridControl", 23);
+                    Tela.ClicarDireito(view, "DiasGridControl");
+                    Assert.Equal(BarItemVisibility.Never, Tela.Item(view, "RedefinirMetaMenuItem").Visibility);
+
+                    // the days' panel dragged onto the employees' one: the period's days, each with its employees
+                    var arrastar = new DragEventArgs(new DataObject(Tela.Item<Control>(view, "FuncionarioAccordionControl")), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+                    view.GetType().GetMethod("AccordionControl_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { Tela.Item<Control>(view, "DiaAccordionControl"), arrastar });
+                    Ui.Esperar(() => view.PeriodoSelecionado.Dias.Any() && !view.EmCarregamento);
+                    Tela.ClicarLinha(view, "DiasGridControl", 23);
+                    Ui.Esperar(() => view.DiaSelecionado.Dia.Day == 24 && view.DiaSelecionado.Funcionarios.Any());
+                    var total = view.DiaSelecionado.Valor;
+                    var ana = view.DiaSelecionado.Funcionarios.Single(f => f.Funcionario == "Ana Souza").Valor;
+                    Tela.ClicarDireito(view, "DiasGridControl");
+                    Assert.Equal(BarItemVisibility.Always, Tela.Item(view, "RedefinirMetaMenuItem").Visibility);
+
+                    Tela.Clicar(view, "RedefinirMetaMenuItem");
+                    Tela.Verificar();
+                    Ui.Esperar(() => !view.EmCarregamento);
+                    Tela.ClicarLinha(view, "DiasGridControl", 22);
+                    Ui.Esperar(() => view.DiaSelecionado.Dia.Day == 23 && view.DiaSelecionado.Funcionarios.Any());
+                    Tela.ClicarLinha(view, "DiasGridControl", 23);
+                    Ui.Esperar(() => view.DiaSelecionado.Dia.Day == 24 && view.DiaSelecionado.Funcionarios.Any(f => f.Funcionario == "Ana Souza" && f.Valor != ana));
+
+                    Assert.Empty(programa.Robo.Mensagens);
+                    Assert.InRange(view.DiaSelecionado.Funcionarios.Sum(f => f.Valor), total - 0.05m, total + 0.05m);
                 }
             });
         }

@@ -59,7 +59,15 @@ namespace GestaoMetas.Tests.MetasFaturamento
         }
 
         /// <summary>A click on a bar, ribbon or popup menu item of a form.</summary>
-        public static void Clicar(Control form, string item) => ((BarItem)form.GetType().GetField(item, Privado).GetValue(form)).PerformClick();
+        public static void Clicar(Control form, string item) => Item(form, item).PerformClick();
+
+        public static T Item<T>(Control form, string nome) => (T)form.GetType().GetField(nome, Privado).GetValue(form);
+
+        public static BarItem Item(Control form, string nome) => Item<BarItem>(form, nome);
+
+        /// <summary>A right click on a grid: the screen's popup menu shows the options for it.</summary>
+        public static void ClicarDireito(Control form, string grade) =>
+            typeof(Control).GetMethod("OnMouseUp", Privado).Invoke(Ui.Controles<GridControl>(form).First(g => g.Name == grade), new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
 
         /// <summary>
         /// A dialog step that, when it fails, closes its dialog (cancelled) instead of leaving it open for ever;

@@ -38,6 +38,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
         private void MapearEventos()
         {
             SalvarButtonItem.ItemClick += (s, e) => { SalvarClickEvent?.Invoke(s, e); };
+            CancelarButtonItem.ItemClick += (s, e) => { Close(); };
             ObterVendasSimpleButton.Click += (s, e) => { ObterVendasEvent?.Invoke(s, e); };
             AgrupamentosGridView.FocusedRowChanged += AgrupamentosGridView_FocusedRowChanged;
             AgrupamentosGridView.CellValueChanging += AgrupamentosGridView_CellValueChanging;

@@ -443,6 +443,8 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
             var filialConvertida = metaConvertida.Filiais.FirstOrDefault(f => f.FilialId == _view.FilialSelecionada.FilialId);
 
             filial.Valor = filialConvertida.Valor;
+            filial.Detalhamentos.Clear();
+            filial.Detalhamentos.AddRange(filialConvertida.Detalhamentos);
 
             foreach (var mes in filial.Meses)
             {
@@ -918,9 +920,9 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
 
             if (!_view.EmCarregamento && _view.FormaDeExibicaoMetaFuncionario == Models.FormaDeExibicaoMetaFuncionario.DiaFuncionario)
             {
-                _view.DiaSelecionado.Funcionarios.Clear();
                 _view.FuncionarioGridViewShowLoading();
                 var funcionarios = await _metaFaturamentoService.ObterMetasFuncionarioPerido(_view.MetaSelecionada.Id, _view.FilialSelecionada.FilialId, _view.PeriodoSelecionado.PeriodoMensalId, _view.DiaSelecionado.Dia);
+                _view.DiaSelecionado.Funcionarios.Clear();
                 _view.DiaSelecionado.Funcionarios.AddRange(funcionarios);
                 _view.CarregarFuncionarios(_view.DiaSelecionado.Funcionarios);
                 _view.FuncionarioViewHideLoading();
@@ -953,8 +955,8 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
             var funcionarioId = _view.DestinoAlteracao >= Models.DestinoAlteracao.Funcionario ? _view.FuncionarioSelecionado.FuncionarioId : 0;
             var funcionario = _view.DestinoAlteracao >= Models.DestinoAlteracao.Funcionario ? _view.FuncionarioSelecionado.Funcionario : "";
 
-            var diaInicial = periodos.OrderBy(p => p.DataInicial).FirstOrDefault().DataInicial;
-            var diaFinal = periodos.OrderByDescending(p => p.DataFinal).FirstOrDefault().DataFinal;
+            var diaInicial = !periodos.Any() ? _view.DiaSelecionado.Dia : periodos.OrderBy(p => p.DataInicial).FirstOrDefault().DataInicial;
+            var diaFinal = !periodos.Any() ? _view.DiaSelecionado.Dia : periodos.OrderByDescending(p => p.DataFinal).FirstOrDefault().DataFinal;
 
             var inicio = new DateTime(ano, diaInicial.Month, diaInicial.Day);
             var termino = new DateTime(ano, diaFinal.Month, diaFinal.Day);

@@ -89,6 +89,8 @@ namespace GestaoMetas.Views.Metas.Faturamento
 
             this.DiasGridView.FocusedRowChanged += (s, e) => SelecionouDiaEvent(s, e);
 
+            this.ExibirVendasDiaAccordionControlElement.Click += (s, e) => ExibirVendasEvent(s, acompanhamentoVendaUserControl.AnoSelecionado);
+
             this.RedefinirMetaMenuItem.ItemClick += DefinirDestinoAlteracao;
 
             this.RedefinirMetaMenuItem.ItemClick += (s, e) => RedefinirMetaEvent(s, e);
@@ -192,7 +194,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
 
             this.ExibirVendasFuncionarioAccordionControlElement.Click += DefinirDestinoExibirVendas_Click;
 
-            this.ExibirVendasFuncionarioAccordionControlElement.Click += DefinirDestinoExibirVendas_Click;
+            this.ExibirVendasDiaAccordionControlElement.Click += DefinirDestinoExibirVendas_Click;
         }
 
         /// <summary>
@@ -341,7 +343,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
 
             if (grid.Name == "FuncionariosGridControl") return false;
 
-            if (grid.Name == "DiasGridControl" && FormaDeExibicaoMetaFuncionario == FormaDeExibicaoMetaFuncionario.DiaFuncionario) return false;
+            if (grid.Name == "DiasGridControl" && FormaDeExibicaoMetaFuncionario == FormaDeExibicaoMetaFuncionario.FuncionarioDia) return false;
             return true;
         }
 
