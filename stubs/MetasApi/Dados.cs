@@ -76,7 +76,7 @@ public class PremiacaoDetalhe
     public int ComissaoId, ProdutoGrupoPrincipalId, ProdutoSubgrupoId, ProdutoCategoriaId, NivelFuncionarioId, ProdutoId;
     public decimal ComissaoValor, ComissaoPercentual, BaseCalculo, VendaValor;
 }
-// A commission result (premiação). Tipo "Faturamento" or "Campanha"; Status "FECHADO" or "PREVISAO".
+// A commission result (premiação). Tipo "Faturamento" or "Campanha"; Status "PAGAMENTO" or "PREVISAO".
 public class Premiacao
 {
     public int Id, MetaId, PeriodoMensalId, FuncionarioId, FilialId;

@@ -330,7 +330,7 @@ public static class RotasPagamentos
             Tipo = "Faturamento", MetaId = m.Id, PeriodoMensalId = p.Id, DescricaoMeta = m.Descricao, FuncionarioId = funcionario, Funcionario = Db.NomeFuncionario(funcionario),
             FilialId = filial, Filial = Db.NomeFilial(filial), DataFechamento = Db.Agora(), PeriodoInicial = p.DataInicial, PeriodoTermino = p.DataFinal,
             ComissaoValor = detalhes.Sum(d => d.ComissaoValor), MetaValor = metaValor, ResultadoValor = venda, ObjetivoAtingido = pct,
-            AgrupamentoProduto = nome, NivelFuncionario = nivel, Status = previsao ? "PREVISAO" : "FECHADO", Detalhes = detalhes
+            AgrupamentoProduto = nome, NivelFuncionario = nivel, Status = previsao ? "PREVISAO" : "PAGAMENTO", Detalhes = detalhes
         };
     }
 
@@ -359,7 +359,7 @@ public static class RotasPagamentos
             Tipo = "Campanha", MetaId = cp.Id, DescricaoMeta = cp.Descricao, FuncionarioId = r.funcionarioId, Funcionario = Db.NomeFuncionario(r.funcionarioId),
             FilialId = cp.FilialId, Filial = Db.NomeFilial(cp.FilialId), DataFechamento = Db.Agora(), PeriodoInicial = cp.DataInicio, PeriodoTermino = cp.DataTermino,
             ComissaoValor = detalhes.Sum(d => d.ComissaoValor), MetaValor = cp.ValorMeta, ResultadoValor = r.atingido, ObjetivoAtingido = r.percentual,
-            AgrupamentoProduto = itens, NivelFuncionario = "", Status = previsao ? "PREVISAO" : "FECHADO", Detalhes = detalhes
+            AgrupamentoProduto = itens, NivelFuncionario = "", Status = previsao ? "PREVISAO" : "PAGAMENTO", Detalhes = detalhes
         };
     }).ToList();
 }

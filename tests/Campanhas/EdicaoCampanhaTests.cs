@@ -1,10 +1,14 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Models.Definicao.Campanha;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
 using GestaoMetas.Views.Metas.Campanha;
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Winforms.CustomControls;
 using Xunit;
@@ -69,8 +73,15 @@ namespace GestaoMetas.Tests.Campanhas
                             Controle<TextEditCustom>(d, "ValorPagamentoTextEditCustom").EditValue = 200m;
                             Controle<SimpleButton>(d, "SalvarSimpleButton").PerformClick();
                         });
+                        // the faixa's row is read again for the grid once the dialog has saved
+                        var faixas = (DataGridView)typeof(GridView).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Grade(view, "MetasGridControl"));
+                        var valor = faixas.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.FieldName == "ValorPagamento").Index;
+                        var mostrados = new List<object>();
+                        faixas.CellValueNeeded += (s, e) => { if (e.RowIndex == 1 && e.ColumnIndex == valor) mostrados.Add(e.Value); };
                         DuploClique(Grade(view, "MetasGridControl"), 1);
                         pagamento.Aguardar();
+                        Processar();
+                        Assert.Equal(200m, mostrados.Last());
 
                         Clicar(view, "(F12) Salvar");
                         Ui.Esperar(() => !view.Visible);

@@ -1,8 +1,10 @@
+using GestaoMetas.Models.Genericos;
 using GestaoMetas.Presenters.Definicao.MetaFaturamento;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
 using GestaoMetas.Views.Metas.Faturamento;
 using GestaoMetas.Views.Principal;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Winforms.CustomControls;
@@ -69,6 +71,23 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
                     Assert.Empty(programa.Robo.Mensagens);
                     Assert.Equal(30000m, view.MetaSelecionada.Filiais[2].Valor);
+
+                    // the agrupamentos' search that follows starts from nothing chosen: the filiais chosen before hide none
+                    var listados = new List<string>();
+                    using (Vigia.Quando<SelecaoRegistrosGenericosView>(d => d.Text == "Remover agrupamentos", d =>
+                    {
+                        var grade = Tela.Grade(d, "RegistrosGridControl");
+                        Ui.Esperar(() => grade.RowCount >= 2, 5, false);
+                        listados.AddRange(Ui.Linhas<RegistroGenericoViewModel>(grade).Select(r => r.Descricao));
+                        d.Close();
+                    }))
+                    {
+                        Tela.Clicar(view, "DesvincularAgrupamentoButton");
+                        Tela.Verificar();
+                    }
+
+                    Assert.Contains("Medicamentos", listados);
+                    Assert.Contains("Perfumaria e dermocosméticos", listados);
                 }
             });
         }

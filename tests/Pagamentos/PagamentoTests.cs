@@ -58,7 +58,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     });
                     Assert.Equal(new[] { "10 Medicamentos 525,00", "10 Perfumaria e dermocosméticos 0,00", "11 Medicamentos 0,00", "11 Perfumaria e dermocosméticos 0,00" },
                         premiacoes.OrderBy(p => p.PeriodoInicial).ThenBy(p => p.AgrupamentoProduto).Select(p => $"{p.PeriodoInicial.Month} {p.AgrupamentoProduto} {p.ComissaoValor:n2}"));
-                    Assert.All(premiacoes, p => Assert.Equal("Bruno Lima Centro FECHADO", $"{p.Funcionario} {p.Filial} {p.Status}"));
+                    Assert.All(premiacoes, p => Assert.Equal("Bruno Lima Centro PAGAMENTO", $"{p.Funcionario} {p.Filial} {p.Status}"));
 
                     listados = Periodos(tela, "EstornarPremiacoesBarButton", InicioOutubro, FimNovembro, Novembro);
                     Assert.Equal(new[] { "Faturamento 1", "Faturamento 2" }, listados);
@@ -88,6 +88,14 @@ namespace GestaoMetas.Tests.Pagamentos
                     });
                     Assert.Equal(8, premiacoes.Count);
 
+                    // the focused premiação's details, with each one's percentage
+                    var grade = Tela.Campo<GridView>(tela, "PagamentosGridView");
+                    grade.FocusedRowHandle = Tela.Linha<PremiacaoViewModel>(grade, p => p.Funcionario == "Bruno Lima" && p.AgrupamentoProduto == "Medicamentos");
+                    var detalhes = Tela.Campo<GridView>(tela, "DetalheMetaFautramentoGridView");
+                    var detalhe = (PremiacaoDetalhes)detalhes.GetRow(0);
+                    Assert.NotEqual(0m, detalhe.ComissaoPercentual);
+                    Assert.Equal(detalhe.ComissaoPercentual, detalhes.GetRowCellValue(0, detalhes.Columns["PremiacaoGridColumn"]));
+
                     string impresso = null;
                     using (Tela.AoAbrir<Form>(previa => { impresso = string.Join("", Ui.Controles<TextBox>(previa).Select(t => t.Text)); previa.Close(); },
                                               f => f.Modal && (f.GetType() == typeof(Form) || f is PrintPreviewDialog)))
@@ -113,6 +121,7 @@ namespace GestaoMetas.Tests.Pagamentos
                         var csv = File.ReadAllLines(arquivo);
                         Assert.Equal(9, csv.Length);
                         Assert.StartsWith("Status;Tipo;D. Fechamento;Descrição;Filial;Funcionário;", csv[0]);
+                        Assert.All(csv.Skip(1), l => Assert.StartsWith("PAGAMENTO;", l));
                         Assert.Contains(csv, l => l.Contains(";Bruno Lima;Medicamentos;") && l.Contains("R$ 525,00"));
                     }
                     finally

@@ -148,7 +148,9 @@ namespace GestaoMetas.Presenters.Genericos
 
         public DialogResult Exibir()
         {
-            return _selecaoRegistrosGenericosView.ShowDialog();
+            var resultado = _selecaoRegistrosGenericosView.ShowDialog();
+            _registrosJaSelecionados = new List<RegistroGenericoViewModel>();
+            return resultado;
         }
 
         public IEnumerable<RegistroGenericoViewModel> ObterSelecionados()

@@ -181,7 +181,7 @@ namespace GestaoMetas.Views.Pagamentos
             // 
             this.PremiacaoGridColumn.Caption = "Premiação %";
             this.PremiacaoGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.PremiacaoGridColumn.FieldName = "PremiacaoPercentual";
+            this.PremiacaoGridColumn.FieldName = "ComissaoPercentual";
             this.PremiacaoGridColumn.Name = "PremiacaoGridColumn";
             this.PremiacaoGridColumn.Visible = true;
             this.PremiacaoGridColumn.VisibleIndex = 7;

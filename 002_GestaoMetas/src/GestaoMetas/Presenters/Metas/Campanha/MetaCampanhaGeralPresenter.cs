@@ -282,6 +282,7 @@ namespace GestaoMetas.Presenters.Metas.Campanha
             _editarMetaCampanhaView.FaixaSelecionada.ValorPagamento = _pagamentoCampanhaView.Faixa.ValorPagamento;
             _editarMetaCampanhaView.FaixaSelecionada.BonusTipoPagamento = _pagamentoCampanhaView.Faixa.BonusTipoPagamento;
             _editarMetaCampanhaView.FaixaSelecionada.BonusValorPagamento = _pagamentoCampanhaView.Faixa.BonusValorPagamento;
+            _editarMetaCampanhaView.RefreshDataSource();
         }
 
         private void SelecionarFuncionariosClickEvent(object sender, EventArgs e)
