@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using GestaoMetas.Models.Definicao.Campanha;
 using GestaoMetas.Tests.Infra;
 using GestaoMetas.Views.Genericos;
@@ -8,7 +7,6 @@ using GestaoMetas.Views.Metas.Campanha;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Winforms.CustomControls;
 using Xunit;
@@ -74,7 +72,7 @@ namespace GestaoMetas.Tests.Campanhas
                             Controle<SimpleButton>(d, "SalvarSimpleButton").PerformClick();
                         });
                         // the faixa's row is read again for the grid once the dialog has saved
-                        var faixas = (DataGridView)typeof(GridView).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Grade(view, "MetasGridControl"));
+                        var faixas = Interna(Grade(view, "MetasGridControl"));
                         var valor = faixas.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.FieldName == "ValorPagamento").Index;
                         var mostrados = new List<object>();
                         faixas.CellValueNeeded += (s, e) => { if (e.RowIndex == 1 && e.ColumnIndex == valor) mostrados.Add(e.Value); };

@@ -104,8 +104,6 @@ namespace GestaoMetas.Tests.Campanhas
             typeof(Control).GetMethod("OnKeyDown", Privado).Invoke(Interna(grade), new object[] { new KeyEventArgs(tecla) });
         }
 
-        private static DataGridView Interna(GridView grade) => (DataGridView)typeof(GridView).GetField("grid", Privado).GetValue(grade);
-
         /// <summary>In a selection dialog: waits for the rows with these descriptions (the dialog's search answers late), ticks them, and applies.</summary>
         public static void Marcar(SelecaoRegistrosGenericosView dialogo, params string[] descricoes)
         {

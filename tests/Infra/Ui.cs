@@ -120,11 +120,14 @@ namespace GestaoMetas.Tests.Infra
 
         public static List<T> Linhas<T>(GridView grade) => Enumerable.Range(0, grade.RowCount).Select(h => (T)grade.GetRow(h)).ToList();
 
+        /// <summary>The DataGridView that shows a grid view's rows.</summary>
+        public static DataGridView Interna(GridView grade) => (DataGridView)typeof(GridView).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grade);
+
         /// <summary>Types a text into a cell of a row, as the cell's editor commits it.</summary>
         public static void Digitar(GridView grade, int linha, GridColumn coluna, string texto)
         {
             grade.FocusedRowHandle = linha;
-            var interna = (DataGridView)typeof(GridView).GetField("grid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grade);
+            var interna = Interna(grade);
             interna.CurrentCell = interna[interna.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == coluna).Index, linha];
             interna.BeginEdit(true);
             interna.EditingControl.Text = texto;

@@ -22,7 +22,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
         public static GridView Grade(Control form, string nome) => (GridView)Ui.Controles<GridControl>(form).First(g => g.Name == nome).MainView;
 
-        private static DataGridView Interna(Control form, string grade) => Ui.Controles<DataGridView>(Ui.Controles<GridControl>(form).First(g => g.Name == grade)).First();
+        private static DataGridView Interna(Control form, string grade) => Ui.Interna(Grade(form, grade));
 
         /// <summary>A left click on a row: the row gets the focus, then the grid's Click runs.</summary>
         public static void ClicarLinha(Control form, string grade, int linha)
