@@ -44,6 +44,7 @@ namespace GestaoMetas.Tests.Infra
             {
                 Fila.Add(() =>
                 {
+                    var finalizadores = Finalizadores.Reter();
                     try
                     {
                         corpo();
@@ -59,6 +60,7 @@ namespace GestaoMetas.Tests.Infra
                             form.Dispose();
                         }
 
+                        finalizadores.Liberar();
                         fim.Set();
                     }
                 });
