@@ -42,18 +42,18 @@ namespace GestaoMetas.Tests.Dashboards
 
                     programa.Robo.QuandoAbrir<ListagemPeriodosParaFechamentoView>(dialogo =>
                     {
-                        Tela.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = new DateTime(2026, 11, 1);
-                        Tela.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = new DateTime(2026, 11, 30);
-                        Tela.Campo<SimpleButton>(dialogo, "BuscarSimpleButton").PerformClick();
-                        Tela.Focar(Tela.Campo<GridView>(dialogo, "PeriodosGridView"),
+                        Ui.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = new DateTime(2026, 11, 1);
+                        Ui.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = new DateTime(2026, 11, 30);
+                        Ui.Campo<SimpleButton>(dialogo, "BuscarSimpleButton").PerformClick();
+                        Tela.Focar(Ui.Campo<GridView>(dialogo, "PeriodosGridView"),
                                    l => ((Selecionavel<MetaFaturamentoPeriodoViewModel>)l).Registro.PeriodoMensalId == 2);
-                        Tela.Campo<SimpleButton>(dialogo, "SelecionarSimpleButton").PerformClick();
+                        Ui.Campo<SimpleButton>(dialogo, "SelecionarSimpleButton").PerformClick();
                     });
 
                     var view = Tela.Abrir<GeralDashboardPresenter>(programa);
-                    Tela.Campo<SimpleButton>(view, "SelecionarMetaSimpleButton").PerformClick();
-                    var filiais = Tela.Campo<GridView>(view, "FiliaisGridView");
-                    var dias = Tela.Campo<ChartControl>(view, "DiasChartControl");
+                    Ui.Campo<SimpleButton>(view, "SelecionarMetaSimpleButton").PerformClick();
+                    var filiais = Ui.Campo<GridView>(view, "FiliaisGridView");
+                    var dias = Ui.Campo<ChartControl>(view, "DiasChartControl");
                     Ui.Esperar(() => dias.DataSource != null);
 
                     var porFilial = Enumerable.Range(0, filiais.RowCount).Select(h => (MetaFilialDashboardViewModel)filiais.GetRow(h)).ToList();
@@ -74,7 +74,7 @@ namespace GestaoMetas.Tests.Dashboards
                     }
 
                     var escolhidas = linhas.Where(l => filial == "TODAS" || l.Filial == filial).ToList();
-                    var agrupamentos = (List<MetaDashboardViewModel>)Tela.Campo<ChartControl>(view, "AgrupamentosChartControl").DataSource;
+                    var agrupamentos = (List<MetaDashboardViewModel>)Ui.Campo<ChartControl>(view, "AgrupamentosChartControl").DataSource;
                     Assert.Equal(2, agrupamentos.Count);
                     foreach (var agrupamento in agrupamentos)
                     {
@@ -88,7 +88,7 @@ namespace GestaoMetas.Tests.Dashboards
                         Iguais(escolhidas.Where(l => l.Dia.ToString("dd/MM/yyyy") == dia.Descricao), dia.ValorMeta, dia.ValorVenda);
                     }
 
-                    var vendedores = (List<FuncionarioMetaFaturamento>)Tela.Campo<GridControl>(view, "VendedoresGridControl").DataSource;
+                    var vendedores = (List<FuncionarioMetaFaturamento>)Ui.Campo<GridControl>(view, "VendedoresGridControl").DataSource;
                     Assert.NotEmpty(vendedores);
                     Assert.Equal(escolhidas.Sum(l => l.ValorMeta), vendedores.Sum(v => v.ValorMeta));
                     Assert.Empty(programa.Robo.Mensagens);

@@ -53,10 +53,10 @@ namespace GestaoMetas.Tests.Dashboards
                     string escolhido = null;
                     programa.Robo.QuandoAbrir<SelecaoDashboardView>(dialogo =>
                     {
-                        var grade = Tela.Campo<GridView>(dialogo, "DashboardsGridView");
+                        var grade = Ui.Campo<GridView>(dialogo, "DashboardsGridView");
                         Ui.Esperar(() => grade.RowCount > 0);
                         var ativos = Linhas(grade);
-                        Tela.Campo<CheckBox>(dialogo, "ExibirInativosCheckBox").Checked = true;
+                        Ui.Campo<CheckBox>(dialogo, "ExibirInativosCheckBox").Checked = true;
                         var todos = Linhas(grade);
                         Assert.DoesNotContain(ativos, d => d.Inativo);
                         Assert.Equal(ativos.Select(d => d.Id), todos.Where(d => !d.Inativo).Select(d => d.Id));
@@ -64,7 +64,7 @@ namespace GestaoMetas.Tests.Dashboards
 
                         Tela.Focar(grade, d => ((DashboardViewModel)d).Id == 1);
                         escolhido = ((DashboardViewModel)grade.GetFocusedRow()).Descricao;
-                        Tela.Campo<SimpleButton>(dialogo, "CarregarSimpleButton").PerformClick();
+                        Ui.Campo<SimpleButton>(dialogo, "CarregarSimpleButton").PerformClick();
                     });
                     programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo => Tela.Escolher(dialogo, r => ((RegistroGenericoViewModel)r).Id == "1"));
 
@@ -76,8 +76,8 @@ namespace GestaoMetas.Tests.Dashboards
                     Ui.Esperar(() => Linhas(view) == dados);
 
                     Assert.Equal("Acompanhamento: Meta 4º trimestre 2026", view.Text);
-                    Assert.Equal(escolhido, Tela.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer").Dashboard.Title.Text);
-                    Assert.True(Tela.Campo<BarItem>(view, "PersonalizarBarButtonItem").Enabled);
+                    Assert.Equal(escolhido, Ui.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer").Dashboard.Title.Text);
+                    Assert.True(Ui.Campo<BarItem>(view, "PersonalizarBarButtonItem").Enabled);
                     Assert.Empty(programa.Robo.Mensagens);
                 }
             });
@@ -114,7 +114,7 @@ namespace GestaoMetas.Tests.Dashboards
                     var salvo = Tela.Aguardar(programa.Resolver<IDashboardService>().ObterDashboardPorId(id));
                     Assert.Equal(edita ? novo : original, salvo.Descricao);
                     Assert.Equal(edita, salvo.XmlDashboard.Contains("\"" + novo + "\""));
-                    Assert.Equal(edita ? novo : original, Tela.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer").Dashboard.Title.Text);
+                    Assert.Equal(edita ? novo : original, Ui.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer").Dashboard.Title.Text);
                     Assert.Equal(edita ? 0 : 1, programa.Robo.Mensagens.Count(m => m.Contains("Você não tem permissão para editar este dashboard!")));
                 }
             });
@@ -135,8 +135,8 @@ namespace GestaoMetas.Tests.Dashboards
                     programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo => Tela.Escolher(dialogo, r => ((RegistroGenericoViewModel)r).Id == "1"));
                     programa.Robo.QuandoAbrir<EditarDashboardView>(editor =>
                     {
-                        var ribbon = Tela.Campo<RibbonControl>(editor, "ribbonControl1");
-                        var designer = Tela.Campo<DashboardDesigner>(editor, "EditorDashboardDesigner");
+                        var ribbon = Ui.Campo<RibbonControl>(editor, "ribbonControl1");
+                        var designer = Ui.Campo<DashboardDesigner>(editor, "EditorDashboardDesigner");
                         Assert.Equal(new[] { "Início" }, ribbon.Pages.Cast<RibbonPage>().Select(p => p.Text));
                         Assert.Equal(new[] { "Arquivo", "Inserir" }, ribbon.Pages[0].Groups.Cast<RibbonPageGroup>().Select(g => g.Text));
                         Assert.Equal("Salvar", ribbon.Items.OfType<FileSaveBarItem>().Single().Caption);
@@ -160,8 +160,8 @@ namespace GestaoMetas.Tests.Dashboards
         {
             programa.Robo.QuandoAbrir<SelecaoDashboardView>(dialogo =>
             {
-                Tela.Focar(Tela.Campo<GridView>(dialogo, "DashboardsGridView"), d => ((DashboardViewModel)d).Id == id);
-                Tela.Campo<SimpleButton>(dialogo, "CarregarSimpleButton").PerformClick();
+                Tela.Focar(Ui.Campo<GridView>(dialogo, "DashboardsGridView"), d => ((DashboardViewModel)d).Id == id);
+                Ui.Campo<SimpleButton>(dialogo, "CarregarSimpleButton").PerformClick();
             });
             programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo => Tela.Escolher(dialogo, r => ((RegistroGenericoViewModel)r).Id == "1"));
             Tela.Clicar(view, "SelecionarDashboardBarButtonItem");
@@ -171,10 +171,10 @@ namespace GestaoMetas.Tests.Dashboards
         // In the editor: types the title, clicks Salvar, waits for the program's answer, closes the editor (answering its question).
         private static void Salvar(Programa programa, EditarDashboardView editor, string titulo)
         {
-            var designer = Tela.Campo<DashboardDesigner>(editor, "EditorDashboardDesigner");
+            var designer = Ui.Campo<DashboardDesigner>(editor, "EditorDashboardDesigner");
             Ui.Controles<TextBox>(designer).First().Text = titulo;
             var mensagens = programa.Robo.Mensagens.Count;
-            Tela.Campo<RibbonControl>(editor, "ribbonControl1").Items.OfType<FileSaveBarItem>().Single().PerformClick();
+            Ui.Campo<RibbonControl>(editor, "ribbonControl1").Items.OfType<FileSaveBarItem>().Single().PerformClick();
             Ui.Esperar(() => programa.Robo.Mensagens.Count > mensagens);
             Assert.Contains("Seu dashboard foi salvo com sucesso!", programa.Robo.Mensagens.Last());
             editor.Close();
@@ -185,6 +185,6 @@ namespace GestaoMetas.Tests.Dashboards
 
         // The rows the dashboard viewer shows.
         private static int Linhas(DashboardView view) =>
-            Ui.Controles<DataGridView>(Tela.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer")).First().Rows.Count;
+            Ui.Controles<DataGridView>(Ui.Campo<DashboardViewer>(view, "VisualizadorDashboardViewer")).First().Rows.Count;
     }
 }

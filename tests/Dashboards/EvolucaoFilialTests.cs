@@ -30,12 +30,12 @@ namespace GestaoMetas.Tests.Dashboards
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
                     var view = (EvolucaoFilialView)Tela.Abrir<EvolucaoFilialPresenter>(programa);
-                    var grafico = Tela.Campo<ChartControl>(view, "PeriodosChartControl");
+                    var grafico = Ui.Campo<ChartControl>(view, "PeriodosChartControl");
                     Ui.Esperar(() => grafico.DataSource != null);
                     var todas = ((IEnumerable<EvolucaoFilialViewModel>)grafico.DataSource).ToList();
                     Assert.Empty(programa.Robo.Mensagens);
 
-                    var combo = Tela.Campo<ComboBoxEdit>(view, "FiliaisComboBoxEdit");
+                    var combo = Ui.Campo<ComboBoxEdit>(view, "FiliaisComboBoxEdit");
                     combo.SelectedIndex = combo.Properties.Items.Cast<FilialInfo>().ToList().FindIndex(f => f.NomeFantasia == "Bairro Norte");
                     Ui.Esperar(() => grafico.DataSource != null && ((IEnumerable<EvolucaoFilialViewModel>)grafico.DataSource).All(p => p.FilialId == 2));
                     var filial = ((IEnumerable<EvolucaoFilialViewModel>)grafico.DataSource).ToList();

@@ -24,17 +24,13 @@ namespace GestaoMetas.Tests.Dashboards
             return programa.Abrir<TPresenter>();
         }
 
-        /// <summary>A control (or bar item) of a form, by the name its designer gives it.</summary>
-        public static T Campo<T>(object dono, string nome) =>
-            (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);
-
         /// <summary>A click on a bar or ribbon item of a form.</summary>
-        public static void Clicar(object dono, string item) => Campo<BarItem>(dono, item).PerformClick();
+        public static void Clicar(object dono, string item) => Ui.Campo<BarItem>(dono, item).PerformClick();
 
         /// <summary>A click on a SearchButtonEditCustom's search button.</summary>
         public static void Pesquisar(SearchButtonEditCustom campo)
         {
-            var editor = Campo<ButtonEditCustom>(campo, "_buttonEdit");
+            var editor = Ui.Campo<ButtonEditCustom>(campo, "_buttonEdit");
             var botao = editor.Properties.Buttons.Cast<EditorButton>().First(b => b.Kind == ButtonPredefines.Search);
             typeof(TextEdit).GetMethod("OnEditorButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(editor, new object[] { botao, default(System.Drawing.Rectangle), default(System.Drawing.Point) });
@@ -52,9 +48,9 @@ namespace GestaoMetas.Tests.Dashboards
         /// <summary>In a selection dialog: waits for its rows, clicks the one that matches (its check box too) and applies.</summary>
         public static void Escolher(SelecaoRegistrosGenericosView dialogo, Func<object, bool> linha)
         {
-            var grade = Campo<GridView>(dialogo, "RegistrosGridView");
+            var grade = Ui.Campo<GridView>(dialogo, "RegistrosGridView");
             grade.SelectRow(Focar(grade, linha));
-            Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
+            Ui.Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
         }
 
         /// <summary>Answers the next showing of a modal dialog of type T, even one shown before (Robo answers each form once).</summary>

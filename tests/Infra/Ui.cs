@@ -116,6 +116,9 @@ namespace GestaoMetas.Tests.Infra
             Dispatcher.PushFrame(frame);
         }
 
+        /// <summary>A control (or bar item) of a form, by the name its designer gives it.</summary>
+        public static T Campo<T>(object dono, string nome) => (T)dono.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(dono);
+
         public static T Controle<T>(Control raiz, string nome) where T : Control => Controles<T>(raiz).First(c => c.Name == nome);
 
         public static GridView Grade(Control raiz, string nome) => (GridView)Controle<GridControl>(raiz, nome).MainView;

@@ -61,8 +61,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     Assert.Equal(0m, periodo.Valor);
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
-                        Assert.False(Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
-                        Tela.Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 30000m;
+                        Assert.False(Ui.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
+                        Ui.Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 30000m;
                         Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");

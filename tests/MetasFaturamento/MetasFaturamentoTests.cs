@@ -146,8 +146,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         var filiais = Tela.Grade(nova, "FiliaisGridControl");
                         var agrupamentos = Tela.Grade(nova, "AgrupamentosGridControl");
                         Ui.Esperar(() => filiais.RowCount == 3 && agrupamentos.RowCount > 0);
-                        Tela.Campo<NumericTextEditCustom>(nova, "AnoNumericTextEdit").Text = "2027";
-                        Tela.Campo<TextEditCustom>(nova, "DescricaoTextEditCustom").Text = "Meta 2027";
+                        Ui.Campo<NumericTextEditCustom>(nova, "AnoNumericTextEdit").Text = "2027";
+                        Ui.Campo<TextEditCustom>(nova, "DescricaoTextEditCustom").Text = "Meta 2027";
                         filiais.SelectRow(Enumerable.Range(0, filiais.RowCount).First(i => nova.Filiais[i].Registro.Id == 3));
                         agrupamentos.SelectRow(Enumerable.Range(0, agrupamentos.RowCount).First(i => nova.AgrupamentosProdutos[i].Registro.Id == 3));
 
@@ -173,7 +173,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         {
                             Assert.Equal(new DateTime(2027, 1, 1), periodo.Inicio);
                             Assert.Equal(new DateTime(2027, 1, 31), periodo.Termino);
-                            Tela.Campo<CheckBox>(periodo, "ReplicarIntervaloCheckBox").Checked = true;
+                            Ui.Campo<CheckBox>(periodo, "ReplicarIntervaloCheckBox").Checked = true;
                             Tela.Botao(periodo, "ConfirmarSimpleButton");
                         }))
                         {
@@ -215,7 +215,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         Assert.Equal(antes, dialogo.ValorAtual);
-                        Tela.Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 100000m;
+                        Ui.Campo<MoedaEditCustom>(dialogo, "ValorNovoMoedaEditCustom").EditValue = 100000m;
                         Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     Tela.Clicar(view, "AlterarValorMetaMenuItem");
@@ -250,7 +250,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
                         // without a current value there is nothing to take a percentage of
-                        Assert.Equal(atual > 0, Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
+                        Assert.Equal(atual > 0, Ui.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").Enabled);
                         Ui.Controles<TextEdit>(dialogo).First(c => c.Name == campo).EditValue = (decimal)digitado;
                         Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
@@ -278,8 +278,8 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var metaMedicamentos = -1m;
                     programa.Robo.QuandoAbrir<AlterarPorDesempenhoFuncionarioVendasView>(Tela.Passo<AlterarPorDesempenhoFuncionarioVendasView>(dialogo =>
                     {
-                        Tela.Campo<DateEditCustom>(dialogo, "InicioDateEdit").EditValue = new DateTime(2026, 10, 1);
-                        Tela.Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
+                        Ui.Campo<DateEditCustom>(dialogo, "InicioDateEdit").EditValue = new DateTime(2026, 10, 1);
+                        Ui.Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
                         Tela.Botao(dialogo, "ObterVendasSimpleButton");
                         var agrupamentos = Tela.Grade(dialogo, "AgrupamentosGridControl");
                         Ui.Esperar(() => agrupamentos.RowCount == 2);
@@ -323,7 +323,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var meta = -1m;
                     programa.Robo.QuandoAbrir<AlterarPorPeriodoVendasView>(Tela.Passo<AlterarPorPeriodoVendasView>(dialogo =>
                     {
-                        var inicio = Tela.Campo<DateEditCustom>(dialogo, "InicioDateEdit");
+                        var inicio = Ui.Campo<DateEditCustom>(dialogo, "InicioDateEdit");
                         if (anoAnterior)
                         {
                             // the same period a year before, not to be changed
@@ -333,7 +333,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         else
                         {
                             inicio.EditValue = new DateTime(2026, 10, 1);
-                            Tela.Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
+                            Ui.Campo<DateEditCustom>(dialogo, "TerminoDateEdit").EditValue = new DateTime(2026, 10, 31);
                         }
 
                         Tela.Botao(dialogo, "ObterVendasSimpleButton");
@@ -375,7 +375,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var antes = periodo.Valor;
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
-                        Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = 10m;
+                        Ui.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = 10m;
                         Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
                     var autorizou = false;
@@ -449,18 +449,18 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     IrPara(view, 1, Dezembro);
                     Tela.ClicarLinha(view, "DiasGridControl", 23);
                     Tela.ClicarDireito(view, "DiasGridControl");
-                    Assert.Equal(BarItemVisibility.Never, Tela.Item(view, "RedefinirMetaMenuItem").Visibility);
+                    Assert.Equal(BarItemVisibility.Never, Ui.Campo<BarItem>(view, "RedefinirMetaMenuItem").Visibility);
 
                     // the days' panel dragged onto the employees' one: the period's days, each with its employees
-                    var arrastar = new DragEventArgs(new DataObject(Tela.Item<Control>(view, "FuncionarioAccordionControl")), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
-                    view.GetType().GetMethod("AccordionControl_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { Tela.Item<Control>(view, "DiaAccordionControl"), arrastar });
+                    var arrastar = new DragEventArgs(new DataObject(Ui.Campo<Control>(view, "FuncionarioAccordionControl")), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+                    view.GetType().GetMethod("AccordionControl_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { Ui.Campo<Control>(view, "DiaAccordionControl"), arrastar });
                     Ui.Esperar(() => view.PeriodoSelecionado.Dias.Any() && !view.EmCarregamento);
                     Tela.ClicarLinha(view, "DiasGridControl", 23);
                     Ui.Esperar(() => view.DiaSelecionado.Dia.Day == 24 && view.DiaSelecionado.Funcionarios.Any());
                     var total = view.DiaSelecionado.Valor;
                     var ana = view.DiaSelecionado.Funcionarios.Single(f => f.Funcionario == "Ana Souza").Valor;
                     Tela.ClicarDireito(view, "DiasGridControl");
-                    Assert.Equal(BarItemVisibility.Always, Tela.Item(view, "RedefinirMetaMenuItem").Visibility);
+                    Assert.Equal(BarItemVisibility.Always, Ui.Campo<BarItem>(view, "RedefinirMetaMenuItem").Visibility);
 
                     Tela.Clicar(view, "RedefinirMetaMenuItem");
                     Tela.Verificar();
@@ -518,7 +518,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                     var antes = periodo.Valor;
                     programa.Robo.QuandoAbrir<AlterarValorMetaView>(Tela.Passo<AlterarValorMetaView>(dialogo =>
                     {
-                        Tela.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = -100m;
+                        Ui.Campo<TextEditCustom>(dialogo, "PercentualTextEditCustom").EditValue = -100m;
                         Assert.Equal(0m, dialogo.ValorNovo);
                         Tela.Botao(dialogo, "SalvarSimpleButton");
                     }));
@@ -545,7 +545,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Ui.Esperar(() => Tela.Grade(nova, "FiliaisGridControl").RowCount > 0);
                         using (Vigia.Quando<NovoPeridoViewModel>(p => true, periodo =>
                         {
-                            Tela.Campo<DateEditCustom>(periodo, "TerminoDateEdit").EditValue = null;
+                            Ui.Campo<DateEditCustom>(periodo, "TerminoDateEdit").EditValue = null;
                             Tela.Botao(periodo, "ConfirmarSimpleButton");
                         }))
                         {

@@ -59,11 +59,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
         }
 
         /// <summary>A click on a bar, ribbon or popup menu item of a form.</summary>
-        public static void Clicar(Control form, string item) => Item(form, item).PerformClick();
-
-        public static T Item<T>(Control form, string nome) => (T)form.GetType().GetField(nome, Privado).GetValue(form);
-
-        public static BarItem Item(Control form, string nome) => Item<BarItem>(form, nome);
+        public static void Clicar(Control form, string item) => Ui.Campo<BarItem>(form, item).PerformClick();
 
         /// <summary>A right click on a grid: the screen's popup menu shows the options for it.</summary>
         public static void ClicarDireito(Control form, string grade) =>
@@ -101,7 +97,7 @@ namespace GestaoMetas.Tests.MetasFaturamento
 
         /// <summary>A click on an accordion element's header.</summary>
         public static void ClicarElemento(Control form, string elemento) =>
-            typeof(AccordionControlElement).GetMethod("OnClick", Privado).Invoke(form.GetType().GetField(elemento, Privado).GetValue(form), null);
+            typeof(AccordionControlElement).GetMethod("OnClick", Privado).Invoke(Ui.Campo<AccordionControlElement>(form, elemento), null);
     }
 
     /// <summary>

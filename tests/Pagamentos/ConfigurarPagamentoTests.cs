@@ -44,24 +44,24 @@ namespace GestaoMetas.Tests.Pagamentos
                     Focar(tela, Centro, Dezembro, marcar: true);
                     EditarRegra(tela, "Medicamentos", editar =>
                     {
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(editar, "GrupoPrincipalSearchButtonEdit"), r => ((RegistroGenericoViewModel)r).Descricao == "Medicamentos");
+                        Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(editar, "GrupoPrincipalSearchButtonEdit"), r => ((RegistroGenericoViewModel)r).Descricao == "Medicamentos");
                         // a new application's levels have no commission yet: each is typed, with and without decimals
                         Comissao(editar, "Pleno", Faixa100, "1,5");
                         Comissao(editar, "Júnior", Faixa100, "3");
-                        Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
-                        Tela.Campo<BarButtonItem>(editar, "SalvarButtonItem").PerformClick();
+                        Ui.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
+                        Ui.Campo<BarButtonItem>(editar, "SalvarButtonItem").PerformClick();
                         Ui.Esperar(() => !editar.Visible);
                     });
 
                     Focar(tela, Centro, Novembro, marcar: true);
                     using (Tela.AoAbrir<AlterarBonusPagamentoView>(bonus =>
                     {
-                        Tela.Campo<ComboBoxEditCustom>(bonus, "TipoPagamentoComboBoxEdit").EditValue = "VALOR FIXO";
-                        Tela.Campo<NumericTextEditCustom>(bonus, "ValorBonusNumericTextEditCustom").EditValue = 50m;
-                        Tela.Campo<BarButtonItem>(bonus, "SalvarButtonItem").PerformClick();
+                        Ui.Campo<ComboBoxEditCustom>(bonus, "TipoPagamentoComboBoxEdit").EditValue = "VALOR FIXO";
+                        Ui.Campo<NumericTextEditCustom>(bonus, "ValorBonusNumericTextEditCustom").EditValue = 50m;
+                        Ui.Campo<BarButtonItem>(bonus, "SalvarButtonItem").PerformClick();
                     }))
                     {
-                        Tela.DuploClique(Tela.Campo<GridView>(tela, "RegrasPagamentoGridView"));
+                        Tela.DuploClique(Ui.Campo<GridView>(tela, "RegrasPagamentoGridView"));
                     }
 
                     Tela.SemErros();
@@ -92,7 +92,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     Assert.True(programa.Entrar("admin", "admin"));
                     var tela = AbrirComMeta(programa);
                     Focar(tela, Centro, Outubro, marcar: false);
-                    Tela.Campo<ComboBoxEditCustom>(tela, "DirecionamentoComboBoxEdit").EditValue = direcionamento;
+                    Ui.Campo<ComboBoxEditCustom>(tela, "DirecionamentoComboBoxEdit").EditValue = direcionamento;
                     Ui.Esperar(() => tela.RegrasPagamento.All(r => r.Registro.Direcionamento == direcionamento));
 
                     Focar(tela, Centro, Outubro, marcar: false);
@@ -100,7 +100,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     var aplicacoes = Agrupamento(tela, "Medicamentos").Detalhamento;
                     Assert.Equal(aplicacoesMedicamentos, aplicacoes.Count);
                     Assert.Equal(niveis, string.Join(", ", aplicacoes[0].Premiacoes.SelectMany(p => p.PremiacaoNiveisFuncionarios).Select(n => n.NivelFuncionario)));
-                    Assert.Equal(colunaBonus, Tela.Campo<GridView>(tela, "RegrasPagamentoGridView").Columns["ValorBonusGridColumn"].Visible);
+                    Assert.Equal(colunaBonus, Ui.Campo<GridView>(tela, "RegrasPagamentoGridView").Columns["ValorBonusGridColumn"].Visible);
                 }
             });
         }
@@ -117,14 +117,14 @@ namespace GestaoMetas.Tests.Pagamentos
                     Focar(tela, Centro, Outubro, marcar: true);
                     EditarRegra(tela, "Medicamentos", editar =>
                     {
-                        var grade = Tela.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView");
+                        var grade = Ui.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView");
                         var aplicacoes = editar.AgrupamentoProdutoRegraPagamento.Detalhamento;
                         Func<DetalhamentoRegraPagamentoViewModel, bool> antibioticos = d => d.ProdutoCategoria == "Antibióticos";
 
                         grade.FocusedRowHandle = Tela.Linha(grade, antibioticos);
                         Tela.DuploClique(grade);
                         Assert.DoesNotContain(aplicacoes, d => antibioticos(d));
-                        Assert.Equal("Antibióticos", Tela.Campo<SearchButtonEditCustom>(editar, "CategoriaSearchButtonEdit").Value);
+                        Assert.Equal("Antibióticos", Ui.Campo<SearchButtonEditCustom>(editar, "CategoriaSearchButtonEdit").Value);
                         Assert.Equal(3m, Nivel(editar.PremiacoesNiveisFuncionarioEdicao, "Pleno").FaixaObjetivoComissao[Faixa100]);
 
                         grade.FocusedRowHandle = 0;
@@ -132,14 +132,14 @@ namespace GestaoMetas.Tests.Pagamentos
                         Assert.Contains("Finalize a edição da regra para continuar;", programa.Robo.Mensagens.Last());
                         Assert.Single(aplicacoes);
 
-                        Tela.Campo<SimpleButton>(editar, "CancelarButton").PerformClick();
+                        Ui.Campo<SimpleButton>(editar, "CancelarButton").PerformClick();
                         Assert.Equal(3m, Nivel(aplicacoes.Single(antibioticos), "Pleno").FaixaObjetivoComissao[Faixa100]);
-                        Assert.Equal("", Tela.Campo<SearchButtonEditCustom>(editar, "CategoriaSearchButtonEdit").Value);
+                        Assert.Equal("", Ui.Campo<SearchButtonEditCustom>(editar, "CategoriaSearchButtonEdit").Value);
 
                         grade.FocusedRowHandle = Tela.Linha(grade, antibioticos);
                         Tela.DuploClique(grade);
                         Comissao(editar, "Pleno", Faixa100, "4");
-                        Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
+                        Ui.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
                         Assert.Equal(2, aplicacoes.Count);
                         Assert.Equal(4m, Nivel(aplicacoes.Single(antibioticos), "Pleno").FaixaObjetivoComissao[Faixa100]);
                         Assert.Equal(2, grade.RowCount);
@@ -168,12 +168,12 @@ namespace GestaoMetas.Tests.Pagamentos
                     {
                         if (campo != null)
                         {
-                            Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(editar, campo), r => ((RegistroGenericoViewModel)r).Descricao == escolha);
+                            Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(editar, campo), r => ((RegistroGenericoViewModel)r).Descricao == escolha);
                         }
 
-                        Tela.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
+                        Ui.Campo<SimpleButton>(editar, "AdicionarSimpleButton").PerformClick();
                         Assert.Equal(aplicacoes, editar.AgrupamentoProdutoRegraPagamento.Detalhamento.Count);
-                        Assert.Equal(aplicacoes, Tela.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView").RowCount);
+                        Assert.Equal(aplicacoes, Ui.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView").RowCount);
                         Assert.Equal(campo == null, programa.Robo.Mensagens.Any(m => m.Contains("Já existe uma regra adicionada com a mesma definição.")));
                         if (campo != null)
                         {
@@ -202,7 +202,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     Focar(tela, Centro, Outubro, marcar: true);
                     EditarRegra(tela, "Medicamentos", editar =>
                     {
-                        var grade = Tela.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView");
+                        var grade = Ui.Campo<GridView>(editar, "DetalheAgrupamentoProdutoGridView");
                         grade.FocusedRowHandle = Tela.Linha<DetalhamentoRegraPagamentoViewModel>(grade, d => d.ProdutoCategoria == "Antibióticos");
                         programa.Robo.Resposta = resposta;
                         Tela.Tecla(grade, Keys.Delete);
@@ -227,13 +227,13 @@ namespace GestaoMetas.Tests.Pagamentos
                     var tela = Tela.Abrir<ConfigurarPagamentoPresenter, RegrasPagamentoView>(programa);
                     using (Tela.AoAbrir<SelecaoRegistrosGenericosView>(pesquisa => pesquisa.Close()))
                     {
-                        Tela.Clicar(Tela.Campo<ButtonEditCustom>(tela, "MetaFaturamentoButtonEdit"));
+                        Tela.Clicar(Ui.Campo<ButtonEditCustom>(tela, "MetaFaturamentoButtonEdit"));
                     }
 
                     using (Tela.AoAbrir<BaseEditForm>(f => { dialogos.Add(f.Name); f.Close(); }, sempre: true))
                     {
-                        Tela.Campo<ComboBoxEditCustom>(tela, "DirecionamentoComboBoxEdit").EditValue = "GERENTE";
-                        Tela.DuploClique(Tela.Campo<GridView>(tela, "RegrasPagamentoGridView"));
+                        Ui.Campo<ComboBoxEditCustom>(tela, "DirecionamentoComboBoxEdit").EditValue = "GERENTE";
+                        Tela.DuploClique(Ui.Campo<GridView>(tela, "RegrasPagamentoGridView"));
                         Ui.Processar();
                         Assert.Null(tela.RegrasPagamento);
                         Assert.Empty(programa.Robo.Mensagens);
@@ -241,8 +241,8 @@ namespace GestaoMetas.Tests.Pagamentos
                         tela.Close();
                         tela = AbrirComMeta(programa);
                         Focar(tela, Centro, Outubro, marcar: false);
-                        Tela.Campo<BarButtonItem>(tela, "ConfigurarRegraBarButtonItem").PerformClick();
-                        Tela.DuploClique(Tela.Campo<GridView>(tela, "RegrasPagamentoGridView"));
+                        Ui.Campo<BarButtonItem>(tela, "ConfigurarRegraBarButtonItem").PerformClick();
+                        Tela.DuploClique(Ui.Campo<GridView>(tela, "RegrasPagamentoGridView"));
                         Ui.Processar();
                     }
 
@@ -256,7 +256,7 @@ namespace GestaoMetas.Tests.Pagamentos
         private static RegrasPagamentoView AbrirComMeta(Programa programa)
         {
             var tela = Tela.Abrir<ConfigurarPagamentoPresenter, RegrasPagamentoView>(programa);
-            Tela.Pesquisar(() => Tela.Clicar(Tela.Campo<ButtonEditCustom>(tela, "MetaFaturamentoButtonEdit")), r => true);
+            Tela.Pesquisar(() => Tela.Clicar(Ui.Campo<ButtonEditCustom>(tela, "MetaFaturamentoButtonEdit")), r => true);
             Ui.Esperar(() => tela.RegrasPagamento != null && tela.RegrasPagamento.Count == 6);
             return tela;
         }
@@ -267,8 +267,8 @@ namespace GestaoMetas.Tests.Pagamentos
         // Focuses (and ticks) a rule once the focused rule's agrupamentos have come, and waits for its own.
         private static void Focar(RegrasPagamentoView tela, int filial, int periodo, bool marcar)
         {
-            var regras = Tela.Campo<GridView>(tela, "RegrasPagamentoGridView");
-            var agrupamentos = Tela.Campo<GridControl>(tela, "AgrupamentosRegraPagamentoGridControl");
+            var regras = Ui.Campo<GridView>(tela, "RegrasPagamentoGridView");
+            var agrupamentos = Ui.Campo<GridControl>(tela, "AgrupamentosRegraPagamentoGridControl");
             Func<bool> exibida = () => tela.RegraPagamentoSelecionada != null && ReferenceEquals(agrupamentos.DataSource, tela.RegraPagamentoSelecionada.AgrupamentosProduto);
             Ui.Esperar(exibida);
             var linha = Tela.Linha<Selecionavel<RegraPagamentoViewModel>>(regras, r => r.Registro.FilialId == filial && r.Registro.PeriodoMensalId == periodo);
@@ -287,11 +287,11 @@ namespace GestaoMetas.Tests.Pagamentos
         // Focuses the agrupamento and opens its rule's editor (the popup menu's "Configurar regra").
         private static void EditarRegra(RegrasPagamentoView tela, string agrupamento, Action<EditarRegraPagamentoView> roteiro)
         {
-            var agrupamentos = Tela.Campo<GridView>(tela, "AgrupamentosRegraPagamentoGridView");
+            var agrupamentos = Ui.Campo<GridView>(tela, "AgrupamentosRegraPagamentoGridView");
             agrupamentos.FocusedRowHandle = Tela.Linha<AgrupamentoProdutoRegraPagamentoViewModel>(agrupamentos, a => a.AgrupamentoProduto == agrupamento);
             using (Tela.AoAbrir(roteiro))
             {
-                Tela.Campo<BarButtonItem>(tela, "ConfigurarRegraBarButtonItem").PerformClick();
+                Ui.Campo<BarButtonItem>(tela, "ConfigurarRegraBarButtonItem").PerformClick();
             }
 
             Tela.SemErros();
@@ -300,8 +300,8 @@ namespace GestaoMetas.Tests.Pagamentos
         // Types a commission in the level grid of the editor (the gamificação's detail).
         private static void Comissao(EditarRegraPagamentoView editar, string nivel, int faixa, string valor)
         {
-            Tela.Campo<GridView>(editar, "GamificacaoGridView").FocusedRowHandle = 0;
-            var niveis = Tela.Campo<GridView>(editar, "NivelGridView");
+            Ui.Campo<GridView>(editar, "GamificacaoGridView").FocusedRowHandle = 0;
+            var niveis = Ui.Campo<GridView>(editar, "NivelGridView");
             var linha = Tela.Linha<PremiacaoNivelFuncionarioRegraPagamentoViewModel>(niveis, n => n.NivelFuncionario == nivel);
             Ui.Digitar(niveis, linha, niveis.Columns.First(c => Equals(c.Tag, faixa)), valor);
         }

@@ -50,11 +50,11 @@ namespace GestaoMetas.Tests.Pagamentos
 
                     var premiacoes = Obter(tela, dialogo =>
                     {
-                        Tela.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = InicioOutubro;
-                        Tela.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = FimNovembro;
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(dialogo, "MetaSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Meta 4º trimestre 2026");
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(dialogo, "FilialSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Drogaria Centro Ltda");
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(dialogo, "FuncionarioSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Bruno Lima");
+                        Ui.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = InicioOutubro;
+                        Ui.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = FimNovembro;
+                        Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(dialogo, "MetaSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Meta 4º trimestre 2026");
+                        Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(dialogo, "FilialSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Drogaria Centro Ltda");
+                        Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(dialogo, "FuncionarioSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Bruno Lima");
                     });
                     Assert.Equal(new[] { "10 Medicamentos 525,00", "10 Perfumaria e dermocosméticos 0,00", "11 Medicamentos 0,00", "11 Perfumaria e dermocosméticos 0,00" },
                         premiacoes.OrderBy(p => p.PeriodoInicial).ThenBy(p => p.AgrupamentoProduto).Select(p => $"{p.PeriodoInicial.Month} {p.AgrupamentoProduto} {p.ComissaoValor:n2}"));
@@ -63,7 +63,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     listados = Periodos(tela, "EstornarPremiacoesBarButton", InicioOutubro, FimNovembro, Novembro);
                     Assert.Equal(new[] { "Faturamento 1", "Faturamento 2" }, listados);
                     Ui.Esperar(() => programa.Robo.Mensagens.Any(m => m.Contains("Estorno realizado com sucesso!")));
-                    Assert.Equal(0, Tela.Campo<GridView>(tela, "PagamentosGridView").RowCount);
+                    Assert.Equal(0, Ui.Campo<GridView>(tela, "PagamentosGridView").RowCount);
 
                     premiacoes = Obter(tela, dialogo => { });
                     Assert.Equal(new[] { 10, 10 }, premiacoes.Select(p => p.PeriodoInicial.Month));
@@ -82,16 +82,16 @@ namespace GestaoMetas.Tests.Pagamentos
                     var tela = Tela.Abrir<PagamentoPresenter, PagamentoView>(programa);
                     var premiacoes = Obter(tela, dialogo =>
                     {
-                        Tela.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = InicioOutubro;
-                        Tela.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = FimOutubro;
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(dialogo, "FilialSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Drogaria Centro Ltda");
+                        Ui.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = InicioOutubro;
+                        Ui.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = FimOutubro;
+                        Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(dialogo, "FilialSearchButtonEditCustom"), r => ((RegistroGenericoViewModel)r).Descricao == "Drogaria Centro Ltda");
                     });
                     Assert.Equal(8, premiacoes.Count);
 
                     // the focused premiação's details, with each one's percentage
-                    var grade = Tela.Campo<GridView>(tela, "PagamentosGridView");
+                    var grade = Ui.Campo<GridView>(tela, "PagamentosGridView");
                     grade.FocusedRowHandle = Tela.Linha<PremiacaoViewModel>(grade, p => p.Funcionario == "Bruno Lima" && p.AgrupamentoProduto == "Medicamentos");
-                    var detalhes = Tela.Campo<GridView>(tela, "DetalheMetaFautramentoGridView");
+                    var detalhes = Ui.Campo<GridView>(tela, "DetalheMetaFautramentoGridView");
                     var detalhe = (PremiacaoDetalhes)detalhes.GetRow(0);
                     Assert.NotEqual(0m, detalhe.ComissaoPercentual);
                     Assert.Equal(detalhe.ComissaoPercentual, detalhes.GetRowCellValue(0, detalhes.Columns["PremiacaoGridColumn"]));
@@ -100,7 +100,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     using (Tela.AoAbrir<Form>(previa => { impresso = string.Join("", Ui.Controles<TextBox>(previa).Select(t => t.Text)); previa.Close(); },
                                               f => f.Modal && (f.GetType() == typeof(Form) || f is PrintPreviewDialog)))
                     {
-                        Tela.Campo<BarButtonItem>(tela, "ImprimirBarButton").PerformClick();
+                        Ui.Campo<BarButtonItem>(tela, "ImprimirBarButton").PerformClick();
                     }
 
                     Tela.SemErros();
@@ -114,7 +114,7 @@ namespace GestaoMetas.Tests.Pagamentos
                     {
                         using (Tela.AoAbrir<Form>(dialogo => SalvarComo(dialogo, arquivo), f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"))
                         {
-                            Tela.Campo<BarButtonItem>(tela, "ExportarCsvBarButton").PerformClick();
+                            Ui.Campo<BarButtonItem>(tela, "ExportarCsvBarButton").PerformClick();
                         }
 
                         Tela.SemErros();
@@ -158,10 +158,10 @@ namespace GestaoMetas.Tests.Pagamentos
             List<string> listados = null;
             using (Tela.AoAbrir<ListagemPeriodosParaFechamentoView>(dialogo =>
             {
-                Tela.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = inicio;
-                Tela.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = termino;
-                Tela.Campo<SimpleButton>(dialogo, "BuscarSimpleButton").PerformClick();
-                var grade = Tela.Campo<GridView>(dialogo, "PeriodosGridView");
+                Ui.Campo<DateEditCustom>(dialogo, "PeriodoInicioDateEdit").EditValue = inicio;
+                Ui.Campo<DateEditCustom>(dialogo, "PeriodoTerminoDateEdit").EditValue = termino;
+                Ui.Campo<SimpleButton>(dialogo, "BuscarSimpleButton").PerformClick();
+                var grade = Ui.Campo<GridView>(dialogo, "PeriodosGridView");
                 Ui.Esperar(() => grade.RowCount > 0);
                 listados = dialogo.Periodos.Select(p => p.Registro.TipoMeta + " " + p.Registro.PeriodoMensalId).ToList();
                 foreach (var periodo in marcar)
@@ -169,10 +169,10 @@ namespace GestaoMetas.Tests.Pagamentos
                     grade.SelectRow(Tela.Linha<Selecionavel<MetaFaturamentoPeriodoViewModel>>(grade, p => p.Registro.TipoMeta == "Faturamento" && p.Registro.PeriodoMensalId == periodo));
                 }
 
-                Tela.Campo<SimpleButton>(dialogo, "SelecionarSimpleButton").PerformClick();
+                Ui.Campo<SimpleButton>(dialogo, "SelecionarSimpleButton").PerformClick();
             }))
             {
-                Tela.Campo<BarButtonItem>(tela, botao).PerformClick();
+                Ui.Campo<BarButtonItem>(tela, botao).PerformClick();
             }
 
             Tela.SemErros();
@@ -182,20 +182,20 @@ namespace GestaoMetas.Tests.Pagamentos
         // "Visualizar premiações": fills the filter dialog and waits for the grid to show what came back.
         private static List<PremiacaoViewModel> Obter(PagamentoView tela, Action<ObterPremiacoesView> preencher)
         {
-            var grade = Tela.Campo<GridControl>(tela, "PagamentosGridControl");
+            var grade = Ui.Campo<GridControl>(tela, "PagamentosGridControl");
             var antes = grade.DataSource;
             using (Tela.AoAbrir<ObterPremiacoesView>(dialogo =>
             {
                 preencher(dialogo);
-                Tela.Campo<SimpleButton>(dialogo, "ObterSimpleButton").PerformClick();
+                Ui.Campo<SimpleButton>(dialogo, "ObterSimpleButton").PerformClick();
             }))
             {
-                Tela.Campo<BarButtonItem>(tela, "ObterObterPremiacoesBarButton").PerformClick();
+                Ui.Campo<BarButtonItem>(tela, "ObterObterPremiacoesBarButton").PerformClick();
             }
 
             Tela.SemErros();
             Ui.Esperar(() => grade.DataSource != null && !ReferenceEquals(grade.DataSource, antes));
-            var view = Tela.Campo<GridView>(tela, "PagamentosGridView");
+            var view = Ui.Campo<GridView>(tela, "PagamentosGridView");
             return Enumerable.Range(0, view.RowCount).Select(h => (PremiacaoViewModel)view.GetRow(h)).ToList();
         }
 

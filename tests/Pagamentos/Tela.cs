@@ -23,8 +23,6 @@ namespace GestaoMetas.Tests.Pagamentos
         private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private static Exception _erro;
 
-        public static T Campo<T>(object dono, string nome) => (T)dono.GetType().GetField(nome, Privado).GetValue(dono);
-
         /// <summary>A click on the editor's button of that kind (the first one when none is given).</summary>
         public static void Clicar(ButtonEdit editor, ButtonPredefines? tipo = null)
         {
@@ -97,12 +95,12 @@ namespace GestaoMetas.Tests.Pagamentos
         {
             using (AoAbrir<SelecaoRegistrosGenericosView>(dialogo =>
             {
-                var grade = Campo<GridView>(dialogo, "RegistrosGridView");
+                var grade = Ui.Campo<GridView>(dialogo, "RegistrosGridView");
                 Ui.Esperar(() => Enumerable.Range(0, grade.RowCount).Any(h => linha(grade.GetRow(h))));
                 var h0 = Linha<object>(grade, linha);
                 grade.FocusedRowHandle = h0;
                 grade.SelectRow(h0);
-                Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
+                Ui.Campo<SimpleButton>(dialogo, "AplicarSimpleButton").PerformClick();
             }))
             {
                 clique();
@@ -112,6 +110,6 @@ namespace GestaoMetas.Tests.Pagamentos
         }
 
         public static void Pesquisar(SearchButtonEditCustom campo, Func<object, bool> linha) =>
-            Pesquisar(() => Clicar(Campo<ButtonEditCustom>(campo, "_buttonEdit"), ButtonPredefines.Search), linha);
+            Pesquisar(() => Clicar(Ui.Campo<ButtonEditCustom>(campo, "_buttonEdit"), ButtonPredefines.Search), linha);
     }
 }

@@ -40,25 +40,25 @@ namespace GestaoMetas.Tests.Relatorios
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
                     var view = (StoredEventsView)Tela.Abrir<StoredEventsPresenter>(programa);
-                    Tela.Campo<DateEditCustom>(view, "DataInicioDateEditCustom").EditValue = DateTime.Parse(inicio);
-                    Tela.Campo<DateEditCustom>(view, "DataTerminoDateEditCustom").EditValue = DateTime.Parse(termino);
+                    Ui.Campo<DateEditCustom>(view, "DataInicioDateEditCustom").EditValue = DateTime.Parse(inicio);
+                    Ui.Campo<DateEditCustom>(view, "DataTerminoDateEditCustom").EditValue = DateTime.Parse(termino);
                     if (usuario != null)
                     {
                         programa.Robo.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo =>
                             Tela.Escolher(dialogo, r => ((Selecionavel<UsuarioViewModel>)r).Registro.Nome == usuario));
-                        Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(view, "UsuarioSearchButtonEditCustom"));
+                        Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(view, "UsuarioSearchButtonEditCustom"));
                         Assert.Equal(usuario, view.Usuario);
                     }
 
                     var antes = view.EventosCarregados;
-                    Tela.Campo<SimpleButton>(view, "FiltrarSimpleButton").PerformClick();
+                    Ui.Campo<SimpleButton>(view, "FiltrarSimpleButton").PerformClick();
                     Ui.Esperar(() => view.EventosCarregados != antes);
 
                     Assert.Equal(esperados, string.Join("; ", view.EventosCarregados.Select(e => e.Nome + " " + e.UsuarioNome)));
-                    var grade = Tela.Campo<GridView>(view, "EventosGridView");
+                    var grade = Ui.Campo<GridView>(view, "EventosGridView");
                     grade.FocusedRowHandle = grade.RowCount - 1;
                     Assert.Equal(JToken.Parse(view.EventosCarregados.Last().DadosSerializados).ToString(Formatting.Indented),
-                                 Tela.Campo<TextBox>(view, "DadosTextBox").Text);
+                                 Ui.Campo<TextBox>(view, "DadosTextBox").Text);
                     Assert.Empty(programa.Robo.Mensagens);
                 }
             });

@@ -43,19 +43,19 @@ namespace GestaoMetas.Tests.Relatorios
                     programa.Configuracao.UpdateConfigurationKey("App:Integration:Key", valor);
 
                     var view = Tela.Abrir<IntegracaoHistoricoPresenter>(programa);
-                    var grade = Tela.Campo<GridControl>(view, "HistoricoGridControl");
+                    var grade = Ui.Campo<GridControl>(view, "HistoricoGridControl");
                     Ui.Esperar(() => grade.DataSource != null);
                     if (recurso != "")
                     {
                         var antes = grade.DataSource;
-                        Tela.Campo<TextEditCustom>(view, "RecursoTextEditCustom").Text = recurso;
-                        Tela.Campo<SimpleButton>(view, "FiltrarSimpleButton").PerformClick();
+                        Ui.Campo<TextEditCustom>(view, "RecursoTextEditCustom").Text = recurso;
+                        Ui.Campo<SimpleButton>(view, "FiltrarSimpleButton").PerformClick();
                         Ui.Esperar(() => grade.DataSource != antes);
                     }
 
                     var historico = (List<IntegracaoHistoricoViewModel>)grade.DataSource;
                     Assert.Equal(esperados, string.Join("; ", historico.Select(h => h.Recurso).OrderBy(r => r)));
-                    Assert.Equal(historico.Count + " itens", Tela.Campo<LabelControl>(view, "QuantidadeRegistrosLabelControl").Text);
+                    Assert.Equal(historico.Count + " itens", Ui.Campo<LabelControl>(view, "QuantidadeRegistrosLabelControl").Text);
                 }
             });
         }

@@ -37,20 +37,20 @@ namespace GestaoMetas.Tests.Relatorios
                 {
                     Assert.True(programa.Entrar("admin", "admin"));
                     var view = Tela.Abrir<RelatorioPresenter>(programa);
-                    var arvore = Tela.Campo<TreeView>(view, "RelatoriosTreeView");
+                    var arvore = Ui.Campo<TreeView>(view, "RelatoriosTreeView");
                     arvore.SelectedNode = arvore.Nodes[0].Nodes[0];
                     var vazio = Ui.Controles<RelatorioView>(view).Single();
                     Assert.Empty(Linhas(vazio));
 
                     programa.Robo.QuandoAbrir<FiltroRelatorioVendaFuncionarioView>(filtro =>
                     {
-                        Tela.Campo<DateEditCustom>(filtro, "PeriodoInicioDateEdit").EditValue = new DateTime(2026, 11, 1);
-                        Tela.Campo<DateEditCustom>(filtro, "PeriodoTerminoDateEdit").EditValue = new DateTime(2026, 11, 30);
+                        Ui.Campo<DateEditCustom>(filtro, "PeriodoInicioDateEdit").EditValue = new DateTime(2026, 11, 1);
+                        Ui.Campo<DateEditCustom>(filtro, "PeriodoTerminoDateEdit").EditValue = new DateTime(2026, 11, 30);
                         Escolher(filtro, "FilialSearchButtonEditCustom", filial);
                         Escolher(filtro, "FuncionarioSearchButtonEditCustom", funcionario);
                         Ui.Esperar(() => funcionario == null || filtro.Funcionario == funcionario);
                         Escolher(filtro, "AgrupamentoProdutoSearchButtonEditCustom", agrupamento);
-                        Tela.Campo<SimpleButton>(filtro, "FiltrarSimpleButton").PerformClick();
+                        Ui.Campo<SimpleButton>(filtro, "FiltrarSimpleButton").PerformClick();
                     });
                     Tela.Clicar(vazio, "FiltrosBarButtonItem");
                     Ui.Esperar(() => Ui.Controles<RelatorioView>(view).Single() != vazio);
@@ -74,7 +74,7 @@ namespace GestaoMetas.Tests.Relatorios
             }
 
             Tela.QuandoAbrir<SelecaoRegistrosGenericosView>(dialogo => Tela.Escolher(dialogo, r => ((RegistroGenericoViewModel)r).Descricao.Contains(texto)));
-            Tela.Pesquisar(Tela.Campo<SearchButtonEditCustom>(filtro, campo));
+            Tela.Pesquisar(Ui.Campo<SearchButtonEditCustom>(filtro, campo));
         }
 
         // Filial, funcionário and agrupamento of each row the report viewer shows.
