@@ -50,6 +50,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return IsValidRowHandle(rowHandle) ? order[rowHandle] : GridControl.InvalidRowHandle;
         }
 
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            int rowHandle = order.IndexOf(dataSourceIndex);
+            return rowHandle < 0 ? GridControl.InvalidRowHandle : rowHandle;
+        }
+
         public int FocusedRowHandle
         {
             get { return focused; }

@@ -365,14 +365,14 @@ namespace GestaoMetas.Views.Metas.Faturamento
             AlterouDetalhe = false;
            
 
-            if (tag.Contains("detalhamento"))
+            if (tag.ToLower().Contains("detalhamento"))
             {
                 AlterouDetalhe = true;
                 tag = tag.Split('-')[1];
 
             }
 
-            if (!Enum.TryParse(src.Tag.ToString(), out DestinoAlteracao destinoAlteracao))
+            if (!Enum.TryParse(tag, out DestinoAlteracao destinoAlteracao))
                 DestinoAlteracao = DestinoAlteracao.Nenhum;
             else
                 DestinoAlteracao = destinoAlteracao;
