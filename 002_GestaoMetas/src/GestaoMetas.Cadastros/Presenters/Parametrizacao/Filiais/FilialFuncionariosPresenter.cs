@@ -112,6 +112,8 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
             }
 
             _filialFuncionariosView.CarregarGerente(gerente);
+            if (_filial.Gerente == null)
+                _filial.Gerente = new GerenteFilialViewModel();
             _filial.Gerente.Nome = gerente.Nome;
             _filial.Gerente.Id = gerente.Id;
             _filial.Gerente.FuncionarioId = gerente.FuncionarioId;
@@ -182,7 +184,10 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
             };
             var removido = await _filialService.RemoverFuncionariosEmLote(removerInputModel);
             if (!removido)
+            {
+                _filialFuncionariosView.CloseAwait();
                 return;
+            }
             _notificacaoService.ShowInformation("Funcionário(s) removido(s) com sucesso.",
                 "Gestão de Metas");
             foreach (var item in _filial.Funcionarios.Where(f => f.Selecionado).ToList())
@@ -224,7 +229,10 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
             atribuirFuncionariosEmLoteInputModel.FuncionariosIds = funcionariosSelecionados.Select(h => h.Id).ToList();
             var resultado = await _filialService.AtribuirFuncionariosEmLote(atribuirFuncionariosEmLoteInputModel);
             if (resultado == false)
+            {
+                _filialFuncionariosView.CloseAwait();
                 return;
+            }
 
             foreach (var funcionario in funcionariosSelecionados)
             {
