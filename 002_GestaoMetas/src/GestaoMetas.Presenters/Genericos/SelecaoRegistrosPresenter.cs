@@ -108,6 +108,7 @@ namespace GestaoMetas.Presenters.Genericos
 
             if (registrosRetornados == null || registrosRetornados.Total == 0)
             {
+                _selecaoRegistrosGenericosView.LimparGrid();
                 return;
             }
 
