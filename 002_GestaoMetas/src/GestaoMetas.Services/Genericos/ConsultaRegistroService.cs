@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using GestaoMetas.Models.API.View;
 using GestaoMetas.Models.Configuracao;
@@ -39,7 +40,7 @@ namespace GestaoMetas.Services.Genericos
 
         public async Task<SearchResultsViewModel<RegistroGenericoViewModel>> Buscar(string texto, string filtro, int pagina)
         {
-            var url = $"{GetBaseUrl()}/descricao?tabela={_tabela}&campoId={_campoCodigo}&campoDescricao={_campoDescricao}&filtro={texto}&pagina={pagina}&tamanho={_limiteRegistros}&filtroSql= {_filtroSql}";
+            var url = $"{GetBaseUrl()}/descricao?tabela={_tabela}&campoId={_campoCodigo}&campoDescricao={_campoDescricao}&filtro={Uri.EscapeDataString(texto ?? string.Empty)}&pagina={pagina}&tamanho={_limiteRegistros}&filtroSql= {_filtroSql}";
             ApiHttpResponse<SearchResultsViewModel<RegistroGenericoViewModel>> respostaAPI = await _apiHttpClient.GetAsync<SearchResultsViewModel<RegistroGenericoViewModel>>(url, 0);
 
             if (!respostaAPI.IsSuccess)
