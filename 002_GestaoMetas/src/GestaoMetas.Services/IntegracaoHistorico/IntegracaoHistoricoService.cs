@@ -39,7 +39,7 @@ namespace GestaoMetas.Services.IntegracaoHistorico
 
         public async Task<ApiHttpResponse<TResposta>> GetAsync<TResposta>(Uri uri, int timeoutEmSegundos = 0) where TResposta : class
         {
-            using (var cancellationTokenSource = new CancellationTokenSource(TimeSpan.FromSeconds(timeoutEmSegundos)))
+            using (var cancellationTokenSource = new CancellationTokenSource(timeoutEmSegundos == 0 ? System.Threading.Timeout.InfiniteTimeSpan : TimeSpan.FromSeconds(timeoutEmSegundos)))
             {
                 ConfigurarChaveIntegracao();
 
