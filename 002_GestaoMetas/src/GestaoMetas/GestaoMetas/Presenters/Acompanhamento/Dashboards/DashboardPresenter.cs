@@ -71,14 +71,19 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
             this._dashboardView.CarregandoDadosEvent += DashboardView_CarregandoDadosEvent;
         }
 
-        private async void DashboardView_CarregandoDadosEvent(object sender, EventArgs e)
+        private void DashboardView_CarregandoDadosEvent(object sender, EventArgs e)
         {
             var args = (DataLoadingEventArgs)e;
 
             int metaFaturamentoId = _dashboardView.MetaFaturamento != null ? int.Parse(_dashboardView.MetaFaturamento.Id) : 0;
 
             if (metaFaturamentoId > 0)
-                args.Data = await ObterDados(metaFaturamentoId);
+            {
+                var dados = Task.Run(() => _dashboardService.ObterDadosPorMetaFaturamentoId(metaFaturamentoId)).GetAwaiter().GetResult();
+                if (dados == null)
+                    _notificacaoService.ShowError($"Não foi possível obter os dados de acompanhamento da meta com ID {metaFaturamentoId}", "Gestão de Metas");
+                args.Data = dados;
+            }
         }
 
         private async void DashboardView_PersonalizarClickEvent(object sender, EventArgs e)
