@@ -76,7 +76,7 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
             _editarDashboardView.DashboardViewModelEditado.SomenteLeitura = !_editarDashboardView.DashboardViewModelEditado.SomenteLeitura;
         }
 
-        private async void EditarDashboardView_CarregandoDadosEvent(object sender, EventArgs e)
+        private void EditarDashboardView_CarregandoDadosEvent(object sender, EventArgs e)
         {
             var args = (DataLoadingEventArgs)e;
 
@@ -86,7 +86,10 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
                 _notificacaoService.ShowWarning("Você precisa selecionar uma meta de faturamento para carregar os dados de acompanhamento.", "Gestão de Metas");
                 return;
             }
-            args.Data = await ObterDados(metaFaturamentoId);
+            var dados = Task.Run(() => _dashboardService.ObterDadosPorMetaFaturamentoId(metaFaturamentoId)).GetAwaiter().GetResult();
+            if (dados == null)
+                _notificacaoService.ShowError($"Não foi possível obter os dados de acompanhamento da meta com ID {metaFaturamentoId}", "Gestão de Metas");
+            args.Data = dados;
         }
 
         private async void EditarDashboardView_SalvandoDashboardEvent(object sender, EventArgs e)
