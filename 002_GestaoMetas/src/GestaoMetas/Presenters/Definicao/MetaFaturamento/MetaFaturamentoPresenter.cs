@@ -958,8 +958,8 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
             var diaInicial = !periodos.Any() ? _view.DiaSelecionado.Dia : periodos.OrderBy(p => p.DataInicial).FirstOrDefault().DataInicial;
             var diaFinal = !periodos.Any() ? _view.DiaSelecionado.Dia : periodos.OrderByDescending(p => p.DataFinal).FirstOrDefault().DataFinal;
 
-            var inicio = new DateTime(ano, diaInicial.Month, diaInicial.Day);
-            var termino = new DateTime(ano, diaFinal.Month, diaFinal.Day);
+            var inicio = new DateTime(ano, diaInicial.Month, Math.Min(diaInicial.Day, DateTime.DaysInMonth(ano, diaInicial.Month)));
+            var termino = new DateTime(ano, diaFinal.Month, Math.Min(diaFinal.Day, DateTime.DaysInMonth(ano, diaFinal.Month)));
 
             var vendas = await _vendasService.ObterVendasAgrupamentoPorPeriodoMeta(_view.MetaSelecionada.Id, filialId, 0, inicio, termino, funcionarioId: funcionarioId);
 
