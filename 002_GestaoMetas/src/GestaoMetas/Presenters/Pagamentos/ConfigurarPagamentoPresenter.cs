@@ -374,8 +374,14 @@ namespace GestaoMetas.Presenters.Pagamentos
 
             _view.CarregarFaixaObjetivos(_objetivo);
             _regraPagamentoView.ExibirObjetivo(_objetivo);
-            ObterRegrasPagamento();
-            _view.CloseAwait();
+            try
+            {
+                await CarregarRegrasPagamento();
+            }
+            finally
+            {
+                _view.CloseAwait();
+            }
         }
 
         async Task SelecionouRegraPagamentoClickEvent(object sender, EventArgs e)
@@ -386,6 +392,11 @@ namespace GestaoMetas.Presenters.Pagamentos
         }
 
         public async void ObterRegrasPagamento()
+        {
+            await CarregarRegrasPagamento();
+        }
+
+        private async Task CarregarRegrasPagamento()
         {
             if (_meta == null) return;
 
