@@ -20,6 +20,7 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
         
         private FilialViewModel _filial;
         private bool _registroSalvoComSucesso;
+        private List<PesoDiarioInputModel> _pesosSalvos;
 
         public string Titulo { get => _view.Text; set => _view.Text = value; }
 
@@ -68,11 +69,13 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
                 return;
 
             _registroSalvoComSucesso = true;
+            _pesosSalvos = input.PesosDiarios;
             _notificacaoService.ShowInformation("Alterações de pesos diários realizadas com sucesso.", "Gestão de Metas");
         }
 
         private void View_AbrindoFormularioEvent(object sender, EventArgs e)
         {
+            _registroSalvoComSucesso = false;
             _view.DataInicial = DateTime.Now;
             _view.DataFinal = DateTime.Now;
             CarregarPesosDiariosDaApi();
@@ -81,7 +84,7 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
         private void View_FechandoFormularioEvent(object sender, EventArgs e)
         {
             if (!_view.RegistroFoiAlterado
-                || _registroSalvoComSucesso)
+                || (_registroSalvoComSucesso && PesosIguaisAosSalvos()))
                 return;
             
             var dr = 
@@ -91,6 +94,15 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
 
             if (dr == DialogResult.No)
                 ((FormClosingEventArgs)e).Cancel = true;                        
+        }
+
+        private bool PesosIguaisAosSalvos()
+        {
+            if (_pesosSalvos == null)
+                return false;
+            var atuais = _view.PesosDiarios.Select(p => new PesoDiarioInputModel() { Dia = p.Dia, Peso = p.Peso }).ToList();
+            return atuais.Count == _pesosSalvos.Count
+                   && atuais.Zip(_pesosSalvos, (a, b) => a.Dia == b.Dia && a.Peso == b.Peso).All(x => x);
         }
 
         private void View_PeriodoAlteradoEvent(object sender, EventArgs e)
