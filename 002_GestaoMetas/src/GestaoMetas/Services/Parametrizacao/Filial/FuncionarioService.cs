@@ -36,7 +36,7 @@ namespace GestaoMetas.Services.Parametrizacao.Filial
 
         public async Task<FuncionarioViewModel> ObterFuncionarioPorId(int id)
         {
-            var url = $"{GetApiBaseUrl()}/metas/parametrizacao/funcionarios?{id}";
+            var url = $"{GetApiBaseUrl()}/metas/parametrizacao/funcionarios?id={id}";
 
             var response = await _apiHttpClient
                 .GetAsync<FuncionarioViewModel>(url, GetApiTimeout());
