@@ -29,7 +29,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task SubgrupoPesquisaService_PesquisouPorId(object s, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
