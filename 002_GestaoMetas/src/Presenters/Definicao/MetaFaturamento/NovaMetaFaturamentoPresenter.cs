@@ -93,10 +93,12 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
             {
                 periodoView.Periodos.Clear();
                 int diasNoMes = DateTime.DaysInMonth(_view.Ano, periodoView.MesData);
-                int dividido = diasNoMes / qntPeriodos;
+                int dividido = Math.Max(1, diasNoMes / qntPeriodos);
                 for (int i = 0; i < qntPeriodos; i++)
                 {
                     PeriodoViewModel ultimoPeriodo = periodoView.Periodos.OrderByDescending(o => o.Termino).FirstOrDefault();
+                    if (ultimoPeriodo != null && ultimoPeriodo.Termino.Day == diasNoMes)
+                        break;
                     PeriodoViewModel sugerido = new PeriodoViewModel();
                     if (ultimoPeriodo == null)
                     {
@@ -109,7 +111,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
                     {
                         sugerido.Inicio = ultimoPeriodo.Termino.AddDays(1);
                         sugerido.Termino = sugerido.Inicio.AddDays(dividido).AddDays(-1);
-                        if (sugerido.Termino.Day > diasNoMes || sugerido.Termino.Day >= 27)
+                        if (i == qntPeriodos - 1 || sugerido.Termino.Day > diasNoMes || sugerido.Termino.Day >= 27)
                             sugerido.Termino = new DateTime(_view.Ano, periodoView.MesData, diasNoMes);
 
                         periodoView.Periodos.Add(sugerido);
@@ -339,7 +341,7 @@ namespace GestaoMetas.Presenters.Definicao.MetaFaturamento
 
         private void AdicionarPeriodo(PeriodoViewModel periodo)
         {
-            if (_view.MesesPeriodos.Any(p => periodo.Inicio >= p.Inicio && periodo.Inicio <= p.Termino))
+            if (_view.MesesPeriodos.SelectMany(m => m.Periodos).Any(p => periodo.Inicio <= p.Termino && periodo.Termino >= p.Inicio))
             {
                 _notificacaoService.ShowInformation($"Já existe um período criado entre {periodo.Inicio:dd/MM/yyyy} até {periodo.Termino:dd/MM/yyyy}. ", "Nova meta de faturamento");
                 return;
