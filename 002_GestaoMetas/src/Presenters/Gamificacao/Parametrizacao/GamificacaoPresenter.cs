@@ -159,6 +159,11 @@ namespace GestaoMetas.Presenters.Gamificacao.Niveis
         private async void EditarNiveisView_SalvarClickEvent(object sender, EventArgs e)
         {
             GamificacaoViewModel gamificacaoViewModel;
+            if (_editarNiveisView.ModoEdicao)
+            {
+                _notificacaoService.ShowInformation("Finalize a edição da regra para continuar;", "Configuração de regras");
+                return;
+            }
             GamificacaoInputModel gamificacaoInputModel = GamificacaoMapping.ParaInputModel(_editarNiveisView.Gamificacao);
             if (!PermiteSalvarGamificacao(gamificacaoInputModel))
             {
@@ -195,6 +200,7 @@ namespace GestaoMetas.Presenters.Gamificacao.Niveis
                 else
                 {
                     fecharFormulario.Cancel = true;
+                    return;
                 }
             }
             CarregarGamificacaoesDaApi();
