@@ -46,10 +46,10 @@ namespace GestaoMetas.Providers
         {
             foreach (PropertyDescriptor descriptor in (objeto as ICustomTypeDescriptor).GetProperties())
             {
-                if (objeto[descriptor.Name].Value == null)
+                if (objeto[descriptor.Name] is Newtonsoft.Json.Linq.JObject)
                     CriarDicionario(objeto[descriptor.Name], chave + descriptor.Name + ":", dicionario);
-                else
-                    dicionario.Add(chave + descriptor.Name, objeto[descriptor.Name].Value.ToString());
+                else if (objeto[descriptor.Name] is Newtonsoft.Json.Linq.JValue)
+                    dicionario.Add(chave + descriptor.Name, Convert.ToString(objeto[descriptor.Name].Value));
             }
         }
 
