@@ -71,9 +71,12 @@ namespace GestaoMetas.Services.Comuns
             respostaLogin.UsuarioToken.BearerToken = respostaLogin.AccessToken;
             Session.BearerToken = respostaLogin.AccessToken;
 
-            _loginPresenter.UsuarioLogin = await CarregarUsuario(respostaLogin.UsuarioToken);
+            UsuarioViewModel usuarioLogin = await CarregarUsuario(respostaLogin.UsuarioToken);
+            _loginPresenter.UsuarioLogin = usuarioLogin;
 
             _loginPresenter.AguardandoResposta(false);
+            if (usuarioLogin == null)
+                return;
             _loginPresenter.Fechar();
         }
 
@@ -83,6 +86,8 @@ namespace GestaoMetas.Services.Comuns
             usuario.UsuarioToken = usuarioToken;
 
             IEnumerable<PermissaoViewModel> permissoes = await ObterPermissoesDoSistema();
+            if (permissoes == null)
+                return null;
             usuario.Permissoes.AddRange(permissoes.Select(p =>
             {
                 p.Habilitada = usuario.UsuarioToken.Claims.Any(claim => claim.Type == "permissao" && claim.Value == p.Nome);
