@@ -44,7 +44,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task GrupoPrincipalPesquisaService_PesquisouPorId(object s, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
@@ -74,7 +77,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task FuncionarioPesquisaService_PesquisouPorIdEvent(object sender, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task FuncionarioPesquisaService_PesquisouPorDescricaoEvent(object sender, PesquisaEventArgs e)
@@ -114,7 +120,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task GrupoPrincipalPesquisaService_PesquisouPorId(object sender, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
@@ -151,7 +160,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task GrupoPrincipalPesquisaService_PesquisouPorId(object s, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
@@ -185,7 +197,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task MetaFaturamentoPesquisaService_PesquisouPorIdEvent(object sender, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
@@ -297,6 +312,9 @@ namespace GestaoMetas.Services.Pesquisas
             if (result != System.Windows.Forms.DialogResult.OK)
                 return null;
 
+            if (_registros == null)
+                return new List<TResult>();
+
             var selecionados = _registros.Where(r => r.Selecionado).Select(s => s.Registro).ToList();
             _registros.Clear();
             return selecionados;
@@ -368,7 +386,10 @@ namespace GestaoMetas.Services.Pesquisas
         {
             if (e.Value == null)
                 return;
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
@@ -402,7 +423,10 @@ namespace GestaoMetas.Services.Pesquisas
 
         private async Task StoredEventsPesquisaService_PesquisouPorIdEvent(object sender, PesquisaEventArgs e)
         {
-            await Pesquisar(int.Parse(e.Value.ToString()), "");
+            int idPesquisa;
+            if (!int.TryParse(e.Value?.ToString(), out idPesquisa))
+                return;
+            await Pesquisar(idPesquisa, "");
         }
 
         private async Task Pesquisar(int id, string descricao)
