@@ -74,7 +74,7 @@ namespace GestaoMetas.Views.Acompanhamento.Dashboards
             }
 
             FiliaisComboBoxEdit.SelectedIndex = 0;
-            FilialSelecionada = pesquisaFiliais.Data.First();
+            FilialSelecionada = todos;
         }
 
         private void AlterouCamposFilialData(object sender, EventArgs e)
