@@ -73,7 +73,13 @@ namespace GestaoMetas.Views.Metas.Campanha
         public string TipoCalculoLucroBruto
         {
             get { return TipoLucroBruto(); }
-            set => CalculoLucroBrutoGroupControl.Controls.OfType<RadioButton>().SingleOrDefault(r => r.Checked).Name = value;
+            set
+            {
+                foreach (var radio in CalculoLucroBrutoGroupControl.Controls.OfType<RadioButton>())
+                {
+                    radio.Checked = radio.Name.Replace("RadioButton", "") == value;
+                }
+            }
         }
 
         private string TipoLucroBruto()
