@@ -130,7 +130,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
             ValorGridColumn.FieldName = "Valor";
             ValorGridColumn.Name = "ValorGridColumn";
             ValorGridColumn.OptionsColumn.AllowEdit = false;
-            ValorGridColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ValorVenda", "n") });
+            ValorGridColumn.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Valor", "n") });
             ValorGridColumn.Visible = true;
             ValorGridColumn.VisibleIndex = 1;
             ValorGridColumn.Width = 143;
