@@ -68,7 +68,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
                 DialogResult = DialogResult.Cancel;
                 Close();
             };
-            AgrupamentosGridView.CellValueChanging += AgrupamentosGridView_CellValueChanging;
+            AgrupamentosGridView.CellValueChanged += AgrupamentosGridView_CellValueChanging;
         }
 
         private void AgrupamentosGridView_CellValueChanging(object sender, CellValueChangedEventArgs e)
