@@ -111,7 +111,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
                 return;
             }
 
-            int performGridRowHandle = FuncionariosGridView.ViewRowHandleToDataSourceIndex(index);
+            int performGridRowHandle = FuncionariosGridView.GetRowHandle(index);
 
             FuncionariosGridView.FocusedRowHandle = performGridRowHandle;
 
@@ -138,7 +138,7 @@ namespace GestaoMetas.Views.Metas.Faturamento
                 return;
             }
 
-            int performGridRowHandle = DiasGridView.ViewRowHandleToDataSourceIndex(index);
+            int performGridRowHandle = DiasGridView.GetRowHandle(index);
 
             DiasGridView.FocusedRowHandle = performGridRowHandle;
 
