@@ -308,6 +308,9 @@ namespace GestaoMetas.Views.Pagamentos
             DetalheEmEdicao = detalhe.Clone<DetalhamentoRegraPagamentoViewModel>();
             AtualizarCamposClassificao(DetalheRegraPagamento);
 
+            if (!string.IsNullOrEmpty(detalhe.TipoPagamento))
+                TipoPagamentoComboBoxEdit.EditValue = detalhe.TipoPagamento;
+
             foreach (var gamificacao in PremiacoesNiveisFuncionarioEdicao)
             {
                 foreach (var nivel in gamificacao.PremiacaoNiveisFuncionarios)
