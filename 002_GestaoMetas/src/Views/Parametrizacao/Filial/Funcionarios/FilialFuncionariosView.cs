@@ -36,7 +36,7 @@ namespace GestaoMetas.Views.Parametrizacao.Filial.Funcionarios
             GerenteSearchButtonEditCustom.ClearButtonClickEvent += (s, e) => RemoverGerenteEvent?.Invoke(GerenteSearchButtonEditCustom, e);
             RemoverSimpleButton.Click += (s, a) => RemoverFuncionarioEvent?.Invoke(s, a);
             RegistrosGridControl.KeyDown += (s, a) => {
-                   if (a.KeyCode == Keys.Delete) {
+                   if (a.KeyCode == Keys.Delete && RemoverSimpleButton.Enabled) {
                         RemoverFuncionarioEvent?.Invoke(s, a);
                     }
             };
