@@ -51,12 +51,12 @@ namespace GestaoMetas.Providers
         {
             foreach (PropertyDescriptor item in (objeto as ICustomTypeDescriptor).GetProperties())
             {
-                if (objeto[item.Name].Value == null)
+                if (objeto[item.Name] is JObject)
                 {
                     CriarDicionario(objeto[item.Name], chave + item.Name + ":", dicionario);
                     continue;
                 }
-                dicionario.Add(chave + item.Name, objeto[item.Name].Value.ToString());
+                dicionario.Add(chave + item.Name, objeto[item.Name].Value?.ToString());
 
             }
 
