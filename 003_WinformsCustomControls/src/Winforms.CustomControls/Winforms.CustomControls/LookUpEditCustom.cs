@@ -36,7 +36,7 @@ namespace Winforms.CustomControls
                 .Cast<Enum>()
                 .Select(value => new
                 {
-                    Description = (Attribute.GetCustomAttribute(value.GetType().GetField(value.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute).Description,
+                    Description = (Attribute.GetCustomAttribute(value.GetType().GetField(value.ToString()), typeof(DescriptionAttribute)) as DescriptionAttribute)?.Description ?? value.ToString(),
                     value
                 })
                 .OrderBy(item => item.value)
