@@ -4,6 +4,7 @@ using GestaoMetas.Models.Configuracao;
 using GestaoMetas.Models.NivelFuncionario;
 using GestaoMetas.Services.API;
 using GestaoMetas.Services.Comuns;
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -32,7 +33,7 @@ namespace GestaoMetas.Services.Gamificacao
 
         public async Task<SearchResultsViewModel<GamificacaoViewModel>> Pesquisar(int pagina = 1, int tamanho = 30, string pesquisa = "")
         {
-            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={pesquisa}";
+            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
             var result = await _apiHttpClient.GetAsync<SearchResultsViewModel<GamificacaoViewModel>>(url, GetApiTimeout());
             if (!result.IsSuccess)
             {
@@ -43,7 +44,7 @@ namespace GestaoMetas.Services.Gamificacao
 
         public async Task<SearchResultsViewModel<GamificacaoViewModel>> PesquisarGamificacoes(int pagina = 1, int tamanho = 30, string pesquisa = "")
         {
-            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={pesquisa}";
+            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
             var result = await _apiHttpClient.GetAsync<SearchResultsViewModel<GamificacaoViewModel>>(url, GetApiTimeout());
             if (!result.IsSuccess)
             {
