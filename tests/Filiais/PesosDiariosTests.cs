@@ -41,10 +41,14 @@ namespace GestaoMetas.Tests.Filiais
                         grade.SetRowCellValue(dia - Inicio.Day, grade.Columns["Peso"], (decimal)peso);
                         Ui.Controle<SimpleButton>(view, "SalvarSimpleButton").PerformClick();
                         Ui.Esperar(() => programa.Robo.Mensagens.Any());
+
+                        // a later change, saved or not before, is asked about when the screen closes
+                        grade.SetRowCellValue(0, grade.Columns["Peso"], 5m);
                     });
 
                     Assert.Equal(new[] { 1m, 1m, 2m, 1m, 1m, 1m }, mostrados);
                     Assert.Equal(mensagem, programa.Robo.Mensagens[0]);
+                    Assert.Equal("Os pesos não foram aplicados! Deseja fechar a janela sem salvar as alterações?", programa.Robo.Mensagens[1]);
 
                     var aoReabrir = 0m;
                     Tela.NaFilial<PesosDiariosView>(programa, filialId, "Pesos diários", view =>

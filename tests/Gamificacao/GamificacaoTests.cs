@@ -170,10 +170,14 @@ namespace GestaoMetas.Tests.Gamificacao
                         Focar(dialogo, "NiveisGridControl", 0);
                         Tela.ClicarDuasVezes(grade);
                         niveis = Ui.Linhas<NivelFuncionarioViewModel>(grade).Select(n => n.NivelDescricao).ToList();
+
+                        // saving now would leave out the level in edit
+                        Tela.Clicar(dialogo, "Salvar");
+                        Ui.Processar(500);
                         dialogo.Close();
                     });
 
-                    Assert.Equal("Finalize a edição da regra para continuar;", programa.Robo.Mensagens.First());
+                    Assert.Equal(Enumerable.Repeat("Finalize a edição da regra para continuar;", 2), programa.Robo.Mensagens.Take(2));
                     Assert.Equal(new[] { "Pleno", "Sênior" }, niveis);
                 }
             });

@@ -164,6 +164,18 @@ namespace GestaoMetas.Tests.MetasFaturamento
                         Assert.All(nova.MesesPeriodos, m => Assert.Equal(2, m.Periodos.Count));
                         Assert.Equal(new[] { (1, 15), (16, 31), (1, 14), (15, 28) }, nova.MesesPeriodos.Take(2).SelectMany(m => m.Periodos).Select(p => (p.Inicio.Day, p.Termino.Day)));
 
+                        // in eight (replacing those): the last period still reaches the month's end
+                        using (Vigia.Quando<XtraInputBoxForm>(f => true, caixa =>
+                        {
+                            Ui.Controles<TextEdit>(caixa).First().EditValue = 8;
+                            Ui.Controles<Button>(caixa).First(b => b.DialogResult == DialogResult.OK).PerformClick();
+                        }))
+                        {
+                            Tela.Botao(nova, "DividirMesButton");
+                        }
+
+                        Assert.All(nova.MesesPeriodos, m => Assert.Equal(DateTime.DaysInMonth(2027, m.MesData), m.Periodos.Last().Termino.Day));
+
                         // Limpar períodos (confirmed)
                         Tela.Botao(nova, "LimparPeriodoButton");
                         Assert.All(nova.MesesPeriodos, m => Assert.Empty(m.Periodos));
