@@ -68,10 +68,10 @@ namespace GestaoMetas.Views.Metas.Faturamento
                 DialogResult = DialogResult.Cancel;
                 Close();
             };
-            AgrupamentosGridView.CellValueChanged += AgrupamentosGridView_CellValueChanging;
+            AgrupamentosGridView.CellValueChanged += AgrupamentosGridView_CellValueChanged;
         }
 
-        private void AgrupamentosGridView_CellValueChanging(object sender, CellValueChangedEventArgs e)
+        private void AgrupamentosGridView_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             if (e.Column.FieldName == "Registro.CrescimentoPercentual")
             {
