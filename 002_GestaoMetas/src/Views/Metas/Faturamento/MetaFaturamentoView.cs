@@ -1,227 +1,174 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Base;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Navigation;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using GestaoMetas.Extensions;
+using GestaoMetas.Models;
+using GestaoMetas.Models.Definicao;
 using GestaoMetas.Models.Definicao.Projecao;
 using GestaoMetas.Models.Usuarios;
-using GestaoMetas.Properties;
+using System.Collections;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
 
 namespace GestaoMetas.Views.Metas.Faturamento
 {
     public partial class MetaFaturamentoView : DevExpress.XtraBars.Ribbon.RibbonForm, IMetaFaturamentoView, IViewBase
     {
-        #region LoadMetasFaturamento
-                    
-        public void CarregarDia(IEnumerable<DiaProjecaoViewModel> metas)
+        private System.ComponentModel.IContainer components;
+
+        public IEnumerable<MetaFaturamentoProjecaoViewModel> Metas { get; private set; }
+
+        public MetaFaturamentoProjecaoViewModel MetaSelecionada { get; private set; }        
+        public FilialProjecaoViewModel FilialSelecionada { get; private set; }
+        public MesProjecaoViewModel MesSelecionado { get; private set; }
+        public PeriodoProjecaoViewModel PeriodoSelecionado { get; private set; }
+        public FuncionarioProjecaoViewModel FuncionarioSelecionado { get; private set; }
+        public DiaProjecaoViewModel DiaSelecionado { get; private set; }
+        public DestinoAlteracao DestinoAlteracao { get; private set; }
+        public FormaDeExibicaoMetaFuncionario FormaDeExibicaoMetaFuncionario { get; private set; }
+        public DetalhamentoProjecaoViewModel DetalhamentoSelecionado { get; private set; }
+        public bool AlterouDetalhe { get; private set; }
+        public bool EmCarregamento { get; private set; }
+
+        public bool ExibirBotaoAdicionarFilial
         {
-            DiasGridControl.DataSource = metas;
-            DiasGridControl.RefreshDataSource();
-
-            #region Trava do Select
-
-            this.DiaSelecionado = metas.FirstOrDefault();
-            SelececionarDia();
-
-            if (DiasGridView.IsValidRowHandle(0))
-                this.SelecionouDiaEvent.Invoke(null, null);
-
-            #endregion
+            get
+            {
+                return AdicionarFilialButton.Visibility == BarItemVisibility.Always;
+            }
+            set
+            {
+                AdicionarFilialButton.Visibility = value ? BarItemVisibility.Always : BarItemVisibility.Never;
+            }
+        }
+        public bool ExibirBotaoAdicionarAgrupamento
+        {
+            get
+            {
+                return AdicionarAgrupamentoButton.Visibility == BarItemVisibility.Always;
+            }
+            set
+            {
+                AdicionarAgrupamentoButton.Visibility = value ? BarItemVisibility.Always : BarItemVisibility.Never;
+            }
+        }
+        public bool ExibirBotaoDesvincularAgrupamento
+        {
+            get
+            {
+                return DesvincularAgrupamentoButton.Visibility == BarItemVisibility.Always;
+            }
+            set
+            {
+                DesvincularAgrupamentoButton.Visibility = value ? BarItemVisibility.Always : BarItemVisibility.Never;
+            }
         }
 
-        public void CarregarDetalhesDia(IEnumerable<DetalhamentoProjecaoViewModel> detalhes)
+        private int _funcionarioIdAlterado;
+        private DateTime _diaAlterado;
+
+        private readonly OverlayWindowOptions _overlayWindowOptions;
+        private IOverlaySplashScreenHandle _overlayHandle;
+
+        public event EventHandler SelecionouAnoEvent;
+        public event EventHandler SelecionouFilialEvent;
+        public event EventHandler SelecionouMesesEvent;
+        public event EventHandler SelecionouPeriodoEvent;
+        public event EventHandler SelecionouFuncionarioEvent;
+        public event EventHandler SelecionouDiaEvent;
+        public event EventHandler NovaMetaEvent;
+        public event EventHandler CarregarMetaEvent;
+        public event EventHandler RedefinirMetaEvent;
+        public event EventHandler AlterarMetaPeriodoEspecificoClickEvent;
+        public event EventHandler AlterarMetaManualmenteClickEvent;
+        public event EventHandler AlterarMetaPeriodoAnoAnteriorClickEvent;
+        public event EventHandler AlterarMetaPorDesempenhoClickEvent;
+        public event EventHandler<int> ExibirVendasEvent;
+        public event EventHandler AdicionarAgrupamentoProdutoEvent;
+        public event EventHandler RemoverAgrupamentoProdutoEvent;
+        public event EventHandler DesvincularAgrupamentoProdutoEvent;
+        public event EventHandler AdicionarFilialEvent;
+
+        public MetaFaturamentoView()
         {
-            DiaDetalhesGridControl.DataSource = detalhes;
-            DiaDetalhesGridControl.RefreshDataSource();
+            InitializeComponent();
+            CarregarPermissoesDoUsuario(new List<PermissaoViewModel>());
+            _overlayWindowOptions = new OverlayWindowOptions(opacity: (100 / 255D))
+            {
+                AnimationType = WaitAnimationType.Default,
+                ImageSize = new Size(50, 50)
+            };
+            FormaDeExibicaoMetaFuncionario = FormaDeExibicaoMetaFuncionario.FuncionarioDia;
+            DefinirDestinoAlteracao();
+            MapearEventos();
+            MapearEventosGridControl();
+            MapearEventosGridView();
+            DragAndDrop();
         }
 
-        public void DiaGridViewShowLoading()
+        private void DragAndDrop()
         {
-            DiasGridControl.Enabled = false;
-            DiasGridControl.RefreshDataSource();
+            FuncionarioAccordionControl.AllowDrop = true;
+            FuncionarioAccordionControl.MouseDown += new MouseEventHandler(AccordionControl_MouseDown);
+            FuncionarioAccordionControl.DragEnter += new DragEventHandler(AccordionControl_DragEnter);
+            FuncionarioAccordionControl.DragDrop += new DragEventHandler(AccordionControl_DragDrop);
             
-            DiaDetalhesGridControl.Enabled = false;
-            DiaDetalhesGridControl.RefreshDataSource();
-
-            DiasGridView.ShowLoadingPanel();
-            DiaDetalhesGridView.ShowLoadingPanel();
+            DiaAccordionControl.AllowDrop = true;
+            DiaAccordionControl.MouseDown += new MouseEventHandler(AccordionControl_MouseDown);
+            DiaAccordionControl.DragEnter += new DragEventHandler(AccordionControl_DragEnter);
+            DiaAccordionControl.DragDrop += new DragEventHandler(AccordionControl_DragDrop);
         }
 
-        public void DiaGridViewHideLoading()
+        private void AccordionControl_DragDrop(object sender, DragEventArgs e)
         {
-            DiasGridControl.Enabled = true;
-            DiaDetalhesGridControl.Enabled = true;
-            DiasGridView.HideLoadingPanel();
-            DiaDetalhesGridView.HideLoadingPanel();
-        }
+            LeftDropPanel.BorderStyle = BorderStyle.None;
+            RigthDropPanel.BorderStyle = BorderStyle.None;
 
-        public void FuncionarioGridViewShowLoading()
-        {
-            FuncionariosGridControl.RefreshDataSource();
-            FuncionariosGridView.ShowLoadingPanel();
-            FuncionariosGridControl.Enabled = false;
+            var senderAccordionControl = (AccordionControl)e.Data.GetData(typeof(AccordionControl)); 
+            var senderAccordion = senderAccordionControl.Name;
+            var targetAccordion = ((AccordionControl)sender).Name;
 
-            FuncionarioDetalhesGridView.ShowLoadingPanel();
-            FuncionarioDetalhesGridControl.Enabled = false;
-        }
-
-        public void FuncionarioViewHideLoading()
-        {
-            FuncionariosGridControl.Enabled = true;
-            FuncionariosGridView.HideLoadingPanel();
-            FuncionarioDetalhesGridView.HideLoadingPanel();
-            FuncionarioDetalhesGridControl.Enabled = true;
-        }
-        
-        public void ShowAwait()
-        {
-            _overlayHandle = SplashScreenManager.ShowOverlayForm(MetasPanel, _overlayWindowOptions);
-            EmCarregamento = true;
-        }
-
-        public void CloseAwait()
-        {
-            EmCarregamento = false;
-            SelecionouPeriodoEvent.Invoke(null, null);
-            SelecionouFuncionarioEvent.Invoke(null, null);
-            _overlayHandle?.Close();
-        }
-
-        #endregion
-        
-        #region Métodos Auxiliares
-
-        private void SelecionarFuncionarioGrid()
-        {
-            if (FuncionariosGridView.RowCount == 0)
-                return;
-
-            var index = ((List<FuncionarioProjecaoViewModel>) FuncionariosGridControl.DataSource).FindIndex(f => f.FuncionarioId == this._funcionarioIdAlterado);
-
-            if (index < 0)
+            if (senderAccordion.Equals(targetAccordion))
             {
-                this.FuncionarioSelecionado =
-                    (FuncionarioProjecaoViewModel) FuncionariosGridView.GetRow(
-                        FuncionariosGridView.FocusedRowHandle);
-
-                this._funcionarioIdAlterado = FuncionarioSelecionado != null ? FuncionarioSelecionado.FuncionarioId : 0;
-                
                 return;
             }
 
-            int performGridRowHandle = FuncionariosGridView.GetRowHandle(index);
+            var removedControlLeft = LeftDropPanel.Controls[0];
+            var removedControlRigth = RigthDropPanel.Controls[0];
 
-            FuncionariosGridView.FocusedRowHandle = performGridRowHandle;
+            LeftDropPanel.Controls.Remove(removedControlLeft);
+            RigthDropPanel.Controls.Remove(removedControlRigth);
 
-            this.FuncionarioSelecionado =
-                (FuncionarioProjecaoViewModel) FuncionariosGridView.GetRow(performGridRowHandle);
+            LeftDropPanel.Controls.Add(removedControlRigth);
+            RigthDropPanel.Controls.Add(removedControlLeft);
+            if (LeftDropPanel.Controls[0].Name == FuncionarioAccordionControl.Name)
+            {
+                FormaDeExibicaoMetaFuncionario = FormaDeExibicaoMetaFuncionario.FuncionarioDia;
+            }
+            else
+            {
+                FormaDeExibicaoMetaFuncionario = FormaDeExibicaoMetaFuncionario.DiaFuncionario;
+            }
+            SelecionouPeriodoEvent(sender, e);
         }
 
-        private void SelececionarDia()
+        private void AccordionControl_MouseDown(object sender, MouseEventArgs e)
         {
-            if (DiasGridView.RowCount == 0)
-                return;
-
-            var index = ((List<DiaProjecaoViewModel>) DiasGridControl.DataSource).FindIndex(f => f.Dia == this._diaAlterado);
-
-            if (index < 0)
-            {
-                this.DiaSelecionado =
-                    (DiaProjecaoViewModel) DiasGridView.GetRow(
-                        DiasGridView.FocusedRowHandle);
-
-                this._funcionarioIdAlterado = FuncionarioSelecionado != null ? FuncionarioSelecionado.FuncionarioId : 0;
-                this._diaAlterado = DiaSelecionado.Dia;
-
-                return;
-            }
-
-            int performGridRowHandle = DiasGridView.GetRowHandle(index);
-
-            DiasGridView.FocusedRowHandle = performGridRowHandle;
-
-            this.DiaSelecionado =
-                (DiaProjecaoViewModel) DiasGridView.GetRow(performGridRowHandle);
+            ((AccordionControl)sender).DoDragDrop(sender, DragDropEffects.Move);
         }
 
-        #endregion
-
-        #region Limpar Painéis
-
-        public void LimparPaineis()
+        private void AccordionControl_DragEnter(object sender, DragEventArgs e)
         {
-            this.Metas = null;
-            this.MetaSelecionada = null;
-
-            this.FilialSelecionada = null;
-            this.MesSelecionado = null;
-            this.PeriodoSelecionado = null;
-
-            this.FuncionarioSelecionado = null;
-            this.DiaSelecionado = null;
-
-            this.Text = "Metas de faturamento";
-            
-            foreach (var grid in this.MetasPanel.GetChild().OfType<DevExpress.XtraGrid.GridControl>())
-            {
-                grid.DataSource = null;
-                grid.RefreshDataSource();
-            }
-        }
-
-        #endregion
-
-        #region Permissões
-
-        public void CarregarPermissoesDoUsuario(IEnumerable<PermissaoViewModel> permissoesDoUsuario)
-        {
-            foreach (DevExpress.XtraBars.BarItem item in Ribbon.Manager.Items)
-            {
-                if (item.Tag == null)
-                    item.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-                else
-                {
-                    var nomePermissao = item.Tag.ToString();
-                    var temPermissao = permissoesDoUsuario.Any(p => p.Nome == nomePermissao.ToUpper());
-                    item.Visibility = temPermissao ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-                }
-            }
-
-            foreach (DevExpress.XtraBars.BarItem item in OpcoesPopupMenu.Manager.Items)
-            {
-                if (item.Tag == null)
-                    item.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-                else
-                {
-                    var nomePermissao = item.Tag.ToString().ToUpper().Split('|');
-                    var temPermissao = permissoesDoUsuario.Any(p => nomePermissao.Contains(p.Nome));
-                    item.Visibility = temPermissao ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
-                }
-            }
-        }
-
-        #endregion
-
-        #region Visão
-
-        public void AtualizarGrids()
-        {
-            foreach (var grid in this.MetasPanel.GetChild().OfType<DevExpress.XtraGrid.GridControl>())
-            {
-                grid.RefreshDataSource();
-            }
-        }
-        #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            e.Effect = DragDropEffects.Move;
+            var targetAccordion = ((AccordionControl)sender).Parent.Name;
+            LeftDropPanel.BorderStyle = BorderStyle.FixedSingle;
+            RigthDropPanel.BorderStyle = BorderStyle.FixedSingle;
         }
     }
 }
