@@ -70,7 +70,7 @@ namespace GestaoMetas.Services.API
             return string.Join("&", parametros);
         }
 
-        private static string CodificarValor(object valor)
+        protected static string CodificarValor(object valor)
         {
             var texto = valor is DateTime data
                 ? data.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)

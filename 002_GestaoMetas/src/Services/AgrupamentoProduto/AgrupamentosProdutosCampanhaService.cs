@@ -3,7 +3,6 @@ using GestaoMetas.Models.Configuracao;
 using GestaoMetas.Models.Parametrizacao.AgrupamentoProduto;
 using GestaoMetas.Services.API;
 using GestaoMetas.Services.Comuns;
-using System;
 using System.Threading.Tasks;
 
 namespace GestaoMetas.Services.AgrupamentoProduto
@@ -33,7 +32,7 @@ namespace GestaoMetas.Services.AgrupamentoProduto
         public async Task<SearchResultsViewModel<AgrupamentoProdutoViewModel>> Pesquisar(
             int pagina = 1, int tamanho = 100, string pesquisa = "")
         {
-            var apiUrl = $"{GetApiBaseUrl()}/api/v1/metas/campanha/agrupamentos?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            var apiUrl = $"{GetApiBaseUrl()}/api/v1/metas/campanha/agrupamentos?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
 
             var response = await _apiHttpClient
                 .GetAsync<SearchResultsViewModel<AgrupamentoProdutoViewModel>>(apiUrl, GetApiTimeout());

@@ -32,7 +32,7 @@ namespace GestaoMetas.Services.AgrupamentoProduto
 
         public async Task<SearchResultsViewModel<AgrupamentoProdutoViewModel>> Pesquisar(int pagina = 1, int tamanho = 100, string pesquisa = "")
         {
-            var url = $"{GetApiBaseUrl()}/faturamento/agrupamentos?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            var url = $"{GetApiBaseUrl()}/faturamento/agrupamentos?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
             var response = await _apiHttpClient.GetAsync<SearchResultsViewModel<AgrupamentoProdutoViewModel>>(url, GetApiTimeout());
 
             if (!response.IsSuccess)

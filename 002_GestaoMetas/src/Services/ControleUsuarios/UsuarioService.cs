@@ -40,7 +40,7 @@ namespace GestaoMetas.Services.ControleUsuarios
             string pesquisa = ""
         )
         {
-            string uri = $"{GetApiBaseUrl()}/autenticacao/perfis?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            string uri = $"{GetApiBaseUrl()}/autenticacao/perfis?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
             var response = await _apiHttpClient.GetAsync<SearchResultsViewModel<PerfilUsuarioViewModel>>(uri, GetApiTimeout());
 
             if (!response.IsSuccess)

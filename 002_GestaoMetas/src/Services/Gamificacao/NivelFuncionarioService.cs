@@ -4,7 +4,6 @@ using GestaoMetas.Models.Configuracao;
 using GestaoMetas.Models.NivelFuncionario;
 using GestaoMetas.Services.API;
 using GestaoMetas.Services.Comuns;
-using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -33,7 +32,7 @@ namespace GestaoMetas.Services.Gamificacao
 
         public async Task<SearchResultsViewModel<GamificacaoViewModel>> Pesquisar(int pagina = 1, int tamanho = 30, string pesquisa = "")
         {
-            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
             var result = await _apiHttpClient.GetAsync<SearchResultsViewModel<GamificacaoViewModel>>(url, GetApiTimeout());
             if (!result.IsSuccess)
             {
@@ -44,7 +43,7 @@ namespace GestaoMetas.Services.Gamificacao
 
         public async Task<SearchResultsViewModel<GamificacaoViewModel>> PesquisarGamificacoes(int pagina = 1, int tamanho = 30, string pesquisa = "")
         {
-            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            var url = $@"{GetApiBaseUrl()}/gamificacoes?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
             var result = await _apiHttpClient.GetAsync<SearchResultsViewModel<GamificacaoViewModel>>(url, GetApiTimeout());
             if (!result.IsSuccess)
             {

@@ -34,7 +34,7 @@ namespace GestaoMetas.Services.Parametrizacao.Filial
 
         public async Task<SearchResultsViewModel<FilialViewModel>> PesquisarFiliais(int pagina = 1, int tamanho = 100, string pesquisa = "")
         {
-            var apiUrl = $"{GetApiBaseUrl()}/parametrizacao/filiais?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            var apiUrl = $"{GetApiBaseUrl()}/parametrizacao/filiais?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
 
             var response = await _apiHttpClient
                 .GetAsync<SearchResultsViewModel<FilialViewModel>>(apiUrl, GetApiTimeout());

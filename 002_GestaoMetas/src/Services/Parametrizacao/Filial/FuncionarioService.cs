@@ -5,7 +5,6 @@ using GestaoMetas.Services.Comuns;
 using GestaoMetas.Services.Pesquisas;
 using GestaoMetas.Models.Pesquisas;
 using GestaoMetas.Models.Queries;
-using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -58,7 +57,7 @@ namespace GestaoMetas.Services.Parametrizacao.Filial
             int filialId)
         {
             var url =
-                $"{GetApiBaseUrl()}/metas/parametrizacao/funcionarios?id={id}&nome={Uri.EscapeDataString(nome ?? string.Empty)}&filialId={filialId}";
+                $"{GetApiBaseUrl()}/metas/parametrizacao/funcionarios?id={id}&nome={CodificarValor(nome)}&filialId={filialId}";
 
             var response = await _apiHttpClient
                 .GetAsync<IEnumerable<FuncionarioViewModel>>(url, GetApiTimeout());

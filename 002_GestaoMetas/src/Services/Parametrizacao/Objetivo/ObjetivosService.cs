@@ -31,7 +31,7 @@ namespace GestaoMetas.Services.Parametrizacao.Objetivo
 
         public async Task<SearchResultsViewModel<ObjetivoViewModel>> PesquisarObjetivos(int pagina = 1, int tamanho = 30, string pesquisa = "")
         {
-            var apiUrl = $"{GetApiBaseUrl()}/faturamento/objetivos?pagina={pagina}&tamanho={tamanho}&pesquisa={Uri.EscapeDataString(pesquisa ?? string.Empty)}";
+            var apiUrl = $"{GetApiBaseUrl()}/faturamento/objetivos?pagina={pagina}&tamanho={tamanho}&pesquisa={CodificarValor(pesquisa)}";
 
             var response = await _apiHttpClient
                 .GetAsync<SearchResultsViewModel<ObjetivoViewModel>>(apiUrl, GetApiTimeout());
