@@ -19,7 +19,6 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
         private readonly INotificacaoService _notificacaoService;
         
         private FilialViewModel _filial;
-        private bool _registroSalvoComSucesso;
         private List<PesoDiarioInputModel> _pesosSalvos;
 
         public string Titulo { get => _view.Text; set => _view.Text = value; }
@@ -68,14 +67,13 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
             if (!retorno)
                 return;
 
-            _registroSalvoComSucesso = true;
             _pesosSalvos = input.PesosDiarios;
             _notificacaoService.ShowInformation("Alterações de pesos diários realizadas com sucesso.", "Gestão de Metas");
         }
 
         private void View_AbrindoFormularioEvent(object sender, EventArgs e)
         {
-            _registroSalvoComSucesso = false;
+            _pesosSalvos = null;
             _view.DataInicial = DateTime.Now;
             _view.DataFinal = DateTime.Now;
             CarregarPesosDiariosDaApi();
@@ -84,7 +82,7 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
         private void View_FechandoFormularioEvent(object sender, EventArgs e)
         {
             if (!_view.RegistroFoiAlterado
-                || (_registroSalvoComSucesso && PesosIguaisAosSalvos()))
+                || PesosIguaisAosSalvos())
                 return;
             
             var dr = 
@@ -98,11 +96,8 @@ namespace GestaoMetas.Presenters.Parametrizacao.Filiais
 
         private bool PesosIguaisAosSalvos()
         {
-            if (_pesosSalvos == null)
-                return false;
-            var atuais = _view.PesosDiarios.Select(p => new PesoDiarioInputModel() { Dia = p.Dia, Peso = p.Peso }).ToList();
-            return atuais.Count == _pesosSalvos.Count
-                   && atuais.Zip(_pesosSalvos, (a, b) => a.Dia == b.Dia && a.Peso == b.Peso).All(x => x);
+            return _pesosSalvos != null
+                   && _view.PesosDiarios.Select(p => (p.Dia, p.Peso)).SequenceEqual(_pesosSalvos.Select(p => (p.Dia, p.Peso)));
         }
 
         private void View_PeriodoAlteradoEvent(object sender, EventArgs e)
