@@ -120,6 +120,39 @@ namespace GestaoMetas.Tests.Dashboards
             });
         }
 
+        // Closing the editor with a change not yet saved asks first: Cancelar keeps it open, Sim saves the change.
+        [Fact]
+        public void FecharEditorComAlteracaoPerguntaSeSalva()
+        {
+            Ui.Executar(() =>
+            {
+                using (var programa = new Programa(_api))
+                {
+                    Assert.True(programa.Entrar("admin", "admin"));
+                    var view = (DashboardView)Tela.Abrir<DashboardPresenter>(programa);
+                    CarregarDashboard(programa, view, 2);
+                    var novo = view.DashboardViewModel.Descricao + " (ao fechar)";
+
+                    var aberto = false;
+                    programa.Robo.QuandoAbrir<EditarDashboardView>(editor =>
+                    {
+                        Ui.Controles<TextBox>(Ui.Campo<DashboardDesigner>(editor, "EditorDashboardDesigner")).First().Text = novo;
+                        programa.Robo.Resposta = DialogResult.Cancel;
+                        editor.Close();
+                        aberto = editor.Visible;
+                        programa.Robo.Resposta = DialogResult.Yes;
+                        editor.Close();
+                    });
+                    Tela.Clicar(view, "PersonalizarBarButtonItem");
+                    Ui.Esperar(() => programa.Robo.Mensagens.Any(m => m.Contains("Seu dashboard foi salvo com sucesso!")), 15, false);
+
+                    Assert.True(aberto);
+                    Assert.Equal(2, programa.Robo.Mensagens.Count(m => m.Contains("O Dashboard não foi salvo ainda!")));
+                    Assert.Equal(novo, Tela.Aguardar(programa.Resolver<IDashboardService>().ObterDashboardPorId(2)).Descricao);
+                }
+            });
+        }
+
         // Novo dashboard: the editor (its texts in Portuguese) gets the meta's data; what it saves is a new dashboard of the user.
         [Fact]
         public void NovoDashboardEmPortuguesChegaAApi()

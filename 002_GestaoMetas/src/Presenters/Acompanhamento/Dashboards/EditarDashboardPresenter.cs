@@ -141,7 +141,11 @@ namespace GestaoMetas.Presenters.Acompanhamento.Dashboards
             if (closingEventArgs.IsDashboardModified || _editarDashboardView.ViewModelFoiModificado)
             {
                 closingEventArgs.IsDashboardModified = false;
-                _notificacaoService.ShowQuestion("O Dashboard não foi salvo ainda! Deseja salvar as alterações?", "Gestão de Metas", MessageBoxButtons.YesNoCancel);
+                var resposta = _notificacaoService.ShowQuestion("O Dashboard não foi salvo ainda! Deseja salvar as alterações?", "Gestão de Metas", MessageBoxButtons.YesNoCancel);
+                if (resposta == DialogResult.Yes)
+                    EditarDashboardView_SalvandoDashboardEvent(sender, new DashboardSavingEventArgs(closingEventArgs.Dashboard, DashboardSaveCommand.Save));
+                else if (resposta == DialogResult.Cancel)
+                    closingEventArgs.Cancel = true;
             }
         }
 
